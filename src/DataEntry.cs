@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Drawing;
+
+namespace RALDATIA
+{
+	public class DataEntry
+	{
+		public short Id;
+		public DateTime Stamp;
+		public byte[] Data;
+
+		private BinaryReader m_br;
+
+		public DataEntry()
+		{
+			Id = 0;
+			Stamp = DateTime.Now;
+			Data = new byte[0];
+		}
+
+		public override string ToString()
+		{
+			var sb = new StringBuilder();
+
+			sb.Append("id: ").Append(string.Format("{0,3}", Id));
+			sb.Append("  stamp: ").Append(Stamp);
+			sb.Append("  bytes: ").Append(Data.Length);
+
+			return sb.ToString();
+		}
+
+		public BinaryReader BinaryReader
+		{
+			get
+			{
+				if (m_br == null)
+				{
+					var ms = new MemoryStream();
+					ms.Write(Data, 0, Data.Length);
+					ms.Position = 0;
+					m_br = new BinaryReader(ms);
+				}
+				return m_br;
+			}
+		}
+
+		public BReader BReader
+		{
+			get { return new BReader(BinaryReader); }
+		}
+
+		public Bitmap GetBitmap()
+		{
+			return (Bitmap) Utility.Formatter.Deserialize(BinaryReader.BaseStream);
+		}
+	}
+}

@@ -1,0 +1,2683 @@
+namespace RALDATIA.MapDefs;
+
+[Map]
+public class Map_011_MerappiMarsh : BaseMap
+{
+    /// <summary>
+    /// First random-fight group. mcl_950 and mcl_958 are read at the same index, (pos_x + pos_y)
+    /// mod 8, so both must keep exactly eight entries in matching order.
+    /// </summary>
+    protected NpcId[] mcl_950 = { NpcId.WOLF, NpcId.CROCODILE, NpcId.GIANT_LIZARD, NpcId.MARGOYLE, NpcId.WILD_HOG, NpcId.TIGER, NpcId.SCORPION, NpcId.SCORPION };
+
+    protected byte[] mcl_958 = { 8, 7, 7, 1, 8, 4, 5, 4 };
+
+    /// <summary>
+    /// Second random-fight group, loaded at the same index as the first. mcl_966 and mcl_974 must
+    /// also keep eight entries in matching order.
+    /// </summary>
+    protected NpcId[] mcl_966 = { NpcId.ICE_HOUND, NpcId.ELECTRIC_SPIDER, NpcId.FIRE_ELEMENTAL, NpcId.HIPPOGRIFF, NpcId.TREE_MAN, NpcId.MAMMOTH, NpcId.BANSHEE, NpcId.PURPLE_WORM };
+
+    protected byte[] mcl_974 = { 8, 1, 1, 7, 4, 4, 2, 1 };
+
+    protected byte[] mcl_982 = { 255, 255, 71, 137, 74, 255, 255, 255 };
+
+    public Map_011_MerappiMarsh()
+    {
+        Id = AreaId.MerappiMarsh;
+Abbr = "marsh";
+Name = "MerappiMarsh";
+// The last two values match the (0, 5) spot that mcl_134 uses for arrivals other than from Gideon
+// or this map, and after winner 128.
+Gate = new Loc(11, 0, 5);
+Enabled = true;
+    }
+
+    public override void Load()
+    {
+        // Records are fed in a fixed order: the A record once, then four W records before each C
+        // record. There are 256 C records, which is 16 by 16, consistent with x 0 and x 15 being
+        // the west and east edges used elsewhere.
+        MapLoader _loader = new MapLoader();
+        _loader.A("AQELAAEBDABNZXJhcHBpTWFyc2gBAQUAbWFyc2gQEAABAAAABQAA");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEAAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEAAQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEAAgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEAAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEABAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACsKAAABAQEAAAAAAA==");
+        _loader.C("AQEABQEAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEABgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEAB4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEACIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEACYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEACgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACsKAAABAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEACwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEADHwAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEADQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEADgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACsKAAABAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEADwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEBAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEBAYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEBAoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEBA4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEBBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEBBYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        _loader.C("AQEBBoMAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEBB4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEBCIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEBCf0AAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEBCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACsKAAABAQEAAAAAAA==");
+        _loader.C("AQEBC3sAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEBDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEBDXoAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEBDgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACsKAAABAQEAAAAAAA==");
+        _loader.C("AQEBD3kAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECAYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACsKAAABAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECAv8AAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQECAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECBAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECBoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECB4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQECCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQECCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECDQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECDgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQECDwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDAYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACsKAAABAQEAAAAAAA==");
+        _loader.C("AQEDAgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDBAUAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEDBQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEDBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        _loader.C("AQEDBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEDCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEDDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEDDQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEDDgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEDDwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEEAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEEAQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEEAn4AAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEEAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEEBAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEEBQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEEBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEEBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEECAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEECQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEECgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEECwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEEDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEEDYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEEDoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEEDwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFAAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFAQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFAgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEFBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEFBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEFCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFCXYAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEFCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFDfUAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFDoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEFDwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEGAAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEGAQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEGAgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEGAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEGBIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEGBfcAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEGBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEGBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEGCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEGCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEGCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEGCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEGDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        _loader.C("AQEGDQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEGDgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEGDwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHAHgAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHAQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHAgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHBIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHBYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHDQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEHDgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEHDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEIAQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIAgUAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEIBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        _loader.C("AQEIBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEICAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEICQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEICgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEICwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIDHMAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIDQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEIDgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEIDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJAAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJAQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEJAgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACsKAAABAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEJAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEJBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEJBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEJCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJCQUAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEJCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJDQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJDnIAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEJDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKAAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEKAQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEKAoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACsKAAABAQEAAAAAAA==");
+        _loader.C("AQEKA/AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEKBIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEKBoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEKB+8AAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMkJAAACAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEKCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEKDAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEKDQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKDgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEKDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELAHEAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELAQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELA4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELBIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELBoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELB4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQELCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQELCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQELDIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQELDYAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQELDoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQELDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMAAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMAQAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEMAgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEMAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEMBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMBoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMB4AAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEMCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMC3QAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMDIAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMDe4AAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEMDgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEMDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQENAAAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQENAQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQENAoAAAQAAAAEBAAAACwABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQENAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQENBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQENBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQENBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQENB2wAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQENCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQENCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQENCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQENCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQENDAUAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQENDQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQENDgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQENDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEOAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMkJAAACAQEAAAAAAA==");
+        _loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        _loader.C("AQEOAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOAoQAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOBgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEOCmsAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEIGAAAAAQEAAAAAAA==");
+        _loader.C("AQEOCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEODAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEODQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACsKAAABAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEODmoAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEODwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        _loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPAe0AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAMkJAAACAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEPAgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEEGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPAwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEPBAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEPBQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBAEIGAAABAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAEEGAAAAAQEAAAAAAA==");
+        _loader.C("AQEPBgYAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPBwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPCAAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPCQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPCgAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEPCwAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACsKAAABAQEAAAAAAA==");
+        _loader.W("AQECAEIGAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPDAIAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDACoKAAAAAQEAAAAAAA==");
+        _loader.C("AQEPDQAAAQAAAAEBAAAACgABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPDgAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        _loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        _loader.W("AQEBACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQECACoKAAAAAQEAAAAAAA==");
+        _loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        _loader.C("AQEPDwAAAQAAAAEBAAAACAABAQAAAAADAAAAAAAAAA==");
+        // Area is read only after the last C record has been fed.
+        Area = _loader.Area;
+    }
+
+    /// <summary>
+    /// Dispatches the engine hooks. Hooks that are not listed do nothing for this map.
+    /// </summary>
+    protected override void Process(MclFunc func)
+    {
+        if (func == MclFunc.pre_move)
+        {
+            mcl_785();
+            return;
+        }
+        if (func == MclFunc.post_move)
+        {
+            mcl_192();
+            return;
+        }
+        if (func == MclFunc.camp_time)
+        {
+            mcl_814();
+            return;
+        }
+        if (func == MclFunc.camp_enc)
+        {
+            mcl_890();
+            return;
+        }
+        if (func == MclFunc.startup)
+        {
+            mcl_20();
+            return;
+        }
+    }
+
+    /// <summary>
+    /// Entry handler. party257 and party258 both start from the current tile's low seven bits, 0 to
+    /// 127.
+    /// </summary>
+    protected void mcl_20()
+    {
+        // 127 & special keeps the low seven bits, so party258 is always 0 to 127.
+        party258 = 127 & special;
+        party257 = party258;
+        const_outdoor_combat_wall = 5;
+        party256 = 0;
+        lost = 1;
+        const_floors = 0;
+        const_ground = 0;
+        load_map(11, 2, 255);
+        load_walls(16, 12, 13);
+        roof_col = 4;
+        mcl_1612();
+        morale = 99;
+        // Re-entering this same map keeps the saved spot. Arriving from Gideon puts the party at x
+        // 15, and only pos_x is assigned, so pos_y keeps its current value. Any other origin goes
+        // to (0, 5).
+        compare(prev_ecl, AreaId.MerappiMarsh);
+        if (cmp.eq)
+        {
+            mcl_185();
+            return;
+        }
+        compare(prev_ecl, AreaId.Gideon);
+        if (cmp.ne)
+        {
+            mcl_134();
+            return;
+        }
+        pos_x = 15;
+        mcl_171();
+    }
+
+    /// <summary>
+    /// Places the party at (0, 5). Region doors and monsters are cleared at most once per in-game
+    /// day. host3000 remembers the day of the last clear, so a second arrival on the same day skips
+    /// it.
+    /// </summary>
+    protected void mcl_134()
+    {
+        pos_x = 0;
+        pos_y = 5;
+        compare(time_days, host3000);
+        if (cmp.eq)
+        {
+            mcl_171();
+            return;
+        }
+        // The day is recorded before clearing, so clearing happens once even if this runs again
+        // the same day.
+        host3000 = time_days;
+        program(ProgramFunc.ClearRegionDoors);
+        program(ProgramFunc.ClearRegionMonsters);
+        mcl_171();
+    }
+
+    /// <summary>
+    /// prev_x and prev_y are set so that MoveToPriorSpot in mcl_185 lands on the spot just chosen.
+    /// </summary>
+    protected void mcl_171()
+    {
+        prev_x = pos_x;
+        prev_y = pos_y;
+        mcl_185();
+    }
+
+    /// <summary>
+    /// Moves to the stored spot and refreshes the view. It then runs the post-move handler so the
+    /// arrival tile's event or encounter fires.
+    /// </summary>
+    protected void mcl_185()
+    {
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        mcl_192();
+    }
+
+    /// <summary>
+    /// Post-move handler. party257 takes the previous tile's value before party258 reads the new
+    /// one, so the shift must come first.
+    /// </summary>
+    protected void mcl_192()
+    {
+        party257 = party258;
+        party258 = 127 & special;
+        // With no battle pending, the tile's own event runs. A pending battle that did not start
+        // by moving on goes straight to the encounter code. One that did start by moving on asks
+        // first.
+        compare(other_combat, CombatWord.None);
+        if (cmp.eq)
+        {
+            mcl_278();
+            return;
+        }
+        compare(how_combat, CombatStartMethod.MovedOn);
+        if (cmp.ne)
+        {
+            mcl_316();
+            return;
+        }
+        // Reached only for a pending battle that started by moving on.
+        print_reset("THERE'S A BATTLE AHEAD.  CONTINUE?");
+        mcl_1587();
+        // A menu result of 1 clears the pending battle and backs away. Any other result goes on to
+        // the fight.
+        if (cmp.ne)
+        {
+            mcl_316();
+            return;
+        }
+        // Cleared before moving so that the post-move rerun in mcl_1666 does not prompt again.
+        other_combat = CombatWord.None;
+        mcl_1666();
+    }
+
+    /// <summary>
+    /// Tile events 0 to 6 are dispatched here. Larger values are encounter tiles and go to mcl_316.
+    /// </summary>
+    protected void mcl_278()
+    {
+        compare(party258, 6);
+        if (cmp.gt)
+        {
+            mcl_316();
+            return;
+        }
+        switch (party258)
+        {
+            case 0:
+            {
+                mcl_990();
+                return;
+            }
+            case 1:
+            {
+                mcl_1752();
+                return;
+            }
+            case 2:
+            {
+                mcl_1820();
+                return;
+            }
+            case 3:
+            {
+                mcl_1869();
+                return;
+            }
+            case 4:
+            {
+                mcl_2313();
+                return;
+            }
+            case 5:
+            {
+                mcl_3065();
+                return;
+            }
+            case 6:
+            {
+                mcl_3135();
+                return;
+            }
+            default:
+            {
+                mcl_316();
+                return;
+            }
+        }
+    }
+
+    protected void mcl_316()
+    {
+        // Every value from 7 up to 105 is raised to exactly 105, so all of them share encounter
+        // index 0. Values 106 to 127 pass through unchanged.
+        compare(party258, 105);
+        if (cmp.gt)
+        {
+            mcl_333();
+            return;
+        }
+        party258 = 105;
+        mcl_333();
+    }
+
+    protected void mcl_333()
+    {
+        // Encounter index. Values 105 to 127 map to 0 to 22, so the switch below covers every
+        // value that 127 & special can produce. Example: a tile value of 112 gives index 7, and
+        // 127 gives 22.
+        varlist889 = party258 - 105;
+        // A battle already pending in other_combat skips the time-of-day and won-flag checks and
+        // goes straight to staging the fight.
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne)
+        {
+            mcl_431();
+            return;
+        }
+        // cmp still holds the equal result of the comparison above, so this block always runs when
+        // no battle is pending. Each checker leaves cmp equal for "no fight now" and unequal for
+        // "fight". No arm is missing for 0 to 22. A value outside that range would leave cmp
+        // equal, which also means no fight.
+        if (cmp.eq)
+        {
+            // By rule: odd hours for indices 2, 5, 7, 10, 12, 13 and 15. Even hours for 1, 3, 6,
+            // 8, 9, 11, 14, 21 and 22. Night for 16, 18 and 20, and day for 17 and 19. Index 4
+            // fights on every visit. Index 0 never fights from here.
+            switch (varlist889)
+            {
+                case 0:
+                {
+                    mcl_691();
+                    break;
+                }
+                case 1:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 2:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 3:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 4:
+                {
+                    mcl_676();
+                    break;
+                }
+                case 5:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 6:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 7:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 8:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 9:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 10:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 11:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 12:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 13:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 14:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 15:
+                {
+                    mcl_555();
+                    break;
+                }
+                case 16:
+                {
+                    mcl_603();
+                    break;
+                }
+                case 17:
+                {
+                    mcl_629();
+                    break;
+                }
+                case 18:
+                {
+                    mcl_603();
+                    break;
+                }
+                case 19:
+                {
+                    mcl_629();
+                    break;
+                }
+                case 20:
+                {
+                    mcl_603();
+                    break;
+                }
+                case 21:
+                {
+                    mcl_579();
+                    break;
+                }
+                case 22:
+                {
+                    mcl_579();
+                    break;
+                }
+            }
+            // Equal means no fight now and the script stops. mcl_431 stages the battle only when
+            // the checker left cmp unequal.
+            if (cmp.eq)
+            {
+                exit();
+            }
+        }
+        mcl_431();
+    }
+
+    /// <summary>
+    /// Stages the battle for the current index. party259 goes back to 0 first because only some
+    /// battles assign their own value. mcl_697 passes whatever is left on to CompleteServerQuest.
+    /// </summary>
+    protected void mcl_431()
+    {
+        party259 = 0;
+        clear_monsters();
+        morale = 99;
+        switch (varlist889)
+        {
+            // Index 0 is the random marsh fight. It is reached here only when a pending battle
+            // lands on a tile with no fixed encounter.
+            case 0:
+            {
+                mcl_1100();
+                return;
+            }
+            case 1:
+            {
+                mcl_3206();
+                return;
+            }
+            case 2:
+            {
+                mcl_3235();
+                return;
+            }
+            case 3:
+            {
+                mcl_3264();
+                return;
+            }
+            case 4:
+            {
+                mcl_3286();
+                return;
+            }
+            case 5:
+            {
+                mcl_3314();
+                return;
+            }
+            case 6:
+            {
+                mcl_3343();
+                return;
+            }
+            case 7:
+            {
+                mcl_3362();
+                return;
+            }
+            case 8:
+            {
+                mcl_3390();
+                return;
+            }
+            case 9:
+            {
+                mcl_3412();
+                return;
+            }
+            case 10:
+            {
+                mcl_3434();
+                return;
+            }
+            case 11:
+            {
+                mcl_3456();
+                return;
+            }
+            case 12:
+            {
+                mcl_3484();
+                return;
+            }
+            case 13:
+            {
+                mcl_3513();
+                return;
+            }
+            case 14:
+            {
+                mcl_3541();
+                return;
+            }
+            case 15:
+            {
+                mcl_3569();
+                return;
+            }
+            case 16:
+            {
+                mcl_3597();
+                return;
+            }
+            case 17:
+            {
+                mcl_3629();
+                return;
+            }
+            case 18:
+            {
+                mcl_3651();
+                return;
+            }
+            case 19:
+            {
+                mcl_3680();
+                return;
+            }
+            case 20:
+            {
+                mcl_3699();
+                return;
+            }
+            case 21:
+            {
+                mcl_3727();
+                return;
+            }
+            case 22:
+            {
+                mcl_3749();
+                return;
+            }
+            // Outside 0 to 22 nothing is loaded. The before/after noon split only resets or reads
+            // the table flag and returns without combat.
+            default:
+            {
+                compare(time_hours, 12);
+                if (cmp.lt)
+                {
+                    mcl_682();
+                    return;
+                }
+                mcl_655();
+                return;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Odd-hour encounter. At odd hours the won flag in host1000 decides. At even hours the flag is
+    /// cleared and no fight happens. Example: at hour 13, 1 &amp; 13 is 1 and the table is read. At
+    /// hour 14 the entry is reset to 0, so the battle can come back on the next odd hour.
+    /// </summary>
+    protected void mcl_555()
+    {
+        varlist890 = 1 & time_hours;
+        compare(varlist890, 1);
+        if (cmp.eq)
+        {
+            mcl_655();
+            return;
+        }
+        mcl_682();
+    }
+
+    /// <summary>
+    /// Even-hour encounter, the mirror of mcl_555. Even hours read the won flag. Odd hours clear it
+    /// and report no fight. Example: hour 8 reads the table, hour 9 resets it.
+    /// </summary>
+    protected void mcl_579()
+    {
+        varlist890 = 1 & time_hours;
+        compare(varlist890, 1);
+        if (cmp.ne)
+        {
+            mcl_655();
+            return;
+        }
+        mcl_682();
+    }
+
+    /// <summary>
+    /// Night encounter. Hours 18 to 23 and 0 to 5 read the won flag. Hours 6 to 17 clear it and
+    /// report no fight.
+    /// </summary>
+    protected void mcl_603()
+    {
+        compare(time_hours, 18);
+        if (cmp.ge)
+        {
+            mcl_655();
+            return;
+        }
+        compare(time_hours, 6);
+        if (cmp.lt)
+        {
+            mcl_655();
+            return;
+        }
+        mcl_682();
+    }
+
+    /// <summary>
+    /// Day encounter. Hours 6 to 17 read the won flag. Hours 18 to 23 and 0 to 5 clear it and
+    /// report no fight.
+    /// </summary>
+    protected void mcl_629()
+    {
+        compare(time_hours, 18);
+        if (cmp.ge)
+        {
+            mcl_682();
+            return;
+        }
+        compare(time_hours, 6);
+        if (cmp.lt)
+        {
+            mcl_682();
+            return;
+        }
+        mcl_655();
+    }
+
+    /// <summary>
+    /// Reads the won flag for this index from host1000. A value of 1 means the battle was already
+    /// won, so there is no fight. Any other value, including a never-written 0, stages it.
+    /// </summary>
+    protected void mcl_655()
+    {
+        varlist890 = get_table(host1000, varlist889);
+        compare(varlist890, 1);
+        if (cmp.eq)
+        {
+            mcl_691();
+            return;
+        }
+        mcl_676();
+    }
+
+    /// <summary>
+    /// Always reports "fight": compare(0, 1) leaves cmp unequal.
+    /// </summary>
+    protected void mcl_676()
+    {
+        compare(0, 1);
+    }
+
+    /// <summary>
+    /// Resets the won flag to 0 during the encounter's off period, then reports no fight. The flag
+    /// is cleared only when the party stands on the tile during off hours. Time passing alone
+    /// leaves a won battle marked as won.
+    /// </summary>
+    protected void mcl_682()
+    {
+        save_table(0, host1000, varlist889);
+        mcl_691();
+    }
+
+    /// <summary>
+    /// Always reports "no fight": compare(0, 0) leaves cmp equal.
+    /// </summary>
+    protected void mcl_691()
+    {
+        compare(0, 0);
+    }
+
+    /// <summary>
+    /// Shared ending for every fixed battle. Treasure is zeroed and surprise is set before combat.
+    /// party256 restarts afterwards so the random-fight step count begins again after any battle.
+    /// </summary>
+    protected void mcl_697()
+    {
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        surprise = 2;
+        combat();
+        party256 = 0;
+        // Winner 128 sends the party to the (0, 5) spot through mcl_134, which may also reset the
+        // region for a new day. Winner 129 returns it to the previous spot without marking the
+        // encounter won.
+        compare(winner, 128);
+        if (cmp.eq)
+        {
+            mcl_134();
+            return;
+        }
+        compare(winner, 129);
+        if (cmp.eq)
+        {
+            mcl_1293();
+            return;
+        }
+        // The index is recomputed from party258 so the won flag lands on this tile's entry
+        // whatever combat() left in varlist889. The checkers then skip this battle until its off
+        // period clears the flag.
+        varlist889 = party258 - 105;
+        save_table(1, host1000, varlist889);
+        // CompleteServerQuest follows with varlist889 holding party259. That is 0 for most battles
+        // and 1 to 5 for those that set it.
+        varlist889 = party259;
+        program(ProgramFunc.CompleteServerQuest);
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        exit();
+    }
+
+    /// <summary>
+    /// Pre-move handler. Stepping off the map hands over to a neighbour. Otherwise only the sky
+    /// colour is refreshed, so it changes with the hour while walking.
+    /// </summary>
+    protected void mcl_785()
+    {
+        compare(off_map, 0);
+        if (cmp.ne)
+        {
+            mcl_801();
+            return;
+        }
+        mcl_1612();
+        exit();
+    }
+
+    /// <summary>
+    /// Only x decides the neighbour: 0 leads to WillowHaven and anything else to Gideon. The Gideon
+    /// call follows with no else, so the WillowHaven branch depends on new_mcl not returning.
+    /// </summary>
+    protected void mcl_801()
+    {
+        compare(pos_x, 0);
+        if (cmp.eq)
+        {
+            new_mcl(AreaId.WillowHaven);
+        }
+        new_mcl(AreaId.Gideon);
+    }
+
+    /// <summary>
+    /// Camping rules by tile value. Value 0, the random-fight tile, gives rest_check 144 and
+    /// rest_prob 25. Values 1 to 90 give 1 and 100. Values above 90, which include every encounter
+    /// tile from 105, give 0 and 0. train is reset here on every call.
+    /// </summary>
+    protected void mcl_814()
+    {
+        train = 0;
+        party258 = special & 127;
+        compare(party258, 90);
+        if (cmp.gt)
+        {
+            mcl_877();
+            return;
+        }
+        compare(party258, 0);
+        if (cmp.ne)
+        {
+            mcl_864();
+            return;
+        }
+        rest_check = 144;
+        rest_prob = 25;
+        exit();
+    }
+
+    protected void mcl_864()
+    {
+        rest_check = 1;
+        rest_prob = 100;
+        exit();
+    }
+
+    protected void mcl_877()
+    {
+        rest_check = 0;
+        rest_prob = 0;
+        exit();
+    }
+
+    /// <summary>
+    /// Camp encounter. Only tile value 0 can produce a fight while camping, and that fight always
+    /// comes from the random tables. On any other tile the party is told to camp elsewhere. A train
+    /// value of 124 skips everything.
+    /// </summary>
+    protected void mcl_890()
+    {
+        print_reset("");
+        compare(train, 124);
+        if (cmp.eq)
+        {
+            exit();
+        }
+        party258 = special & 127;
+        compare(party258, 0);
+        if (cmp.eq)
+        {
+            mcl_1100();
+            return;
+        }
+        print("TRY CAMPING SOMEWHERE ELSE.");
+        mcl_1557();
+        exit();
+    }
+
+    /// <summary>
+    /// Tile value 0. party256 counts steps since the last fight and is checked before it is
+    /// increased. Once it is above 6, every further step rolls for an encounter. Searching adds one
+    /// extra step. Example: walking from 0, the count reaches 7 after seven steps and the eighth
+    /// step rolls. While searching it goes 2, 4, 6, 8, so the fifth step rolls.
+    /// </summary>
+    protected void mcl_990()
+    {
+        compare(party256, 6);
+        if (cmp.gt)
+        {
+            mcl_1027();
+            return;
+        }
+        party256 += 1;
+        compare(search, 1);
+        if (cmp.eq)
+        {
+            party256 += 1;
+        }
+        exit();
+    }
+
+    /// <summary>
+    /// A roll above the threshold gives an atmosphere line instead of a fight. The count is not
+    /// reset then, so the roll repeats on every later step until a fight happens.
+    /// </summary>
+    protected void mcl_1027()
+    {
+        var threshold = 20;
+        compare(search, 1);
+        if (cmp.eq)
+        {
+            threshold = 50;
+        }
+        // Threshold is 20, or 50 while searching. A roll at or below the threshold fights.
+        compare(random(100), threshold);
+        if (cmp.gt)
+        {
+            mcl_1301();
+            return;
+        }
+        // The pos_y compare runs only when pos_x matched, so cmp ends equal only when both
+        // coordinates match. The spots (0, 5) and (15, 12) therefore never get a random fight,
+        // only the atmosphere line.
+        compare(pos_x, 0);
+        if (cmp.eq)
+        {
+            compare(pos_y, 5);
+        }
+        if (cmp.eq)
+        {
+            mcl_1301();
+            return;
+        }
+        compare(pos_x, 15);
+        if (cmp.eq)
+        {
+            compare(pos_y, 12);
+        }
+        if (cmp.eq)
+        {
+            mcl_1301();
+            return;
+        }
+        mcl_1100();
+    }
+
+    /// <summary>
+    /// Random marsh fight, used both by the step roll and by camping. Both monster groups come from
+    /// the parallel tables at (pos_x + pos_y) mod 8, worked out as n - (n / 8) * 8 with integer
+    /// division. Example: at (5, 6) the sum 11 gives 11 - 8 = 3, so entry 3 of each table is used:
+    /// MARGOYLE with 1 and HIPPOGRIFF with 7.
+    /// </summary>
+    protected void mcl_1100()
+    {
+        print_reset("IT'S A FIGHT!");
+        morale = 99;
+        clear_monsters();
+        varlist889 = pos_x + pos_y;
+        varlist890 = varlist889 / 8;
+        varlist890 *= 8;
+        varlist890 = varlist889 - varlist890;
+        load_monster(mcl_950, mcl_958, varlist890);
+        load_monster(mcl_966, mcl_974, varlist890);
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        surprise = 2;
+        combat();
+        // Every outcome restarts the step count.
+        party256 = 0;
+        // Winner 128 goes back to the (0, 5) spot. Every other outcome returns to the prior spot.
+        // No won flag is kept for random fights.
+        compare(winner, 128);
+        if (cmp.eq)
+        {
+            mcl_134();
+            return;
+        }
+        mcl_1293();
+    }
+
+    protected void mcl_1293()
+    {
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        exit();
+    }
+
+    protected void mcl_1301()
+    {
+        compare(user256, 5);
+        if (cmp.gt)
+        {
+            exit();
+        }
+        // With six lines and a limit of 5, each line is shown at most once while user256 keeps its
+        // count.
+        user256 = 1 + user256;
+        switch (user256)
+        {
+            case 0:
+            {
+                mcl_1345();
+                return;
+            }
+            case 1:
+            {
+                mcl_1345();
+                return;
+            }
+            case 2:
+            {
+                mcl_1386();
+                return;
+            }
+            case 3:
+            {
+                mcl_1420();
+                return;
+            }
+            case 4:
+            {
+                mcl_1442();
+                return;
+            }
+            case 5:
+            {
+                mcl_1486();
+                return;
+            }
+            case 6:
+            {
+                mcl_1515();
+                return;
+            }
+            default:
+            {
+                mcl_1345();
+                return;
+            }
+        }
+    }
+
+    protected void mcl_1345()
+    {
+        print_reset("EVERY STEP COULD BE YOUR LAST IN THIS FOUL PLACE.");
+        exit();
+    }
+
+    protected void mcl_1386()
+    {
+        print_reset("YOU SENSE DANGER.  THE AIR HERE IS EVIL.");
+        exit();
+    }
+
+    protected void mcl_1420()
+    {
+        print_reset("IT'S QUIET -- TOO QUIET.");
+        exit();
+    }
+
+    protected void mcl_1442()
+    {
+        print_reset("LOOK OUT!  THE GROUND SHOWS MARKS OF A RECENT BATTLE.");
+        exit();
+    }
+
+    protected void mcl_1486()
+    {
+        print_reset("A TREE FELL OVER IN THE DISTANCE.");
+        exit();
+    }
+
+    protected void mcl_1515()
+    {
+        print_reset("YOU HEAR A SOUND.  WAS IT MUSIC OR THE WIND?");
+        exit();
+    }
+
+    protected void mcl_1552()
+    {
+        program(ProgramFunc.UpdatePositionAndView);
+        exit();
+    }
+
+    /// <summary>
+    /// Pauses for Enter. The menu result is discarded and the text area cleared.
+    /// </summary>
+    protected void mcl_1557()
+    {
+        varlist889 = h_menu("PRESS ENTER TO CONTINUE.");
+        print_reset("");
+    }
+
+    /// <summary>
+    /// Yes/no prompt. It leaves cmp equal only when the menu returned 1, and callers branch on
+    /// that.
+    /// </summary>
+    protected void mcl_1587()
+    {
+        varlist889 = h_menu("YES", "NO");
+        print_reset("");
+        compare(varlist889, 1);
+    }
+
+    /// <summary>
+    /// Sky colour by hour. Each "if (cmp.eq)" reads the compare just before it, so the second
+    /// compare can overwrite only at hours 0 to 6. Worked: hours 7 to 18 keep 11. Hours 6 and 19
+    /// give 14. Hours 0 to 5 and 20 to 23 give 8.
+    /// </summary>
+    protected void mcl_1612()
+    {
+        varlist889 = 11;
+        compare(time_hours, 19);
+        if (cmp.gt)
+        {
+            varlist889 = 8;
+        }
+        if (cmp.eq)
+        {
+            varlist889 = 14;
+        }
+        compare(time_hours, 6);
+        if (cmp.lt)
+        {
+            varlist889 = 8;
+        }
+        if (cmp.eq)
+        {
+            varlist889 = 14;
+        }
+        sky_col = varlist889;
+    }
+
+    /// <summary>
+    /// Backs the party off a battle tile. It turns by 2, steps forward, turns by 2 again, then
+    /// reruns post-move for the spot where it ends. other_combat must already be None here, or
+    /// mcl_192 would ask the same question again.
+    /// </summary>
+    protected void mcl_1666()
+    {
+        print_reset("YOU MOVE AWAY.");
+        head_num = 255;
+        program(ProgramFunc.StopFollowingIfHere);
+        facing4 += 2;
+        program(ProgramFunc.MoveForward);
+        facing4 += 2;
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        mcl_192();
+    }
+
+    protected void mcl_1752()
+    {
+        print_reset("A SIGN BY THE GATE SAYS:");
+        print_return();
+        print_return();
+        print("'TO WILLOWHAVEN, MERANDIS AND");
+        print_return();
+        print("         BASTILLE'");
+        exit();
+    }
+
+    protected void mcl_1820()
+    {
+        print_reset("A SIGN BY THE GATE SAYS:");
+        print_return();
+        print_return();
+        print("  'TO GIDEON AND CROOKED REED'");
+        exit();
+    }
+
+    /// <summary>
+    /// The speech plays only when facing4 is 1. Other facings pass the tile silently.
+    /// </summary>
+    protected void mcl_1869()
+    {
+        compare(facing4, 1);
+        if (cmp.ne)
+        {
+            exit();
+        }
+        load_pic(PictureId.MaleMusclesSword);
+        print_reset("'YO, WUSS!");
+        mcl_1557();
+        print_reset("BROUGHT YOUR SORRY ARSE TO BATTLE IN MY SHACK, EH?  OR PERHAPS YOU THINK YOU'RE BAD ENOUGH TO BRAVE THE MARSHES!'");
+        mcl_1557();
+        print_reset("'WELL, IF YOU MANAGE TO MAKE IT TO GIDEON ALIVE, MAKE SURE TO STOP AT THE INN, AND PAY A VISIT TO THE 'SPECIAL ITEMS' STORE!  I HEAR THAT YOU CAN BUY SOME WONDERFUL MAGICAL ITEMS THERE.'");
+        mcl_1552();
+    }
+
+    /// <summary>
+    /// The scene and its reward run only when find_item leaves cmp unequal.
+    /// </summary>
+    protected void mcl_2313()
+    {
+        find_item((ItemPtr)70, (ItemWordId)190, (ItemWordId)198, (ItemWordId)0);
+        if (cmp.eq)
+        {
+            exit();
+        }
+        load_pic(PictureId.FemaleDarkElfWink);
+        print_reset("'THANK YOU FOR SLAYING THE BROWLERS WHO HELD ME CAPTIVE HERE! I AM GISELLE, AND MANY YEARS AGO WHEN THESE LANDS WERE FAIR AND LIGHT I, LIKE YOU, WANDERED IN SEARCH OF ADVENTURE.'");
+        mcl_1557();
+        print_reset("'I RETURNED HERE TO MAKE MY HOME BECAUSE OF MY MEMORIES OF THOSE TIMES NOW LONG PAST. BUT THESE HILLS HAVE CHANGED. GREAT CARAVANS FULL OF EVERY KIND OF EVIL ROLL THROUGH PATHWAYS");
+        mcl_1557();
+        print_reset("WHERE ONCE ONLY DEER AND WILD BOAR TRAVELLED. I SAW THEM PASS, MORE AND MORE OF THEM AS EACH MONTH WENT BY, AND KNEW I MUST SOMEHOW WARN FATHER BARTHOLOMEW. BUT BEFORE I COULD SEND WORD,");
+        mcl_1557();
+        print_reset("A GROUP OF MEN IN BRIGHT RED CLOAKS APPEARED AT MY DOOR. THEY PUSHED ME INTO THIS LITTLE ROOM AND RELEASED THE BROWLERS OUTSIDE, SO I COULD NOT LEAVE--ONLY MY WINTER SUPPLY OF FOOD");
+        mcl_1557();
+        print_reset("SAVED ME FROM STARVATION. GO, NOW, AND TAKE THIS PENDANT WITH YOU. IF FATHER BARTHOLOMEW LOOKS WITHIN IT HE WILL SEE WHAT I HAVE SEEN, AND HE WILL KNOW WHAT HE MUST DO. MAY JOLITH PROTECT YOU!'");
+        mcl_1557();
+        // combat() runs with the monster list just cleared, carrying the treasure set on the line
+        // above. Trading is switched off only for that call and switched back on after it.
+        clear_monsters();
+        program(ProgramFunc.TradingDisabled);
+        treasure(0, 0, 0, 0, 0, 0, 0, 4);
+        combat();
+        program(ProgramFunc.TradingEnabled);
+        exit();
+    }
+
+    protected void mcl_3065()
+    {
+        print_reset("THERE IS A PILE OF BONES BESIDE THE ROAD HERE. BONES MIXED WITH BITS OF CLOTH AND METAL.");
+        exit();
+    }
+
+    /// <summary>
+    /// The note about the branch shows when searching, or without searching when char_prof_level_8
+    /// is non-zero.
+    /// </summary>
+    protected void mcl_3135()
+    {
+        compare(search, 1);
+        if (cmp.eq)
+        {
+            mcl_3154();
+            return;
+        }
+        compare(char_prof_level_8, 0);
+        if (cmp.eq)
+        {
+            exit();
+        }
+        mcl_3154();
+    }
+
+    protected void mcl_3154()
+    {
+        print_reset("GLANCING AROUND THE ALCOVE, YOU NOTICE A FRESHLY-BROKEN BRANCH.");
+        exit();
+    }
+
+    /// <summary>
+    /// Fixed battles, one for each encounter index 1 to 22. Each clears the monster list before
+    /// loading its groups and ends in mcl_697, which records the win and returns the party.
+    /// </summary>
+    protected void mcl_3206()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)51, 2);
+        load_monster((NpcId)41, 4);
+        load_monster((NpcId)99, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3235()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)26, 1);
+        load_monster((NpcId)41, 3);
+        load_monster((NpcId)94, 3);
+        mcl_697();
+    }
+
+    protected void mcl_3264()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)45, 3);
+        load_monster((NpcId)93, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3286()
+    {
+        // party259 set here is the value handed to CompleteServerQuest if this battle is won.
+        party259 = 1;
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)23, 12);
+        load_monster((NpcId)77, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3314()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)40, 4);
+        load_monster((NpcId)73, 4);
+        load_monster((NpcId)92, 4);
+        mcl_697();
+    }
+
+    protected void mcl_3343()
+    {
+        clear_monsters();
+        load_monster((NpcId)19, 7);
+        load_monster((NpcId)81, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3362()
+    {
+        load_pic(PictureId.NowLoading);
+        party259 = 2;
+        clear_monsters();
+        load_monster((NpcId)51, 4);
+        load_monster((NpcId)91, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3390()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)7, 24);
+        load_monster((NpcId)95, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3412()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)13, 24);
+        load_monster((NpcId)81, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3434()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)50, 3);
+        load_monster((NpcId)87, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3456()
+    {
+        load_pic(PictureId.NowLoading);
+        party259 = 3;
+        clear_monsters();
+        load_monster((NpcId)42, 4);
+        load_monster((NpcId)94, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3484()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)26, 5);
+        load_monster((NpcId)102, 4);
+        load_monster((NpcId)88, 3);
+        mcl_697();
+    }
+
+    protected void mcl_3513()
+    {
+        load_pic(PictureId.NowLoading);
+        party259 = 3;
+        clear_monsters();
+        load_monster((NpcId)42, 4);
+        load_monster((NpcId)73, 3);
+        mcl_697();
+    }
+
+    protected void mcl_3541()
+    {
+        load_pic(PictureId.NowLoading);
+        party259 = 2;
+        clear_monsters();
+        load_monster((NpcId)51, 4);
+        load_monster((NpcId)70, 2);
+        mcl_697();
+    }
+
+    protected void mcl_3569()
+    {
+        load_pic(PictureId.NowLoading);
+        party259 = 3;
+        clear_monsters();
+        load_monster((NpcId)42, 5);
+        load_monster((NpcId)75, 1);
+        mcl_697();
+    }
+
+    protected void mcl_3597()
+    {
+        party259 = 4;
+        clear_monsters();
+        load_monster((NpcId)39, 2);
+        load_monster((NpcId)28, 3);
+        load_monster((NpcId)67, 6);
+        mcl_697();
+    }
+
+    protected void mcl_3629()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)36, 4);
+        load_monster((NpcId)86, 6);
+        mcl_697();
+    }
+
+    protected void mcl_3651()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)83, 1);
+        load_monster((NpcId)32, 6);
+        load_monster((NpcId)67, 3);
+        mcl_697();
+    }
+
+    protected void mcl_3680()
+    {
+        clear_monsters();
+        load_monster((NpcId)33, 4);
+        load_monster((NpcId)69, 5);
+        mcl_697();
+    }
+
+    protected void mcl_3699()
+    {
+        load_pic(PictureId.Ghoul);
+        party259 = 5;
+        clear_monsters();
+        load_monster((NpcId)14, 10);
+        load_monster((NpcId)67, 10);
+        mcl_697();
+    }
+
+    protected void mcl_3727()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)81, 1);
+        load_monster((NpcId)16, 10);
+        mcl_697();
+    }
+
+    protected void mcl_3749()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster((NpcId)51, 1);
+        load_monster((NpcId)26, 3);
+        load_monster((NpcId)102, 3);
+        mcl_697();
+    }
+}

@@ -1,0 +1,4473 @@
+namespace RALDATIA.MapDefs;
+
+//---
+// Caves System of Gideon  --------------------------------------------
+//---
+// see ECL 014 - LOC 14x15x11
+
+[Map]
+public class Map_014_GideonCaves : BaseMap
+{
+    public Map_014_GideonCaves()
+    {
+        Id = AreaId.GideonCaves;
+        Abbr = "gideonu";
+        Name = "Gideon Caves";
+        Gate = new Loc(14, 15, 11);
+        Enabled = true;
+    }
+
+    protected byte[] mcl_2238 = new byte[5];   // offset 2238
+    protected byte[] mcl_2334 = new byte[3];   // offset 2334
+    protected NpcId[] mcl_1452 = { NpcId.HELL_HOUND, NpcId.MINOTAUR, NpcId.TROLL }; // offset 1452
+    protected byte[] mcl_1455 = { 6, 6, 6 };   // offset 1455
+    protected NpcId[] mcl_1458 = { NpcId.SALAMANDER, NpcId.ICE_WORM, NpcId.UMBER_HULK }; // offset 1458
+    protected byte[] mcl_1461 = { 6, 1, 3 };   // offset 1461
+    protected byte[] mcl_1464 = { 85, 255, 91 }; // offset 1464
+    protected byte[] mcl_20 = { 14, 15, 9, 9, 8, 4 }; // offset 20
+    protected byte[] mcl_26 = { 10, 5, 5, 11, 13, 14 }; // offset 26
+
+    public override void Load()
+    {
+        var loader = new MapLoader();
+
+        loader.A("AQEOAAEBDABHaWRlb24gQ2F2ZXMBAQcAZ2lkZW9udRAQAAEMAA8LAAA=");
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACMDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACMDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEABIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEABf8AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEABoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEACIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEACYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEACoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEADIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEADYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEADugAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEAD40AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACMDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACMDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBB/wAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBDfkAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAABAQEAAAAAAA==");
+
+        loader.C("AQEBDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEBD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECA4QAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECBf0AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQECBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQECB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACMDAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQECCvoAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQECC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECDPgAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAABAQEAAAAAAA==");
+
+        loader.C("AQECDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQECDucAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAABAQEAAAAAAA==");
+
+        loader.C("AQECD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDA/4AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACMDAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDB/sAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACMDAAABAQEAAAAAAA==");
+
+        loader.C("AQEDCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDCZQAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        // varlist889 becomes the guarded-room index: party258 minus 99, so special value 99 is
+        // index 0. This switch picks the time-window test for that room. The test leaves its
+        // answer in cmp: eq means "nothing happens now", and ne means "run the encounter". Both
+        // switch tables must stay aligned with mcl_836 index for index.
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEDDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEDD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACUDAAABAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACMDAAABAQEAAAAAAA==");
+
+        loader.C("AQEEBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEB4cAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEECOQAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEECYoAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEECoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACUDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEEDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEED4wAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFAYUAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACEDAAACAQEAAAAAAA==");
+
+        loader.C("AQEFB5AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFCYsAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEFCuUAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEFC5IAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEFDOYAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEFDZMAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAACAQEAAAAAAA==");
+
+        loader.C("AQEFDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACEDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEFD5EAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAACAQEAAAAAAA==");
+
+        loader.C("AQEGCIgAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAACAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACIDAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGCYkAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEGD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHAvcAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHBfIAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHBvEAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQECACIDAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDACUDAAABAQEAAAAAAA==");
+
+        loader.C("AQEHCYYAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHC+wAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEHD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEICIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEICYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        // Plain random fight. Both monster lists are indexed by (pos_x + pos_y) mod 3. For
+        // example, at (14, 15) the sum is 29, 29 / 3 = 9, 9 * 3 = 27 and 29 - 27 = 2, so the third
+        // entry of mcl_1452/mcl_1455 and of mcl_1458/mcl_1461 is loaded. The index is always 0..2,
+        // which matches the three-entry tables.
+        loader.C("AQEICu4AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQEIC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEIDO0AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAACAQEAAAAAAA==");
+
+        loader.C("AQEIDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQEIDuwAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEID4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJUBAAABAQEAAAAAAA==");
+
+        loader.C("AQEJAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJBIEAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAACAQEAAAAAAA==");
+
+        loader.C("AQEJBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBADABAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC8BAAACAQEAAAAAAA==");
+
+        loader.C("AQEJC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBADABAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEJD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKAvYAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKA48AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBADABAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDADABAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBADABAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDADABAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEKDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQEKD+oAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQELAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQELAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQELAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQELBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBADABAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDADABAAAAAQEAAAAAAA==");
+
+        loader.C("AQELCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBADABAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDADABAAAAAQEAAAAAAA==");
+
+        loader.C("AQELDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAACAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQELD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJUBAAABAQEAAAAAAA==");
+
+        loader.C("AQEMAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJUBAAABAQEAAAAAAA==");
+
+        loader.C("AQEMA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDADABAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDADABAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQEMDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEMD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQENAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQENAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQENAoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQENA/UAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQENBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQENBYIAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQENBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQENB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQENCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQENCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQENCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQENC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQENDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQENDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQENDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEND4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJUBAAABAQEAAAAAAA==");
+
+        loader.C("AQEOAPQAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOAYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJUBAAABAQEAAAAAAA==");
+
+        loader.C("AQEOAvMAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJUBAAABAQEAAAAAAA==");
+
+        loader.C("AQEOBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOBoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAJQBAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOCYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAACAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC0BAAABAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEOC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEODIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEODYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEODoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQEOD+kAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPAIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPAY4AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPAoMAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPA4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPBIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAACAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPBYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAJUBAAABAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPBvAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPB4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAJQBAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPCIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPCe8AAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPCoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC0BAAABAQEAAAAAAA==");
+
+        loader.C("AQEPC4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAC4BAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPDIAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPDYAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPDoAAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+
+        loader.W("AQEBAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQECAC4BAAAAAQEAAAAAAA==");
+
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+
+        loader.C("AQEPD4AAAQAAAAEBAAAACQABAQAAAAADAAAAAAAAAA==");
+
+
+        this.Area = loader.Area;
+    }
+
+    protected override void Process(MclFunc func)
+    {
+        if (func == MclFunc.pre_move) { mcl_1286(); return; }
+        if (func == MclFunc.post_move) { mcl_533(); return; }
+        if (func == MclFunc.camp_time) { mcl_1316(); return; }
+        if (func == MclFunc.camp_enc) { mcl_1392(); return; }
+        if (func == MclFunc.startup) { mcl_157(); return; }
+    }
+
+    /// <summary>
+    /// Search check for hidden passages. It runs only while searching, and the counter starts at 5
+    /// so that mcl_46 can pre-decrement it.
+    /// </summary>
+    protected void mcl_32()
+    {
+        compare(search, 1);
+        if (cmp.ne) { return; }; // ZEXIT
+        varlist889 = 5;
+        mcl_46();
+    }
+
+    /// <summary>
+    /// Walks the coordinate tables from index 4 down to 0 through self-calls, one step per entry.
+    /// Index 5 of mcl_20/mcl_26 is never read, because the counter is decremented before the
+    /// lookup. It stops at the first entry whose x and y both match the party.
+    /// </summary>
+    protected void mcl_46()
+    {
+        compare(varlist889, 0);
+        if (cmp.eq) { return; }; // ZEXIT
+        varlist889 -= 1;
+        // mcl_20 holds x values and mcl_26 holds the y values with the same index. Both tables
+        // must keep their pairs in line.
+        varlist890 = get_table(mcl_20, varlist889);
+        compare(varlist890, pos_x);
+        if (cmp.ne) // ZGOTO _46
+        {
+            mcl_46();
+            return;
+        }
+        varlist890 = get_table(mcl_26, varlist889);
+        compare(varlist890, pos_y);
+        if (cmp.ne) // ZGOTO _46
+        {
+            mcl_46();
+            return;
+        }
+        // The roll succeeds unless random(10) is greater than the remove-traps skill plus 10. A
+        // higher skill raises the limit.
+        varlist890 = thief_ability_find_remove_traps + 10;
+        compare(random(10), varlist890);
+        if (cmp.gt) { return; }; // ZEXIT
+        print_reset("IS THAT A HIDDEN PASSAGE?");
+        mcl_2044();
+    }
+
+    /// <summary>
+    /// Startup. The low 7 bits of special are the cell's event code. The top bit is masked off
+    /// everywhere it is read.
+    /// </summary>
+    protected void mcl_157()
+    {
+        party258 = 127 & special;
+        // Both the current and previous codes start as the entry cell, so the first post_move sees
+        // no change.
+        party257 = party258;
+        program(ProgramFunc.CityCoordinatesDisable);
+        party256 = 0;
+        const_floors = 0;
+        const_ground = 0;
+        lost = 1;
+        load_map(14, 2, 255);
+        load_walls(3, 4, 8);
+        roof_col = 4;
+        mcl_2099();
+        morale = 99;
+        // Coming from this map itself, or from Unknown126, skips the daily reset and the entry
+        // texts.
+        compare(prev_ecl, AreaId.Unknown126);
+        if (cmp.eq) { mcl_526(); return; }
+        compare(prev_ecl, AreaId.GideonCaves);
+        if (cmp.eq) { mcl_526(); return; }
+        compare(prev_ecl, AreaId.Gideon);
+        // Entry from any area other than Gideon or the two above sends the party back to Gideon at
+        // (0, 12).
+        if (cmp.ne) { mcl_5012(); return; }
+        // The secret-door texts appear only when the party arrives from Gideon at (15, 11).
+        compare(pos_x, 15);
+        if (cmp.ne) { mcl_501(); return; }
+        compare(pos_y, 11);
+        if (cmp.ne) { mcl_501(); return; }
+        print_reset("AFTER PICKING THROUGH THE TREASURE, YOU DISCOVER A SECRET DOOR IN THE BACK WALL OF THE ROOM.");
+        mcl_2044();
+        print_reset("YOU ALSO DISCOVER THAT WITH THE SECRET DOOR HAVING BEEN TRIGGERED, THE DOOR TO THE EAST WILL NO LONGER OPEN. LEFT WITH NO OTHER CHOICE, YOU PASS THROUGH THE SECRET DOOR.");
+        mcl_2044();
+        mcl_501();
+    }
+
+    /// <summary>
+    /// Doors and monsters of the region are cleared at most once per game day. host3000 stores the
+    /// last day this ran, and an equal day skips the clear.
+    /// </summary>
+    protected void mcl_501()
+    {
+        compare(time_days, host3000);
+        if (cmp.eq) { mcl_526(); return; }
+        host3000 = time_days;
+        program(ProgramFunc.ClearRegionDoors);
+        program(ProgramFunc.ClearRegionMonsters);
+        mcl_526();
+    }
+
+    protected void mcl_526()
+    {
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        mcl_533();
+    }
+
+    /// <summary>
+    /// Post-move handler. party257 keeps the previous cell code before party258 takes the new one,
+    /// so this order must stay.
+    /// </summary>
+    protected void mcl_533()
+    {
+        party257 = party258;
+        party258 = 127 & special;
+        compare(other_combat, CombatWord.None);
+        if (cmp.eq) { mcl_619(); return; }
+        // A pending fight that was not started by stepping onto it goes straight to the
+        // guarded-room logic.
+        compare(how_combat, CombatStartMethod.MovedOn);
+        if (cmp.ne) { mcl_703(); return; }
+        print_reset("THERE'S A BATTLE AHEAD.  CONTINUE?");
+        mcl_2074();
+        // mcl_2074 leaves eq when "NO" (menu index 1) was chosen. In that case the fight is
+        // dropped and the party steps back.
+        if (cmp.ne) { mcl_703(); return; }
+        other_combat = CombatWord.None;
+        mcl_2153();
+    }
+
+    /// <summary>
+    /// Codes 0..20 are plain event cells and run after the search check. Higher codes are guarded
+    /// rooms.
+    /// </summary>
+    protected void mcl_619()
+    {
+        mcl_32();
+        compare(party258, 20);
+        if (cmp.gt) { mcl_703(); return; }
+
+        switch (party258)
+        {
+            case 0: mcl_1467(); break;
+            case 1: mcl_2428(); break;
+            case 2: mcl_2486(); break;
+            case 3: mcl_2544(); break;
+            case 4: mcl_2602(); break;
+            case 5: mcl_2639(); break;
+            case 6: mcl_2698(); break;
+            case 7: mcl_2740(); break;
+            case 8: mcl_2803(); break;
+            case 9: mcl_2836(); break;
+            case 10: mcl_2837(); break;
+            case 11: mcl_2887(); break;
+            case 12: mcl_2947(); break;
+            case 13: mcl_3275(); break;
+            case 14: mcl_3356(); break;
+            case 15: mcl_3433(); break;
+            case 16: mcl_3535(); break;
+            case 17: mcl_3648(); break;
+            case 18: mcl_3912(); break;
+            case 19: mcl_4075(); break;
+            case 20: mcl_4753(); break;
+            default:
+                mcl_703();
+                return;
+        }
+    }
+
+    /// <summary>
+    /// Codes below 99 are raised to 99, so the room index in mcl_720 is never negative. Codes
+    /// 21..98 therefore all act as room 0.
+    /// </summary>
+    protected void mcl_703()
+    {
+        compare(party258, 0x63);
+        if (cmp.gt) { mcl_720(); return; }
+        party258 = 0x63;
+        mcl_720();
+    }
+
+    protected void mcl_720()
+    {
+        varlist889 = party258 - 0x63;
+        // With a pending other_combat, the time check is skipped and the room encounter always
+        // runs.
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) // ZGOTO _836
+        {
+            mcl_836();
+            return;
+        }
+
+        if (cmp.eq)
+        {
+            switch (varlist889)
+            {
+                case 0: mcl_1192(); break;
+                case 1: mcl_1177(); break;
+                case 2: mcl_1177(); break;
+                case 3: mcl_1177(); break;
+                case 4: mcl_1177(); break;
+                case 5: mcl_1177(); break;
+                case 6: mcl_1177(); break;
+                case 7: mcl_1080(); break;
+                case 8: mcl_1056(); break;
+                case 9: mcl_1177(); break;
+                case 10: mcl_1177(); break;
+                case 11: mcl_1177(); break;
+                case 12: mcl_1080(); break;
+                case 13: mcl_1177(); break;
+                case 14: mcl_1104(); break;
+                case 15: mcl_1130(); break;
+                case 16: mcl_978(); break;
+                case 17: mcl_1004(); break;
+                case 18: mcl_1030(); break;
+                case 19: mcl_1104(); break;
+                case 20: mcl_1130(); break;
+                case 21: mcl_1080(); break;
+                case 22: mcl_1177(); break;
+                case 23: mcl_1056(); break;
+                case 24: mcl_1080(); break;
+                case 25: mcl_1056(); break;
+                case 26: mcl_1080(); break;
+                case 27: mcl_1056(); break;
+                case 28: mcl_1104(); break;
+                default:
+                    break;
+            }
+        }
+
+        // eq is set by mcl_1192 (entry skipped, either out of its hours or already beaten). ne is
+        // set by mcl_1177 (fight). An index above 28 hits the default branch, which leaves cmp as
+        // it was after the other_combat compare, so it is eq and exits.
+        if (cmp.eq)
+        {
+            exit();
+        }
+
+        mcl_836();
+        return;
+    }
+
+    protected void mcl_836()
+    {
+        party259 = 0;
+        clear_monsters();
+        morale = 99;
+
+        // Same indexes as the switch in mcl_720. For example, index 13 is isle_pwd and index 22 is
+        // ticket. Inserting a case shifts every later room.
+        switch (varlist889)
+        {
+            case 0: mcl_1563(); break;
+            case 1: mcl_5027(); break;
+            case 2: mcl_5350(); break;
+            case 3: mcl_5429(); break;
+            case 4: mcl_5547(); break;
+            case 5: mcl_5659(); break;
+            case 6: mcl_6094(); break;
+            case 7: mcl_7049(); break;
+            case 8: mcl_7071(); break;
+            case 9: mcl_7093(); break;
+            case 10: mcl_7317(); break;
+            case 11: mcl_7317(); break;
+            case 12: mcl_7584(); break;
+            case 13: isle_pwd(); break;
+            case 14: mcl_7969(); break;
+            case 15: mcl_8001(); break;
+            case 16: mcl_8033(); break;
+            case 17: mcl_8055(); break;
+            case 18: mcl_8074(); break;
+            case 19: mcl_8093(); break;
+            case 20: mcl_8122(); break;
+            case 21: mcl_8151(); break;
+            case 22: ticket(); break;
+            case 23: mcl_8770(); break;
+            case 24: mcl_8799(); break;
+            case 25: mcl_8828(); break;
+            case 26: mcl_8857(); break;
+            case 27: mcl_8886(); break;
+            case 28: mcl_8915(); break;
+            default:
+                // Index outside 0..28: the time rule falls back to "open from noon on".
+                compare(time_hours, 12);
+                if (cmp.lt) { mcl_1183(); return; }
+                mcl_1156();
+                return;
+        }
+    }
+
+    /// <summary>
+    /// Open only from 10 up to but not including 18. For example, hour 9 or hour 18 is closed.
+    /// </summary>
+    protected void mcl_978()
+    {
+        compare(time_hours, 10);
+        if (cmp.lt) { mcl_1183(); return; }
+        compare(time_hours, 18);
+        if (cmp.ge) { mcl_1183(); return; }
+        mcl_1156();
+    }
+
+    /// <summary>
+    /// Open only from 2 up to but not including 10.
+    /// </summary>
+    protected void mcl_1004()
+    {
+        compare(time_hours, 2);
+        if (cmp.lt) { mcl_1183(); return; }
+        compare(time_hours, 10);
+        if (cmp.ge) { mcl_1183(); return; }
+        mcl_1156();
+    }
+
+    /// <summary>
+    /// The reverse window: open before 2 or from 18 on, closed from 2 to 17.
+    /// </summary>
+    protected void mcl_1030()
+    {
+        compare(time_hours, 2);
+        if (cmp.lt) { mcl_1156(); return; }
+        compare(time_hours, 18);
+        if (cmp.ge) { mcl_1156(); return; }
+        mcl_1183();
+    }
+
+    /// <summary>
+    /// Open on odd hours only. The low bit of time_hours is 1 at 1, 3, 5 and so on.
+    /// </summary>
+    protected void mcl_1056()
+    {
+        varlist890 = 1 & time_hours;
+        compare(varlist890, 1);
+        if (cmp.eq) { mcl_1156(); return; }
+        mcl_1183();
+    }
+
+    /// <summary>
+    /// Open on even hours only, including hour 0.
+    /// </summary>
+    protected void mcl_1080()
+    {
+        varlist890 = 1 & time_hours;
+        compare(varlist890, 1);
+        if (cmp.ne) { mcl_1156(); return; }
+        mcl_1183();
+    }
+
+    /// <summary>
+    /// Open at night: hour 18 and later, or before 6.
+    /// </summary>
+    protected void mcl_1104()
+    {
+        compare(time_hours, 18);
+        if (cmp.ge) { mcl_1156(); return; }
+        compare(time_hours, 6);
+        if (cmp.lt) { mcl_1156(); return; }
+        mcl_1183();
+    }
+
+    /// <summary>
+    /// Open in the day: from 6 up to but not including 18.
+    /// </summary>
+    protected void mcl_1130()
+    {
+        compare(time_hours, 18);
+        if (cmp.ge) { mcl_1183(); return; }
+        compare(time_hours, 6);
+        if (cmp.lt) { mcl_1183(); return; }
+        mcl_1156();
+    }
+
+    /// <summary>
+    /// Inside the room's time window. If host1000[index] is 1, the room was already won in this
+    /// window (mcl_1198 writes the 1), so the answer is eq (skip). Otherwise it is ne (fight).
+    /// </summary>
+    protected void mcl_1156()
+    {
+        varlist890 = get_table(host1000, varlist889);
+        compare(varlist890, 1);
+        if (cmp.eq) { mcl_1192(); return; }
+        mcl_1177();
+    }
+
+    /// <summary>
+    /// Helper that forces cmp to ne. Callers read cmp right after the call.
+    /// </summary>
+    protected void mcl_1177()
+    {
+        compare(0, 1);
+    }
+
+    /// <summary>
+    /// Outside the window the win mark is reset to 0, so the room fights again the next time its
+    /// window opens. The answer is eq (skip).
+    /// </summary>
+    protected void mcl_1183()
+    {
+        save_table(0, host1000, varlist889);
+        mcl_1192();
+    }
+
+    /// <summary>
+    /// Helper that forces cmp to eq.
+    /// </summary>
+    protected void mcl_1192()
+    {
+        compare(0, 0);
+    }
+
+    /// <summary>
+    /// Shared ending for guarded rooms. The caller has loaded the monsters already. A win sets
+    /// host1000[party258 - 99] to 1, so the room stays quiet until mcl_1183 clears the mark outside
+    /// its hours.
+    /// </summary>
+    protected void mcl_1198()
+    {
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        surprise = 2;
+        combat();
+        party256 = 0;
+        // 128 goes back to Gideon through mcl_5012, 129 takes the retreat path, and any other
+        // value is a win.
+        compare(winner, 128);
+        if (cmp.eq) { mcl_5012(); return; }
+        compare(winner, 129);
+        if (cmp.eq) { mcl_1756(); return; }
+        // varlist889 is recomputed here because the fight may have reused it. The index must match
+        // the one mcl_720 used for the check.
+        varlist889 = party258 - 0x63;
+        save_table(1, host1000, varlist889);
+        // The server quest number is taken from varlist889, so party259 has to be set before the
+        // fight. mcl_836 sets it to 0, and only mcl_7969/mcl_8001 set 4.
+        varlist889 = party259;
+        program(ProgramFunc.CompleteServerQuest);
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        exit();
+    }
+
+    /// <summary>
+    /// Pre-move: while on the map only the sky colour is refreshed. Leaving the map is handled in
+    /// mcl_1302.
+    /// </summary>
+    protected void mcl_1286()
+    {
+        compare(off_map, 0);
+        if (cmp.ne) { mcl_1302(); return; }
+        mcl_2099();
+        exit();
+    }
+
+    /// <summary>
+    /// Only the west edge (x = 0) leads to WillowHaven. Leaving by any other edge only exits.
+    /// </summary>
+    protected void mcl_1302()
+    {
+        compare(pos_x, 0);
+        if (cmp.eq)
+        {
+            new_mcl(AreaId.WillowHaven);
+        }
+        exit();
+    }
+
+    /// <summary>
+    /// Camp rules by cell code: 0 is normal camping, with rest_check 144 and rest_prob 10; codes
+    /// 1..90 use 1 and 100; codes above 90 disable rest checks.
+    /// </summary>
+    protected void mcl_1316()
+    {
+        train = 0;
+        party258 = special & 127;
+
+        compare(party258, 0x5A);
+        if (cmp.gt) { mcl_1379(); return; }
+        compare(party258, 0);
+        if (cmp.ne) { mcl_1366(); return; }
+
+        rest_check = 144;
+        rest_prob = 10;
+        exit();
+    }
+
+    protected void mcl_1366()
+    {
+        rest_check = 1;
+        rest_prob = 100;
+        exit();
+    }
+
+    protected void mcl_1379()
+    {
+        rest_check = 0;
+        rest_prob = 0;
+        exit();
+    }
+
+    /// <summary>
+    /// Camp encounter. On code-0 cells it starts a random fight. Elsewhere the player is told to
+    /// move, unless train is 0x7C.
+    /// </summary>
+    protected void mcl_1392()
+    {
+        print_reset("");
+        compare(train, 0x7C);
+        if (cmp.eq) { exit(); }
+        party258 = special & 127;
+        compare(party258, 0x00);
+        if (cmp.eq) { mcl_1563(); return; }
+
+        print("TRY CAMPING SOMEWHERE ELSE.");
+        mcl_2044();
+        exit();
+    }
+
+    /// <summary>
+    /// Random encounters on code-0 cells. party256 counts steps and reaches the roll only after it
+    /// passes 6. Searching counts each step twice, so fights come sooner.
+    /// </summary>
+    protected void mcl_1467()
+    {
+        compare(party256, 6);
+        if (cmp.gt)
+        {
+            mcl_1504();
+            return;
+        }
+        party256 += 1;
+        compare(search, 1);
+        if (cmp.eq)
+        {
+            party256 += 1;
+        }
+        exit();
+        return;
+    }
+
+    /// <summary>
+    /// The roll allows a fight on 20 % of rolls, or 50 % while searching. A random(100) above the
+    /// limit gives flavour text instead.
+    /// </summary>
+    protected void mcl_1504()
+    {
+        int mcl_1504_variable = 20;
+        compare(search, 1);
+        if (cmp.eq)
+        {
+            mcl_1504_variable = 50;
+        }
+        compare(random(100), mcl_1504_variable);
+        if (cmp.gt) { mcl_1764(); return; }
+
+        // No random fights on the x = 0 and x = 15 edge columns.
+        compare(pos_x, 0);
+        if (cmp.eq) { mcl_1764(); return; }
+        compare(pos_x, 15);
+        if (cmp.eq) { mcl_1764(); return; }
+
+        mcl_1563();
+    }
+
+    protected void mcl_1563()
+    {
+        print_reset("IT'S A FIGHT!");
+        morale = 99;
+        clear_monsters();
+        // This is the modulo step written with integer division. All three lines are needed to get
+        // the remainder, and it must stay in 0..2 to fit the three-entry tables.
+        varlist889 = pos_x + pos_y;
+        varlist890 = varlist889 / 3;
+        varlist890 *= 3;
+        varlist890 = varlist889 - varlist890;
+        // Tables are paired by index: mcl_1452 gives the kind and mcl_1455 the count; mcl_1458 and
+        // mcl_1461 work the same way. Changing the length of one table means changing its partner
+        // too.
+        load_monster(mcl_1452, mcl_1455, varlist890);
+        load_monster(mcl_1458, mcl_1461, varlist890);
+        // All-zero treasure arguments, the same as the scripted fights in mcl_1198.
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        surprise = 2;
+        combat();
+        // The step counter restarts after any random fight, so mcl_1467 needs another run of steps
+        // before the next roll.
+        party256 = 0;
+        // A winner value of 128 sends the party back to Gideon through mcl_5012. Any other value
+        // falls through to mcl_1756.
+        compare(winner, 128);
+        if (cmp.eq) { mcl_5012(); return; }
+        mcl_1756();
+    }
+
+    protected void mcl_1756()
+    {
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        exit();
+    }
+
+    /// <summary>
+    /// Flavour texts play once each, in order, while user256 is 5 or less. After the sixth text
+    /// (user256 = 6) nothing more is shown. user256 is never reset here.
+    /// </summary>
+    protected void mcl_1764()
+    {
+        compare(user256, 5);
+        if (cmp.gt) { exit(); }
+
+        user256 = 1 + user256;
+        switch (user256)
+        {
+            case 0: mcl_1808(); break;
+            case 1: mcl_1808(); break;
+            case 2: mcl_1856(); break;
+            case 3: mcl_1908(); break;
+            case 4: mcl_1939(); break;
+            case 5: mcl_1971(); break;
+            case 6: mcl_2002(); break;
+            default:
+                mcl_1808();
+               break;
+        }
+    }
+
+    protected void mcl_1808()
+    {
+        print_reset("THE DARK CHILL OF OLD EVIL MAGIC PASSES THROUGH YOUR BODY.");
+        exit();
+    }
+
+    protected void mcl_1856()
+    {
+        print_reset("THIS PLACE LOOKS NORMAL BUT FEELS COLD. ");
+        print("WHAT HAPPENED HERE?");
+        exit();
+    }
+
+    protected void mcl_1908()
+    {
+        print_reset("YOU SMELL FIRE FAR IN THE DISTANCE.");
+        exit();
+    }
+
+    protected void mcl_1939()
+    {
+        print_reset("THIS IS NOT A GOOD PLACE TO BE ALONE.");
+        exit();
+    }
+
+    protected void mcl_1971()
+    {
+        print_reset("YOU FEEL LIKE YOU'RE BEING WATCHED.");
+        exit();
+    }
+
+    protected void mcl_2002()
+    {
+        print_reset("SO MANY MONSTERS!  WHERE DO THEY COME FROM?");
+        exit();
+    }
+
+    protected void mcl_2039()
+    {
+        program(ProgramFunc.UpdatePositionAndView);
+        exit();
+    }
+
+    /// <summary>
+    /// Waits for Enter. The menu result goes into varlist889, which overwrites any index held
+    /// there.
+    /// </summary>
+    protected void mcl_2044()
+    {
+        varlist889 = h_menu("PRESS ENTER TO CONTINUE.");
+        print_reset("");
+    }
+
+    /// <summary>
+    /// YES/NO prompt. cmp is eq when NO (index 1) was picked, and callers branch on that.
+    /// varlist889 is overwritten as well.
+    /// </summary>
+    protected void mcl_2074()
+    {
+        varlist889 = h_menu("YES", "NO");
+        print_reset("");
+        compare(varlist889, 1);
+    }
+
+    /// <summary>
+    /// Sky colour by hour: 11 by day, 8 for hours after 19 and before 6, and 14 at exactly 19 and
+    /// exactly 6. The second compare runs after the first, but the two ranges never overlap.
+    /// </summary>
+    protected void mcl_2099()
+    {
+        varlist889 = 11;
+        compare(time_hours, 19);
+        if (cmp.gt) { varlist889 = 8; }
+        if (cmp.eq) { varlist889 = 14; }
+        compare(time_hours, 6);
+        if (cmp.lt) { varlist889 = 8; }
+        if (cmp.eq) { varlist889 = 14; }
+        sky_col = varlist889;
+    }
+
+    /// <summary>
+    /// Backs the party off: it turns 180 degrees (facing4 + 2), moves one step, then turns back to
+    /// the original facing. head_num 255 is written first.
+    /// </summary>
+    protected void mcl_2153()
+    {
+        print_reset("YOU MOVE AWAY.");
+        head_num = 255;
+        program(ProgramFunc.StopFollowingIfHere);
+        facing4 += 2;
+        program(ProgramFunc.MoveForward);
+        facing4 += 2;
+        mcl_2227();
+    }
+
+    protected void mcl_2227()
+    {
+        program(ProgramFunc.MoveToPriorSpot);
+        program(ProgramFunc.UpdatePositionAndView);
+        mcl_533();
+    }
+
+    // CHKENT_NOW - 2238
+    protected void mcl_2243()
+    {
+        compare(party258, 100);
+        if (cmp.lt)
+        {
+            return;
+        }
+
+        save_table(1, mcl_2238, party258 - 100);
+    }
+
+    // CHKENT - 2270
+    protected void mcl_2270()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_2322(); return; }
+        compare(party258, 100);
+        if (cmp.lt) { mcl_2322(); return; }
+        int mcl_2270_variable1 = get_table(mcl_2238, party258 - 100);
+        compare(mcl_2270_variable1, 1);
+        if (cmp.eq) { mcl_2328(); return; }
+        mcl_2322();
+    }
+
+    protected void mcl_2322()
+    {
+        compare(0, 1);
+    }
+
+    protected void mcl_2328()
+    {
+        compare(0, 0);
+    }
+
+    // CHKENT_NOW2 - 2334
+    protected void mcl_2337()
+    {
+        compare(party258, 18);
+        if (cmp.lt)
+        {
+            return;
+        }
+
+        save_table(1, mcl_2334, party258 - 18);
+    }
+
+    // CHKENT2 - 2364
+    protected void mcl_2364()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_2416(); return; }
+        compare(party258, 18);
+        if (cmp.lt) { mcl_2416(); return; }
+        int mcl_2364_variable1 = get_table(mcl_2334, party258 - 18);
+        compare(mcl_2364_variable1, 1);
+        if (cmp.eq) { mcl_2422(); return; }
+        mcl_2416();
+    }
+
+    protected void mcl_2416()
+    {
+        compare(0, 1);
+    }
+
+    protected void mcl_2422()
+    {
+        compare(0, 0);
+    }
+
+    /// <summary>
+    /// Each door text shows only when the party faces the direction of that cell's doorway.
+    /// </summary>
+    protected void mcl_2428()
+    {
+        compare(facing4, 2);
+        if (cmp.ne) { exit(); }
+        print_reset("THE DOOR SWINGS SHUT BEHIND YOU AND DISAPPEARS INTO THE WALL.");
+        exit();
+    }
+
+    protected void mcl_2486()
+    {
+        compare(facing4, 3);
+        if (cmp.ne) { exit(); }
+        print_reset("THE DOOR SWINGS SHUT BEHIND YOU AND DISAPPEARS INTO THE WALL.");
+        exit();
+    }
+
+    protected void mcl_2544()
+    {
+        compare(facing4, 2);
+        if (cmp.ne) { exit(); }
+        print_reset("THE DOOR SWINGS SHUT BEHIND YOU AND DISAPPEARS INTO THE WALL.");
+        exit();
+    }
+
+    protected void mcl_2602()
+    {
+        print_reset("LOOKING UP, YOU CAN NO LONGER SEE YOUR ROPE.");
+        exit();
+    }
+
+    protected void mcl_2639()
+    {
+        compare(facing4, 3);
+        if (cmp.ne) { exit(); }
+        print_reset("THE SOUND OF A METAL DOOR CLANGING SHUT RINGS IN THE DISTANCE.");
+        exit();
+    }
+
+    protected void mcl_2698()
+    {
+        compare(facing4, 1);
+        if (cmp.ne) { exit(); }
+        print_reset("THIS LOOKS LIKE AN UNOCCUPIED BARRACKS.");
+        exit();
+    }
+
+    protected void mcl_2740()
+    {
+        compare(facing4, 3);
+        if (cmp.ne) { exit(); }
+        print_reset("THERE IS A LARGE WOODEN DESK IN THIS ROOM, AND MAPS COVER THE WALLS.");
+        exit();
+    }
+
+    protected void mcl_2803()
+    {
+        print_reset("EMPTY BARRELS INDICATE A STORAGE AREA.");
+        exit();
+    }
+
+    protected void mcl_2836()
+    {
+        exit();
+    }
+
+    protected void mcl_2837()
+    {
+        compare(facing4, 3);
+        if (cmp.ne) { exit(); }
+        print_reset("YOU HEAR SOUNDS OF MOVEMENT FROM THE NEARBY ROOMS.");
+        exit();
+    }
+
+    protected void mcl_2887()
+    {
+        compare(char_race, CharRace.Dwarf);
+        if (cmp.ne) { exit(); }
+        print_reset("YOU FEEL THE UNDERGROUND AIR CURRENTS LEADING YOU TO THE RIGHT.");
+        exit();
+    }
+
+    /// <summary>
+    /// Locked-door trap. It always deals damage. A character with a non-zero char_prof_level_3
+    /// lands in Gideon at (14, 0). Otherwise mcl_3152 deals the heavier damage and mcl_5012 places
+    /// the party in Gideon at (0, 12).
+    /// </summary>
+    protected void mcl_2947()
+    {
+        compare(facing4, 2);
+        if (cmp.ne) { exit(); }
+        print_reset("THIS DOOR IS LOCKED.  DO YOU WISH TO TRY AND OPEN IT?");
+        mcl_2074();
+        // eq means NO was picked, so the party steps away before the rest of this method runs.
+        if (cmp.eq) { mcl_2153(); }
+
+        compare(char_prof_level_3, 0);
+        if (cmp.eq) { mcl_3152(); return; }
+
+        damage(160, 1, 1, 19, 128);
+        print_reset("YOU FEEL GREAT PAIN, AND ARE ENVELOPED IN A BLUE SHIMMERING LIGHT.  WHEN YOU RECOVER YOUR SENSES, YOU FIND YOURSELF ELSEWHERE.");
+        mcl_2044();
+        pos_x = 14;
+        pos_y = 0;
+        new_mcl(AreaId.Gideon);
+    }
+
+    protected void mcl_3152()
+    {
+        damage(160, 1, 1, 39, 128);
+        print_reset("YOU FEEL GREAT PAIN, AND ARE ENVELOPED IN A BLUE SHIMMERING LIGHT.  WHEN YOU RECOVER YOUR SENSES, YOU FIND YOURSELF ELSEWHERE.");
+        mcl_2044();
+        mcl_5012();
+    }
+
+    protected void mcl_3275()
+    {
+        compare(search, 1);
+        if (cmp.ne) { exit(); }
+        print_reset("SEARCHING THE WALL TO THE SOUTH, YOU FIND A PORTAL AND STEP THROUGH.");
+        mcl_2044();
+        pos_x = 5;
+        pos_y = 15;
+        new_mcl(AreaId.Gideon);
+    }
+
+    protected void mcl_3356()
+    {
+        compare(char_race, CharRace.Dwarf);
+        if (cmp.ne) { exit(); }
+        compare(facing4, 1);
+        if (cmp.ne) { exit(); }
+        print_reset("THE DWARVISH WRITING ON THE WALL AHEAD OF YOU INDICATES A PATH TO THE RIGHT.");
+        exit();
+    }
+
+    protected void mcl_3433()
+    {
+        compare(char_race, CharRace.Dwarf);
+        if (cmp.ne) { exit(); }
+        compare(facing4, 3);
+        if (cmp.ne) { exit(); }
+        print_reset("DWARVEN RUNES ON THE WALL AHEAD TELL A TALE OF AN ILL-FATED ADVENTURE AND HOW EASY IT IS TO TAKE A WRONG PATH.");
+        exit();
+    }
+
+    protected void mcl_3535()
+    {
+        compare(search, 1);
+        if (cmp.ne) { exit(); }
+        compare(facing4, 3);
+        if (cmp.eq) { mcl_3601(); return; }
+
+        print_reset("SEARCHING CAREFULLY, YOU FIND A SECRET DOOR TO YOUR LEFT.");
+        exit();
+    }
+
+    protected void mcl_3601()
+    {
+        print_reset("SEARCHING CAREFULLY, YOU FIND A SECRET DOOR AHEAD OF YOU.");
+        exit();
+    }
+
+    /// <summary>
+    /// Searching while facing 2 sends the party to (3, 15) facing 0. mcl_2227 then reruns the
+    /// post-move logic for the new cell.
+    /// </summary>
+    protected void mcl_3648()
+    {
+        compare(search, 1);
+        if (cmp.ne) { exit(); }
+        compare(facing4, 2);
+        if (cmp.ne) { exit(); }
+        print_reset("A DOOR APPEARS IN THE WALL TO YOUR RIGHT.  YOU STEP THROUGH IT AND TRY THE LOCKED DOOR IN FRONT OF YOU AGAIN, AND FIND THAT IT IS NOW OPEN.");
+        mcl_2044();
+        print_reset("YOU STEP THROUGH IT, BUT THE DOOR CLOSES BEHIND YOU AND WILL NOT BUDGE.  THE ONLY EXIT YOU CAN FIND IS THE DOOR AHEAD OF YOU AND TO THE LEFT.");
+        mcl_2044();
+        pos_x = 3;
+        pos_y = 15;
+        facing4 = 0;
+        mcl_2227();
+    }
+
+    protected void mcl_3912()
+    {
+        // A cell that was already freed exits at once.
+        mcl_2364();
+        if (cmp.eq) { exit(); }
+        print_reset("A NUMBER OF DWARVES ARE HERE.  THEY LOOK AT YOU AS YOU OPEN THE DOOR.  DO YOU FREE THEM?");
+        mcl_2074();
+        // NO steps away. YES records the cell in mcl_2337, so the dwarves are freed only once.
+        if (cmp.eq) { mcl_2153(); return; }
+        print_reset("THE DWARVES RUSH OUT THE DOOR.  ONE CALLS BACK TO YOU, 'THANK YE! WE'LL FIND OUR OWN WAY OUT.'");
+        mcl_2337();
+        exit();
+    }
+
+    protected void mcl_4075()
+    {
+        mcl_2364();
+        if (cmp.eq) { exit(); }
+        print_reset("YOU LOOK THROUGH THE SLOT ON THE DOOR AND SEE PRISONERS, DWARVEN, ELVEN, AND HUMAN ALIKE.  THERE IS A KEY CLOSE BY.  DO YOU WISH TO UNLOCK THE DOOR?");
+        mcl_2074();
+        // NO leaves without setting the mark, so the prompt comes back on a later visit.
+        if (cmp.eq) { exit(); }
+        mcl_2337();
+        print_reset("YOU OPEN THE DOOR, AND THE PRISONERS FALL BACK FROM THE LIGHT.");
+        print_return();
+        print("ONE MAN, HOWEVER, STEPS FORWARD, 'ANOTHER COME TO TORMENT US?  WHAT ELSE CAN YOU DO EXCEPT KILL US?  DO IT!'");
+        mcl_2044();
+        print_reset("YOU EXPLAIN THAT YOU HAVE NOTHING TO DO WITH THE PEOPLE HERE, AND THAT THEY ARE FREE TO GO.  THE PRISONERS WASTE NO TIME IN LEAVING.  THE TALL MAN JUST LOOKS AT YOU AND FINALLY SAYS,");
+        mcl_2044();
+        print_reset("'MY NAME IS DUGAN FRITZPETTER.  I AM A GUIDE FROM GIDEON WHO HAS GOTTEN A BIT TOO CLOSE TO WHAT THEY HAVE HIDDEN HERE.  I OWE YOU MY LIFE, BUT CAN ONLY REPAY YOU WITH THE LITTLE KNOWLEDGE I HAVE.");
+        mcl_2044();
+        print_reset("I HAVE HEARD THAT THERE ARE TWO EXITS FROM THIS PLACE.  SEARCH CAREFULLY.'  WITH THAT, HE THANKS YOU AND STRIDES OUT OF THE ROOM.");
+        mcl_2044();
+        head_num = 255;
+        exit();
+    }
+
+    protected void mcl_4753()
+    {
+        mcl_2364();
+        if (cmp.eq) { exit(); }
+        // The mark is set before the question, so even a NO answer ends this encounter for good.
+        mcl_2337();
+        print_reset("YOU OPEN THE DOOR AND FIND GIANTS CHAINED TO THE WALLS.  DO YOU FREE THEM?");
+        mcl_2074();
+        if (cmp.eq) { exit(); }
+        print_reset("ONE OF THE GIANTS STOPS BEFORE WALKING OUT, 'OUR THANKS, SMALL ONE.  WE DID NOT THINK THEY WOULD CAPTURE US, BUT THEY HAVE PROVEN THEIR POWER.  WE SHALL HELP YOU IF WE CAN, AND REMOVE THE DEBT.'");
+        mcl_2044();
+        print_reset("WITH THAT, THE LAST GIANT STEPS OUT.");
+        exit();
+    }
+
+    /// <summary>
+    /// The place every defeat and every failed entry leads to: Gideon at (0, 12).
+    /// </summary>
+    protected void mcl_5012()
+    {
+        pos_y = 12;
+        pos_x = 0;
+        new_mcl(AreaId.Gideon);
+    }
+
+    /// <summary>
+    /// Guarded-room pattern: a pending fight skips the one-shot check. Otherwise a room already
+    /// marked in mcl_2238 exits.
+    /// </summary>
+    protected void mcl_5027()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_5044(); return; }
+        mcl_2270();
+        if (cmp.eq) { exit(); }
+        mcl_5044();
+    }
+
+    protected void mcl_5044()
+    {
+        // The room is marked before the fight, so losing or fleeing does not bring the fight back.
+        mcl_2243();
+        compare(search, 1);
+
+        print_reset("THE LARGE CHAIR BEHIND THE DESK STARTS TO TURN AROUND, AND A WOMAN'S VOICE SNARLS, 'IT'S ABOUT TIME, FOOL!'  THE CHAIR COMPLETES ITS TURN, AND THE WOMAN'S EYES WIDEN IN SURPRISE,");
+        mcl_2044();
+        load_pic(PictureId.Pic173);
+
+        print_reset("'WELL, WELL.  WHAT A NICE SURPRISE.  I'M GOING TO HAVE TO TAKE CARE OF THOSE BUFFOONS FOR ALLOWING YOU IN HERE.  BUT FIRST, I WILL TAKE CARE OF YOU!  GUARDS!'");
+        mcl_2044();
+        clear_monsters();
+        load_monster(NpcId.MAGE, 2);
+        load_monster(NpcId.FIGHTER, 2);
+        load_monster(NpcId.MEDIUM_BLUE_DRAGON, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_5350()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_5367(); return; }
+        mcl_2270();
+        if (cmp.eq) { exit(); }
+        mcl_5367();
+    }
+
+    protected void mcl_5367()
+    {
+        mcl_2243();
+        print_reset("YOU OPEN THE DOOR, ONLY TO BE ATTACKED!");
+        mcl_2044();
+        load_pic(PictureId.NowLoading);
+        load_monster(NpcId.MAGEKNIGHT, 1);
+        load_monster(NpcId.WAR_DOG, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_5429()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_5446(); return; }
+        mcl_2270();
+        if (cmp.eq) { exit(); }
+        mcl_5446();
+    }
+
+    protected void mcl_5446()
+    {
+        mcl_2243();
+        print_reset("YOU TRY TO EXPLAIN TO THE PRISONERS THAT YOU ARE HERE TO HELP, BUT THEY DO NOT HEAR AND ATTACK!");
+        mcl_2044();
+        load_monster(NpcId.ORC, 3);
+        load_monster(NpcId.Unk102, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_5547()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_5564(); return; }
+        mcl_2270();
+        if (cmp.eq) { exit(); }
+        mcl_5564();
+    }
+
+    protected void mcl_5564()
+    {
+        mcl_2243();
+        print_reset("THERE IS A SMALL ARMY GATHERING HERE, AND THEY INTEND TO PRACTICE ON YOU!");
+        clear_monsters();
+        load_monster(NpcId.CONJURER, 2);
+        load_monster(NpcId.KOBOLD, 6);
+        load_monster(NpcId.GOBLIN, 10);
+        load_monster(NpcId.ZOMBIE, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_5659()
+    {
+        compare(other_combat, CombatWord.None);
+        if (cmp.ne) { mcl_5676(); return; }
+        mcl_2270();
+        if (cmp.eq) { exit(); }
+        mcl_5676();
+    }
+
+    protected void mcl_5676()
+    {
+        mcl_2243();
+
+        print_reset("YOU WALK INTO A ROOM FILLED WITH VARIOUS ANGRY LOOKING MONSTERS.  THE MAN YOU SAW IN GIDEON IS HERE.  HE SEES YOU AND SAYS, 'I DON'T KNOW HOW YOU GOT HERE, ");
+        mcl_2044();
+
+        print_reset("BUT WE WILL TAKE CARE OF YOU NOW, AND THE PIRATE VICTORY OVER THE SAPPHIRE COAST WILL BE ALL THE BETTER FOR THE EXPERIENCE!'  WITH THAT, HE CASTS A SPELL IN YOUR DIRECTION.");
+        mcl_2044();
+
+        // The spell hits before any combat. A winner value of 128 after the damage goes back to
+        // Gideon, and 129 steps the party away.
+        damage(160, 1, 1, 19, 128);
+        compare(winner, 128);
+        if (cmp.eq)
+        {
+            mcl_5012();
+            return;
+        }
+        compare(winner, 129);
+        if (cmp.eq)
+        {
+            mcl_2153();
+            return;
+        }
+
+        // A 50 % chance that the spell rebounds and hits a second time before the fight.
+        varlist889 = random(100);
+        compare(varlist889, 50);
+        if (cmp.lt)
+        {
+            mcl_6068();
+            return;
+        }
+
+        print_reset("THE SPELL REBOUNDS OFF THE WALL IN YOUR DIRECTION!");
+        mcl_2044();
+        damage(160, 1, 1, 19, 128);
+        compare(winner, 128);
+        if (cmp.eq)
+        {
+            mcl_5012();
+            return;
+        }
+        mcl_6068();
+    }
+
+    protected void mcl_6068()
+    {
+        clear_monsters();
+        load_monster(NpcId.CHAOS_KNIGHT, 2);
+        load_monster(NpcId.LIZARDMAN, 3);
+        load_monster(NpcId.MINOR_RED_DRAGON, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_6094()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+
+        load_monster(NpcId.DARK_KNIGHT, 2);
+        load_monster(NpcId.PEASANT, 6);
+        load_monster(NpcId.MINOR_GREEN_DRAGON, 1);
+
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        combat();
+        party256 = 0;
+        compare(winner, 128);
+        if (cmp.eq) { mcl_5012(); return; }
+        compare(winner, 129);
+        if (cmp.eq) { mcl_1756(); return; }
+        // Quest number 1 is passed through varlist889 and must be set right before
+        // CompleteServerQuest.
+        varlist889 = 1;
+        program(ProgramFunc.CompleteServerQuest);
+        // eq skips the document and the reward chest and goes straight to the exit stairs.
+        find_item(ItemPtr.ChestOrCorpse, ItemWordId.Unk235, ItemWordId.Unk237);
+        if (cmp.eq)
+        {
+            mcl_6903();
+            return;
+        }
+        print_reset("YOU FIND A DOCUMENT FILLED WITH NUMBERS DESCRIBING THE DEFENSES OF ALL THE TOWNS AND VILLAGES OF THE SAPPHIRE COAST. THE TOP PAGE IS ADORNED WITH A PICTURE OF TOUCAN TATTOO, AND SAYS:");
+        mcl_2044();
+
+        print_reset("'MOST ESTEEMED LORD RANDOLF:");
+        print_return();
+        print("HEREIN LIES THE INFORMATION FOR WHICH YOU HAVE MOST GENEROUSLY PROVIDED. WE HAVE INCLUDED THE DEFENSIVE FORCE ESTIMATES FOR TSUGARIA AS YOU REQUESTED.");
+        mcl_2044();
+
+        print_reset("TO CONFIRM, AFTER YOUR ATTACK IS SUCCESSFUL OUR OPERATIONS IN GIDEON SHALL BE MOVED TO WHAT IS NOW THE SHRINE TO JOLITH, AND OUR AREAS IN KORDON SHALL REMAIN UNDER OUR CONTROL.");
+        mcl_2044();
+
+        print_reset("WE SHALL ALSO GAIN THE PRIVILEGE OF FREE MOVEMENT THROUGHOUT THE SAPPHIRE COAST FOR THE PURPOSE OF DETECTING AND REPORTING TO YOU ANY REMAINING RESISTANCE TO YOUR RULE, FOR WHICH");
+        mcl_2044();
+
+        print_reset("WE SHALL BE PAID AS AGREED UPON IN YOUR LETTER. MAY THE SELF-RIGHTEOUS SEAFARERS DESTROY THEMSELVES AND YOUR BRILLIANT PLAN BE CROWNED WITH GLORIOUS VICTORY. K.'");
+        mcl_2044();
+
+        clear_monsters();
+        // The reward chest is handed out through a combat with no monsters and treasure code 9.
+        // Trading is disabled only for that step.
+        program(ProgramFunc.TradingDisabled);
+        treasure(0, 0, 0, 0, 0, 0, 0, 9);
+        combat();
+        program(ProgramFunc.TradingEnabled);
+        mcl_6903();
+    }
+
+    protected void mcl_6903()
+    {
+        print_reset("IN THE BACK CORNER OF THE ROOM YOU FIND A STAIRWAY. CLIMBING IT, YOU FIND YOURSELF BACK IN THE SMALL RESIDENCE THROUGH WHICH YOU FIRST ENTERED THE PIRATE COMPLEX.");
+        pos_x = 6;
+        pos_y = 4;
+        facing4 = 1;
+        new_mcl(AreaId.Gideon);
+    }
+
+    protected void mcl_7049()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.SKELETON, 8);
+        load_monster(NpcId.NECROMANCER, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_7071()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.SKELETON, 8);
+        load_monster(NpcId.ASSASSIN, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_7093()
+    {
+        clear_monsters();
+        load_monster(NpcId.PEASANT, 8);
+        load_monster(NpcId.ARCHER, 2);
+        load_monster(NpcId.CLERIC, 2);
+
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        combat();
+        party256 = 0;
+        compare(winner, 128);
+        if (cmp.eq) { mcl_5012(); return; }
+        compare(winner, 129);
+        if (cmp.eq) { mcl_1756(); return; }
+        // Quest number 2.
+        varlist889 = 2;
+        program(ProgramFunc.CompleteServerQuest);
+        print_reset("IN THE POCKET OF ONE OF THE CLERICS YOU FIND A SLIP OF PAPER THAT READS: 'HIDDEN DOOR, W END OF S CORRIDOR. PUSH. DO NOT GO WITHOUT A PIRATE.'");
+        mcl_2044();
+
+        // Places the party at x = 9 when facing 1 and at x = 7 otherwise, on the far side of the
+        // fight cell.
+        compare(facing4, 1);
+        if (cmp.ne)
+        {
+            pos_x = 7;
+        }
+        compare(facing4, 1);
+        if (cmp.eq)
+        {
+            pos_x = 9;
+        }
+        program(ProgramFunc.StopFollowingIfNotHere);
+        mcl_2039();
+    }
+
+    protected void mcl_7317()
+    {
+        load_pic(PictureId.Wyvern);
+
+        print_reset("A LARGE GROUP OF WYVERNS IS DEFENDING THIS PART OF THE PASSAGE, BUT DESPITE THEIR GREAT SUPERIORITY THEY DON'T MOVE FORWARD TO ATTACK YOU. DO YOU ATTACK THEM OR STAY WHERE YOU ARE?");
+
+        // Menu index 1 is STAY, which steps back. Index 0 starts the fight.
+        varlist889 = h_menu("ATTACK", "STAY");
+        compare(varlist889, 1);
+        if (cmp.eq)
+        {
+            mcl_2153();
+            return;
+        }
+
+        clear_monsters();
+        load_monster(NpcId.WYVERN, 8);
+        load_monster(NpcId.MINOR_GREEN_DRAGON, 1);
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        combat();
+        party256 = 0;
+
+        compare(winner, 128);
+        if (cmp.eq)
+        {
+            mcl_5012();
+            return;
+        }
+        compare(winner, 129);
+        if (cmp.eq)
+        {
+            mcl_1756();
+            return;
+        }
+        // After a win the party moves one cell along y in the direction it faces: +1 when facing
+        // 2, -1 when facing 0.
+        compare(facing4, 2);
+        if (cmp.eq)
+        {
+            pos_y = 1 + pos_y;
+        }
+        compare(facing4, 0);
+        if (cmp.eq)
+        {
+            pos_y -= 1;
+        }
+        mcl_2039();
+    }
+
+    protected void mcl_7584()
+    {
+        load_pic(PictureId.Harpy);
+        clear_monsters();
+        load_monster(NpcId.Unk83, 1);
+        load_monster(NpcId.GREAT_WYRM, 5);
+        mcl_1198();
+    }
+
+    protected void isle_pwd()
+    {
+        load_pic(PictureId.Efreet);
+        clear_monsters();
+        load_monster(NpcId.EFREET, 2);
+        load_monster(NpcId.FIRE_BEETLE, 4);
+
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        combat();
+        party256 = 0;
+
+        compare(winner, 128);
+        if (cmp.eq) { mcl_5012(); return; }
+        compare(winner, 129);
+        if (cmp.eq) { mcl_1756(); return; }
+
+        // Quest number 3.
+        varlist889 = 3;
+        program(ProgramFunc.CompleteServerQuest);
+
+        print_reset("CRUMPLED IN THE MONSTER'S POCKET IS A NOTE THAT READS:");
+        print_return();
+        print_return();
+        // The password text comes from a server flag, so it is not fixed in this file.
+        print("TELL THE MAN AT THE DOCK IN THE HARBOR, THE PASSWORD IS '" + get_server_flag(TIPEC_ISLE_PWD_FLAG_ID) + "' FOR TRAVEL TO THE TIPEC ISLES.");
+        mcl_2044();
+
+        print_reset("SEARCHING THE WALLS OF THE ROOM, YOU FIND A SERIES OF HAND-HOLDS THAT FORM A LADDER.  CLIMBING IT, YOU EMERGE FROM A SMALL OPENING AND ARE STANDING ONCE AGAIN IN THE MIDDLE OF THE ROAD.");
+        pos_x = 1;
+        pos_y = 10;
+        new_mcl(AreaId.Gideon);
+    }
+
+    protected void mcl_7969()
+    {
+        // Quest number 4 for this room, in place of the 0 set by mcl_836.
+        party259 = 4;
+        clear_monsters();
+        load_monster(NpcId.VAMPIRE, 3);
+        load_monster(NpcId.LICH, 3);
+        load_monster(NpcId.ANCIENT_RED_DRAGON, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_8001()
+    {
+        party259 = 4;
+        clear_monsters();
+        load_monster(NpcId.VAMPIRE, 3);
+        load_monster(NpcId.LICH, 3);
+        load_monster(NpcId.ANCIENT_RED_DRAGON, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_8033()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.FIENDS, 2);
+        load_monster(NpcId.GREEN_SLIME, 5);
+        mcl_1198();
+    }
+
+    protected void mcl_8055()
+    {
+        clear_monsters();
+        load_monster(NpcId.GREEN_SLIME, 5);
+        load_monster(NpcId.Unk70, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8074()
+    {
+        clear_monsters();
+        load_monster(NpcId.GREEN_SLIME, 5);
+        load_monster(NpcId.Unk67, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8093()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.GOLEM, 4);
+        load_monster(NpcId.BLACK_KNIGHT, 3);
+        load_monster(NpcId.Unk83, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_8122()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.GOLEM, 4);
+        load_monster(NpcId.BLACK_KNIGHT, 3);
+        load_monster(NpcId.Unk67, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8151()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.WR, 2);
+        load_monster(NpcId.DEMON_SPAWN, 4);
+        load_monster(NpcId.Unk73, 2);
+        mcl_1198();
+    }
+
+    protected void ticket()
+    {
+        print_reset("AS YOU ENTER THE ROOM YOU SEE A MAGE IN BEAUTIFUL, FLOWING ROBES ADDRESSING A GROUP OF HOBGOBLINS. A HILL GIANT SITS IN ONE CORNER, IGNORING THE RICHLY-CLAD SPEAKER.");
+        mcl_2044();
+        print_reset("'...THAT THE ROAD TO CROOKED REED IS CUT, OUR FORCES WILL START TO STRANGLE THE COASTS AND BASTILLE. AND THE BLAME WILL--' THE MAGE SEES YOU AND SCREAMS TO THE OTHERS, 'ATTACK!'");
+        mcl_2044();
+
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.Unk51, 1);
+        load_monster(NpcId.WR, 10);
+        load_monster(NpcId.HOBGOBLIN, 1);
+        load_monster(NpcId.CLERIC, 2);
+
+        treasure(0, 0, 0, 0, 0, 0, 0, 0);
+        combat();
+        party256 = 0;
+
+        compare(winner, 128);
+        if (cmp.eq) { mcl_5012(); return; }
+        compare(winner, 129);
+        if (cmp.eq) { mcl_1756(); return; }
+
+        // Quest number 5.
+        varlist889 = 5;
+        program(ProgramFunc.CompleteServerQuest);
+        // eq skips the small chest, which is handed out through an empty combat with treasure code
+        // 16.
+        find_item(ItemPtr.ChestOrCorpse, ItemWordId.Unk63);
+        if (cmp.eq)
+        {
+            mcl_8623();
+            return;
+        }
+        print_reset("AMONG THE MAGE'S BELONGINGS YOU FIND A SMALL CHEST.");
+        mcl_2044();
+
+        clear_monsters();
+        program(ProgramFunc.TradingDisabled);
+        treasure(0, 0, 0, 0, 0, 0, 0, 16);
+        combat();
+        program(ProgramFunc.TradingEnabled);
+        mcl_8623();
+    }
+
+    protected void mcl_8623()
+    {
+        print_reset("IN ONE WALL OF THE ROOM YOU FIND A SECRET DOOR, WHICH LEADS TO A STAIRWAY. CLIMBING IT, YOU EMERGE FROM A SMALL CAVE AND ARE AGAIN STANDING IN THE MIDDLE OF THE ROAD.");
+        mcl_2044();
+        pos_x = 1;
+        pos_y = 10;
+        new_mcl(AreaId.Gideon);
+    }
+
+    protected void mcl_8770()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.WR, 2);
+        load_monster(NpcId.DEMON_SPAWN, 4);
+        load_monster(NpcId.Unk90, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8799()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.DEMON_PRINCE, 4);
+        load_monster(NpcId.Unk82, 2);
+        load_monster(NpcId.Unk101, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8828()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.Unk51, 3);
+        load_monster(NpcId.WR, 2);
+        load_monster(NpcId.Unk70, 1);
+        mcl_1198();
+    }
+
+    protected void mcl_8857()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.Unk51, 2);
+        load_monster(NpcId.WR, 2);
+        load_monster(NpcId.ZOMBIE, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8886()
+    {
+        load_pic(PictureId.NowLoading);
+        clear_monsters();
+        load_monster(NpcId.DEMON_PRINCE, 4);
+        load_monster(NpcId.Unk82, 1);
+        load_monster(NpcId.Unk102, 2);
+        mcl_1198();
+    }
+
+    protected void mcl_8915()
+    {
+        load_pic(PictureId.Ogre);
+        print_reset("THIS APPEARS TO BE A VAST BARRACKS AREA, FILLED WITH MULTI-LEVELED BUNKS.");
+        mcl_2044();
+        clear_monsters();
+        load_monster(NpcId.Unk82, 1);
+        load_monster(NpcId.GOBLIN, 15);
+        load_monster(NpcId.WR, 10);
+        load_monster(NpcId.Unk102, 4);
+        mcl_1198();
+    }
+}

@@ -1,0 +1,162 @@
+namespace RALDATIA
+{
+    /// <summary>
+    /// Message identifiers exchanged between client and server as a ushort; renumbering breaks
+    /// compatibility with the other side.
+    /// </summary>
+    public enum MsgId : ushort
+    {
+        None = 0x0,
+        StartTaskMessages = 1,
+        EndTaskMessages = 2,
+        CrystalMaintQueryAndResult = 3,
+        CrystalQueryByPlayer = 4,
+        CrystalInfo = 5,
+        CharacterDataRequest = 6,
+        CharacterDataResult = 7,
+        CharacterDataInterrupt = 8,
+        CharacterDataProof = 9,
+        CharacterDataProofResult = 10,
+        CharacterDataSave = 11,
+        TestMessage = 12,
+        TestMessageReceived = 13,
+        KeepAwake = 14,
+        KeepActive = 15,
+        Connect = 16,
+        ConnectAccepted = 17,
+        Disconnect = 18,
+        AuthenticateQuery = 19,
+        AuthenticateInfo = 20,
+        ServerQuery = 21,
+        ServerInfo = 22,
+        ViewOtherQuery = 23,
+        ViewOtherInfo = 24,
+        ViewQuery = 25,
+        ViewInfo = 26,
+        Error = 27,
+        ErrorWithCrash = 28,
+        Violation = 29,
+        ViolationAcknowledged = 30,
+        ChatMessage = 31,
+        AlreadyLoggedIn = 32,
+        BannerInfo = 33,
+        Fix = 34,
+        DirectResend = 35,
+        CellResend = 36,
+        AreaResend = 37,
+        WorldResend = 38,
+        FlagUpdate = 39,
+        SaveRequestResult = 40,
+        RollerQuery = 41,
+        RollerInfo = 42,
+        RollerSave = 43,
+        BugQuery = 44,
+        /// <summary>
+        /// Hex 0x2d is 45, continuing the sequence between 44 and 46.
+        /// </summary>
+        PerformanceStats = 0x2d,
+        SlashTaskQuery = 46,
+        SlashTaskInfo = 47,
+        ZapRequested = 48,
+        BeverageInfo = 49,
+        EidListQuery = 50,
+        /// <summary>
+        /// From here on, the prefixes C_ and S_ in a name mark client-sent and server-sent
+        /// messages, and names without a prefix do not say which side sends them.
+        /// </summary>
+        C_iA_tickhandle = 51,
+        C_Na_newfindme = 52,
+        S_Na_hello = 53,
+        C_Nb_step = 54,
+        S_Nb_location = 55,
+        S_NB_location_error = 56,
+        S_NC_baddirect = 57,
+        C_NcA_writechat = 58,
+        S_NcA_addchat = 59,
+        C_Nc30andb_netbandage = 60,
+        /// <summary>
+        /// Lowercase and uppercase letters after Nc name distinct messages, so Ncc and NcC are
+        /// different values.
+        /// </summary>
+        NcB_heartbeat = 61,
+        Ncc_controlhandle = 62,
+        NcC_uncontrolfind = 63,
+        Ncd_gotdooropen = 64,
+        NcD_sayWeaponAttack = 65,
+        Nce_reccombatexit = 66,
+        NcE_receffect = 67,
+        Ncf_recunfollow = 68,
+        NcF_recfoeup = 69,
+        Ncg_saycharmsg = 70,
+        Nch_recheal = 71,
+        NcH_reccure = 72,
+        Nci_receiveitem = 73,
+        NcI_areceiveitem = 74,
+        Ncj_CombatEntry = 75,
+        NcJ_reccombatup = 76,
+        NcK_combatspelldone = 77,
+        Ncl_reccombatleave = 78,
+        Ncn_recsoundeffect = 79,
+        Ncm_receivemoney = 80,
+        NcM_areceivemoney = 81,
+        NcN_recshowinfo = 82,
+        Nco_netstink = 83,
+        NcO_recspelloff = 84,
+        Ncp_recnetsprite = 85,
+        NcP_recplaced = 86,
+        Ncq_recinitpos = 87,
+        Ncr_recdoorclear = 88,
+        Ncs_spellonme = 89,
+        NcS_spelldone = 90,
+        Nct_rectwinkle = 91,
+        Ncu_senddirectplayerpacket = 92,
+        NcU_gotplayerpacket = 93,
+        Ncv_sendview = 94,
+        NcV_viewupdate = 95,
+        Ncw_sendmywarp = 96,
+        NcW_gotawarploc = 97,
+        /// <summary>
+        /// Several names combine two codes with "and"; each still has one value.
+        /// </summary>
+        C_Nc1andx_sendexit = 98,
+        S_Ncx_tossplayer = 99,
+        C_Nc3andX = 100,
+        S_NcX_gotatransport = 101,
+        NcY_someoneentered = 102,
+        C_Ne_LoadGame = 103,
+        S_Ne_recuserrec = 104,
+        C_Nf_SaveCurrentGame = 105,
+        C_Nf_Commit = 106,
+        C_Nf_deletesave = 107,
+        C_Nf_donoposplayerupdate = 108,
+        C_Ng_recswrite = 109,
+        S_Ng_regionwrite = 110,
+        C_Nh_allread = 111,
+        C_Ni_writepacket = 112,
+        S_Ni_recregionwrite = 113,
+        S_Nk_rectime = 114,
+        C_Nl_hostmessage = 115,
+        S_Nl_rechostmessage = 116,
+        C_Nm_completequest = 117,
+        S_Nn_save_and_quit = 118,
+        S_No_directchat = 119,
+        C_NpandU_actualsendplayerpacket = 120,
+        S_Nq_regionlock = 121,
+        C_Nw_hostlist = 122,
+        S_Nw_recuserlist = 123,
+        /// <summary>
+        /// Both Nx client messages keep separate values, so neither may be merged with
+        /// S_Nx_tossplayer.
+        /// </summary>
+        C_Nx_InitAll = 124,
+        C_Nx_doExitToDOS = 125,
+        S_Nx_tossplayer = 126,
+        C_Nv_lvpacket = 127,
+        C_Ny_GetString = 128,
+        S_Ny_ConfirmString = 129,
+        /// <summary>
+        /// This is the highest value; a new identifier must take a value not listed above.
+        /// </summary>
+        S_Nz_recregionerr = 130,
+    }
+}
