@@ -16,8 +16,8 @@ namespace RALDATIA
         public string Abbr { get; protected set; }
         public string Name { get; protected set; }
         public bool Enabled { get; protected set; }
-        public MapTypes.Loc Gate { get; protected set; }
-        public Area Area { get; protected set; }
+        public Loc Gate { get; protected set; }
+        public MapTypes.Area Area { get; protected set; }
 
         #endregion Properties
 
@@ -254,7 +254,7 @@ namespace RALDATIA
         #endregion Main Program/Mcl Routine Wrappers
 
         #region Mcl Members
-        public MapTypes.CompareResults cmp => this._mcl.cmp;
+        public CompareResults cmp => this._mcl.cmp;
         public void compare(IComparable a, IComparable b)
         {
             this._mcl.cmp.Compare(a, b);
@@ -266,9 +266,9 @@ namespace RALDATIA
             set => this._mcl.StoreValue(31488, value);
         }
         public bool druid_summon_monster { get; }
-        public bool char_male => (MapTypes.CharGender)this._mcl.character.Gender == MapTypes.CharGender.Male;
-        public bool char_female => (MapTypes.CharGender)this._mcl.character.Gender == MapTypes.CharGender.Female;
-        public MapTypes.CharRace char_race => (MapTypes.CharRace)this._mcl.GetValue(31858);
+        public bool char_male => (CharGender)this._mcl.character.Gender == CharGender.Male;
+        public bool char_female => (CharGender)this._mcl.character.Gender == CharGender.Female;
+        public CharRace char_race => (CharRace)this._mcl.GetValue(31858);
         public int thief_ability_pick_pockets => this._mcl.GetValue(31909);
         public int thief_ability_open_locks => this._mcl.GetValue(31910);
         public int thief_ability_find_remove_traps => this._mcl.GetValue(31911);
@@ -297,16 +297,16 @@ namespace RALDATIA
         public int char_prof_level_7 => this._mcl.GetValue(31951);
         public int char_prof_level_8 => this._mcl.GetValue(31952);
         public int char_prof_highest_level => this._mcl.GetValue(31953);
-        public MapTypes.CharNature char_alignment => (MapTypes.CharNature)this._mcl.GetValue(31960);
+        public CharNature char_alignment => (CharNature)this._mcl.GetValue(31960);
         /// <summary>
         /// Each alignment test lists the three natures that fit it; any nature not listed makes all
         /// three groups false.
         /// </summary>
-        public bool char_lawful => this.char_alignment == MapTypes.CharNature.LawfulEvil || this.char_alignment == MapTypes.CharNature.LawfulGood || this.char_alignment == MapTypes.CharNature.LawfulNeutral;
-        public bool char_chaotic => this.char_alignment == MapTypes.CharNature.ChaoticEvil || this.char_alignment == MapTypes.CharNature.ChaoticGood || this.char_alignment == MapTypes.CharNature.ChaoticNeutral;
-        public bool char_neutral => this.char_alignment == MapTypes.CharNature.TrueNeutral || this.char_alignment == MapTypes.CharNature.NeutralEvil || this.char_alignment == MapTypes.CharNature.NeutralGood;
-        public bool char_evil => this.char_alignment == MapTypes.CharNature.LawfulEvil || this.char_alignment == MapTypes.CharNature.ChaoticEvil || this.char_alignment == MapTypes.CharNature.NeutralEvil;
-        public bool char_good => this.char_alignment == MapTypes.CharNature.LawfulGood || this.char_alignment == MapTypes.CharNature.ChaoticGood || this.char_alignment == MapTypes.CharNature.NeutralGood;
+        public bool char_lawful => this.char_alignment == CharNature.LawfulEvil || this.char_alignment == CharNature.LawfulGood || this.char_alignment == CharNature.LawfulNeutral;
+        public bool char_chaotic => this.char_alignment == CharNature.ChaoticEvil || this.char_alignment == CharNature.ChaoticGood || this.char_alignment == CharNature.ChaoticNeutral;
+        public bool char_neutral => this.char_alignment == CharNature.TrueNeutral || this.char_alignment == CharNature.NeutralEvil || this.char_alignment == CharNature.NeutralGood;
+        public bool char_evil => this.char_alignment == CharNature.LawfulEvil || this.char_alignment == CharNature.ChaoticEvil || this.char_alignment == CharNature.NeutralEvil;
+        public bool char_good => this.char_alignment == CharNature.LawfulGood || this.char_alignment == CharNature.ChaoticGood || this.char_alignment == CharNature.NeutralGood;
         public int train
         {
             get => this._mcl.GetValue(32424);
@@ -367,14 +367,14 @@ namespace RALDATIA
             get => this._mcl.GetValue(32482) != 0;
             set => this._mcl.StoreValue(32482, value ? 1 : 0);
         }
-        public MapTypes.ShopType shop_type
+        public ShopType shop_type
         {
-            get => (MapTypes.ShopType)this._mcl.GetValue(32620);
+            get => (ShopType)this._mcl.GetValue(32620);
             set => this._mcl.StoreValue(32620, (byte)value);
         }
-        public MapTypes.SaleFactor sale_factor
+        public SaleFactor sale_factor
         {
-            get => (MapTypes.SaleFactor)this._mcl.GetValue(32621);
+            get => (SaleFactor)this._mcl.GetValue(32621);
             set => this._mcl.StoreValue(32621, (byte)value);
         }
         public int varlist889
@@ -397,9 +397,9 @@ namespace RALDATIA
             get => this._mcl.GetValue(32636);
             set => this._mcl.StoreValue(32636, value);
         }
-        public MapTypes.AreaId mcl
+        public AreaId mcl
         {
-            get => (MapTypes.AreaId)this._mcl.GetValue(19397);
+            get => (AreaId)this._mcl.GetValue(19397);
             set => this._mcl.StoreValue(19397, (byte)value);
         }
         public int prev_x
@@ -412,9 +412,9 @@ namespace RALDATIA
             get => this._mcl.GetValue(19441);
             set => this._mcl.StoreValue(19441, value);
         }
-        public MapTypes.AreaId prev_ecl
+        public AreaId prev_ecl
         {
-            get => (MapTypes.AreaId)this._mcl.GetValue(19442);
+            get => (AreaId)this._mcl.GetValue(19442);
             set => this._mcl.StoreValue(19442, (byte)value);
         }
         public int lost
@@ -523,9 +523,9 @@ namespace RALDATIA
             set => this._mcl.StoreValue(ProgramBase + 4, value);
         }
         public int safeToRest => this._mcl.GetValue(ProgramBase + 5);
-        public MapTypes.CombatWord other_combat
+        public CombatWord other_combat
         {
-            get => (MapTypes.CombatWord)this._mcl.GetValue(100);
+            get => (CombatWord)this._mcl.GetValue(100);
             set => this._mcl.StoreValue(100, (byte)value);
         }
         public int allow_combat
@@ -533,9 +533,9 @@ namespace RALDATIA
             get => this._mcl.GetValue(102);
             set => this._mcl.StoreValue(102, value);
         }
-        public MapTypes.CombatStartMethod how_combat
+        public CombatStartMethod how_combat
         {
-            get => (MapTypes.CombatStartMethod)this._mcl.GetValue(103);
+            get => (CombatStartMethod)this._mcl.GetValue(103);
             set => this._mcl.StoreValue(103, (byte)value);
         }
         public void save_table(int a, byte[] b, int c)
@@ -615,7 +615,7 @@ namespace RALDATIA
             set => this._mcl.hoststore(4000, (byte)value);
         }
 
-        public MapTypes.CompareResults compare_rank(MapTypes.PlayerRank rank)
+        public CompareResults compare_rank(PlayerRank rank)
         {
             this._mcl.compare_rank(rank);
             return this._mcl.cmp;
@@ -628,55 +628,55 @@ namespace RALDATIA
             this._mcl.clear_monsters();
         }
 
-        public void load_monster(MapTypes.NpcId npc, int count)
+        public void load_monster(NpcId npc, int count)
         {
             // With no name and no icon given, the npc id is also used as its icon, and entry round
             // 0 is assumed.
             this._mcl.load_monster(null, npc, count, 0, npc);
         }
 
-        public void load_monster(MapTypes.NpcId npc, int count, MapTypes.NpcId npc_icon)
+        public void load_monster(NpcId npc, int count, NpcId npc_icon)
         {
             this._mcl.load_monster(null, npc, count, 0, npc_icon);
         }
 
-        public void load_monster(MapTypes.NpcId npc, int count, int entryRound)
+        public void load_monster(NpcId npc, int count, int entryRound)
         {
             this._mcl.load_monster(null, npc, count, entryRound, npc);
         }
 
-        public void load_monster(MapTypes.NpcId npc, int count, int entryRound, MapTypes.NpcId npc_icon)
+        public void load_monster(NpcId npc, int count, int entryRound, NpcId npc_icon)
         {
             this._mcl.load_monster(null, npc, count, entryRound, npc_icon);
         }
 
-        public void load_monster(string name, MapTypes.NpcId npc, int count)
+        public void load_monster(string name, NpcId npc, int count)
         {
             this._mcl.load_monster(name, npc, count, 0, npc);
         }
 
 
 
-        public void load_monster(string name, MapTypes.NpcId npc, int count, MapTypes.NpcId npc_icon)
+        public void load_monster(string name, NpcId npc, int count, NpcId npc_icon)
         {
             this._mcl.load_monster(name, npc, count, 0, npc_icon);
         }
 
-        public void load_monster(string name, MapTypes.NpcId npc, int count, int entryRound)
+        public void load_monster(string name, NpcId npc, int count, int entryRound)
         {
             this._mcl.load_monster(name, npc, count, entryRound, npc);
         }
 
-        public void load_monster(string name, MapTypes.NpcId npc, int count, int entryRound, MapTypes.NpcId npc_icon)
+        public void load_monster(string name, NpcId npc, int count, int entryRound, NpcId npc_icon)
         {
             this._mcl.load_monster(name, npc, count, entryRound, npc_icon);
         }
 
-        public void load_monster(MapTypes.NpcId[] npc, byte[] count, int index)
+        public void load_monster(NpcId[] npc, byte[] count, int index)
         {
             // Nothing is loaded if the index is out of range, the arrays differ in length, the
             // entry is None or the count is 0.
-            if (index >= 0 && index < npc.Length && npc.Length == count.Length && npc[index] != MapTypes.NpcId.None && count[index] > 0)
+            if (index >= 0 && index < npc.Length && npc.Length == count.Length && npc[index] != NpcId.None && count[index] > 0)
             {
                 this.load_monster(npc[index], count[index]);
             }
@@ -697,34 +697,34 @@ namespace RALDATIA
             this._mcl.add_item_treasure(a);
         }
 
-        public void add_item_treasure(MapTypes.ItemPtr type, byte count, MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, sbyte plusSave, MapTypes.ItemAttribute attr, ushort encumberance, ushort value, byte special1, byte special2, byte special3)
+        public void add_item_treasure(ItemPtr type, byte count, ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, sbyte plusSave, ItemAttribute attr, ushort encumberance, ushort value, byte special1, byte special2, byte special3)
         {
-            this._mcl.add_item_treasure(MapTypes.GenRecType.Create(type, count, first, middle, last, ident, plus, plusSave, attr, encumberance, value, special1, special2, special3));
+            this._mcl.add_item_treasure(GenRecType.Create(type, count, first, middle, last, ident, plus, plusSave, attr, encumberance, value, special1, special2, special3));
         }
 
-        public void add_item_quest(MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, ushort encumberance)
+        public void add_item_quest(ItemWordId first, ItemWordId middle, ItemWordId last, ushort encumberance)
         {
             // Quest items are always unbreakable, unidentified, plus 2, with count and value 0.
-            this.add_item_treasure(MapTypes.ItemPtr.Quest, 0, first, middle, last, MapTypes.IdentifiedWord.Unknown, 2, 0, MapTypes.ItemAttribute.Unbreakable, encumberance, 0, 0, 0, 0);
+            this.add_item_treasure(ItemPtr.Quest, 0, first, middle, last, IdentifiedWord.Unknown, 2, 0, ItemAttribute.Unbreakable, encumberance, 0, 0, 0, 0);
         }
 
-        public void add_item_elvin_armor(MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, MapTypes.ItemAttribute attr, ushort value)
+        public void add_item_elvin_armor(ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, ItemAttribute attr, ushort value)
         {
-            this.add_item_treasure(MapTypes.ItemPtr.ElfinArmor, 0, first, middle, last, ident, plus, 0, attr, 150, value, 0, 0, 0);
+            this.add_item_treasure(ItemPtr.ElfinArmor, 0, first, middle, last, ident, plus, 0, attr, 150, value, 0, 0, 0);
         }
 
-        public void add_item_ring_of_prot(MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, MapTypes.ItemAttribute attr, ushort value)
+        public void add_item_ring_of_prot(ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, ItemAttribute attr, ushort value)
         {
             // Both plus and plusSave get the same value for rings of protection.
-            this.add_item_treasure(MapTypes.ItemPtr.RingOfProtection, 0, first, middle, last, ident, plus, plus, attr, 1, value, 0, 0, 0);
+            this.add_item_treasure(ItemPtr.RingOfProtection, 0, first, middle, last, ident, plus, plus, attr, 1, value, 0, 0, 0);
         }
 
-        public void add_item_weapon(MapTypes.ItemPtr type, MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, MapTypes.ItemAttribute attr, ushort encumberance, ushort value)
+        public void add_item_weapon(ItemPtr type, ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, ItemAttribute attr, ushort encumberance, ushort value)
         {
             this.add_item_weapon(type, first, middle, last, ident, plus, attr, encumberance, value, 0, 0, 0);
         }
 
-        public void add_item_weapon(MapTypes.ItemPtr type, MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, MapTypes.ItemAttribute attr, ushort encumberance, ushort value, byte special1, byte special2, byte special3)
+        public void add_item_weapon(ItemPtr type, ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, ItemAttribute attr, ushort encumberance, ushort value, byte special1, byte special2, byte special3)
         {
             // To ensure no one is using this improperly and passing an armor item that would break usage
             if ((byte)type >= 1 && (byte)type <= 49)
@@ -733,12 +733,12 @@ namespace RALDATIA
             }
         }
 
-        public void add_item_armor(MapTypes.ItemPtr type, MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, MapTypes.ItemAttribute attr, ushort encumberance, ushort value)
+        public void add_item_armor(ItemPtr type, ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, ItemAttribute attr, ushort encumberance, ushort value)
         {
             this.add_item_armor(type, first, middle, last, ident, plus, attr, encumberance, value, 0, 0, 0);
         }
 
-        public void add_item_armor(MapTypes.ItemPtr type, MapTypes.ItemWordId first, MapTypes.ItemWordId middle, MapTypes.ItemWordId last, MapTypes.IdentifiedWord ident, sbyte plus, MapTypes.ItemAttribute attr, ushort encumberance, ushort value, byte special1, byte special2, byte special3)
+        public void add_item_armor(ItemPtr type, ItemWordId first, ItemWordId middle, ItemWordId last, IdentifiedWord ident, sbyte plus, ItemAttribute attr, ushort encumberance, ushort value, byte special1, byte special2, byte special3)
         {
             // To ensure no one is using this improperly and passing a weapon item that would break usage
             if ((byte)type >= 50 && (byte)type <= 59)
@@ -757,7 +757,7 @@ namespace RALDATIA
             this._mcl.damage(a, b, c, d, e);
         }
 
-        public void new_mcl(MapTypes.AreaId areaId)
+        public void new_mcl(AreaId areaId)
         {
             this._mcl.new_mcl(areaId);
         }
@@ -787,12 +787,12 @@ namespace RALDATIA
             this._mcl.load_walls(a, b, c);
         }
 
-        public void program(MapTypes.ProgramFunc a)
+        public void program(ProgramFunc a)
         {
             this._mcl.program(a);
         }
 
-        public void load_pic(MapTypes.PictureId a)
+        public void load_pic(PictureId a)
         {
             this._mcl.load_pic(a);
         }
@@ -834,10 +834,10 @@ namespace RALDATIA
 
         public void exit()
         {
-            this._mcl.exit(MapTypes.MclFunc.none);
+            this._mcl.exit(MclFunc.none);
         }
 
-        public void exit(MapTypes.MclFunc nextFunc)
+        public void exit(MclFunc nextFunc)
         {
             this._mcl.exit(nextFunc);
         }
@@ -862,13 +862,13 @@ namespace RALDATIA
             return this.cmp.eq;
         }
 
-        public bool find_item(MapTypes.ItemPtr itemPtr, MapTypes.ItemWordId word3, MapTypes.ItemWordId word2, MapTypes.ItemWordId word1)
+        public bool find_item(ItemPtr itemPtr, ItemWordId word3, ItemWordId word2, ItemWordId word1)
         {
             this._mcl.find_item(itemPtr, word3, word2, word1);
             return this.cmp.eq;
         }
 
-        public void destroy(MapTypes.ItemPtr itemPtr, MapTypes.ItemWordId word3, MapTypes.ItemWordId word2, MapTypes.ItemWordId word1)
+        public void destroy(ItemPtr itemPtr, ItemWordId word3, ItemWordId word2, ItemWordId word1)
         {
             this._mcl.destroy(itemPtr, word3, word2, word1);
         }

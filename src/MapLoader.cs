@@ -4,7 +4,7 @@ using System.IO;
 using RALDATIA.MapTypes;
 
 namespace RALDATIA {
-	class MapLoader {
+	public class MapLoader {
 		BReader _br;
 
 		public SortedList<int, Wall> Walls { get; set; }
@@ -13,7 +13,7 @@ namespace RALDATIA {
 			Walls = new SortedList<int, Wall>();
 		}
 
-		public Area Area;
+		public MapTypes.Area Area;
 		Cell Cell;
 		Wall Wall;
 

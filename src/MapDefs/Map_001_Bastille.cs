@@ -3,8 +3,7 @@ namespace RALDATIA.MapDefs;
 using System;
 using System.Linq;
 using RALDATIA;
-using FW.Data;
-using static RALDATIA.Mappings;
+using ubyte = System.Byte;
 
 [Map]
 public class Map_001_Bastille : BaseMap

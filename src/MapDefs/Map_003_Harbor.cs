@@ -1,9 +1,8 @@
-using MC222;
 using System;
 
 namespace RALDATIA.MapDefs
 {
-    [Common.Map]
+    [Map]
     public class Map_003_Harbor : BaseMap
     {
         public bool inShanas;

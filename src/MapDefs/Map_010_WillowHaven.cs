@@ -1,4 +1,3 @@
-using FW.Maps;
 namespace RALDATIA.MapDefs {
     [Map]
     public class Map_010_WillowHaven : BaseMap {

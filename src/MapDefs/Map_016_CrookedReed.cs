@@ -1,6 +1,5 @@
 namespace RALDATIA.MapDefs;
 
-using Sam.Game;
 
 [Map]
 public class Map_016_CrookedReed : BaseMap

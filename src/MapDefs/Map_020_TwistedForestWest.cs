@@ -1,7 +1,4 @@
 using System;
-using FW.Models;
-using FW.Systems;
-using FW.Data;
 namespace RALDATIA.MapDefs;
 
 [Map]

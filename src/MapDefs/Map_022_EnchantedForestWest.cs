@@ -1,4 +1,3 @@
-using static RALDATIA.Game.MapDefinitions;
 
 namespace RALDATIA.MapDefs;
 

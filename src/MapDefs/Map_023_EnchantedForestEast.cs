@@ -1,4 +1,3 @@
-using RALDATIA.MapDefs.Data;
 namespace RALDATIA.MapDefs
 {
 	[Map]
@@ -1587,7 +1586,7 @@ namespace RALDATIA.MapDefs
 		/// This sends each engine event to its handler. Events with no branch here do nothing in
 		/// this area.
 		/// </summary>
-		protected override void Process(MapDefs.Data.MclFunc func)
+		protected override void Process(MclFunc func)
 		{
 			if (func == MclFunc.pre_move)
 			{
@@ -1682,8 +1681,8 @@ namespace RALDATIA.MapDefs
 			host3000 = time_days;
 			// The day is recorded before the clear. The order of the two ProgramFunc calls is kept
 			// as it stands.
-			program(MapDefs.Data.ProgramFunc.ClearRegionDoors);
-			program(MapDefs.Data.ProgramFunc.ClearRegionMonsters);
+			program(ProgramFunc.ClearRegionDoors);
+			program(ProgramFunc.ClearRegionMonsters);
 			mcl_192();
 		}
 		/// <summary>
@@ -1692,8 +1691,8 @@ namespace RALDATIA.MapDefs
 		/// </summary>
 		protected void mcl_192()
 		{
-			program(MapDefs.Data.ProgramFunc.MoveToPriorSpot);
-			program(MapDefs.Data.ProgramFunc.UpdatePositionAndView);
+			program(ProgramFunc.MoveToPriorSpot);
+			program(ProgramFunc.UpdatePositionAndView);
 			mcl_199();
 		}
 		/// <summary>
@@ -2066,9 +2065,9 @@ namespace RALDATIA.MapDefs
 			// party259 is 0 unless the encounter set it (1 in mcl_2381, 2 in mcl_2803 and
 			// mcl_2831). It is copied into varlist889 before the program call below.
 			varlist889 = party259;
-			program(MapDefs.Data.ProgramFunc.CompleteServerQuest);
-			program(MapDefs.Data.ProgramFunc.MoveToPriorSpot);
-			program(MapDefs.Data.ProgramFunc.UpdatePositionAndView);
+			program(ProgramFunc.CompleteServerQuest);
+			program(ProgramFunc.MoveToPriorSpot);
+			program(ProgramFunc.UpdatePositionAndView);
 			exit();
 		}
 		/// <summary>
@@ -2344,8 +2343,8 @@ namespace RALDATIA.MapDefs
 		/// </summary>
 		protected void mcl_1437()
 		{
-			program(MapDefs.Data.ProgramFunc.MoveToPriorSpot);
-			program(MapDefs.Data.ProgramFunc.UpdatePositionAndView);
+			program(ProgramFunc.MoveToPriorSpot);
+			program(ProgramFunc.UpdatePositionAndView);
 			exit();
 		}
 		/// <summary>
@@ -2480,12 +2479,12 @@ namespace RALDATIA.MapDefs
 			// Turning by 2, moving forward and turning by 2 again adds 4 to facing4 in total. The
 			// party steps back one square the way it came and ends facing as before.
 			head_num = 255;
-			program(MapDefs.Data.ProgramFunc.StopFollowingIfHere);
+			program(ProgramFunc.StopFollowingIfHere);
 			facing4 += 2;
-			program(MapDefs.Data.ProgramFunc.MoveForward);
+			program(ProgramFunc.MoveForward);
 			facing4 += 2;
-			program(MapDefs.Data.ProgramFunc.MoveToPriorSpot);
-			program(MapDefs.Data.ProgramFunc.UpdatePositionAndView);
+			program(ProgramFunc.MoveToPriorSpot);
+			program(ProgramFunc.UpdatePositionAndView);
 			// The zone handling runs again for the square reached after backing away.
 			mcl_199();
 		}

@@ -1,5 +1,3 @@
-using RALDATIA.maps;
-using RALDATIA.maps.MCL;
 
 namespace RALDATIA.MapDefs
 {

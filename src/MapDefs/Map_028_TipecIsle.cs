@@ -1,4 +1,3 @@
-using QUATAVIO;
 
 namespace RALDATIA.MapDefs;
 

@@ -1,20 +1,3 @@
-using AreaDefs;
-using CharDefs;
-using FileLoad;
-using RALDATIA.Core;
-using RALDATIA.FuncDefs;
-using GameClasses;
-using InventoryDefs;
-using Location;
-using MemoryVariableDefs;
-using MonsterDefs;
-using NPCDefs;
-using PictureDefs;
-using Screen;
-using SpecialEncounters;
-using TerrainDefs;
-using TextVarDefs;
-using Utils;
 
 namespace RALDATIA.MapDefs;
 

@@ -1,9 +1,5 @@
-using MazesOfMenzoberranzan.Shared.Interop;
 using System;
 using RALDATIA;
-using RALDATIA.Data;
-using RALDATIA.MazeEngine;
-using RALDATIA.Runtime;
 
 namespace RALDATIA.MapDefs
 {

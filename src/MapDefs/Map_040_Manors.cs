@@ -1,9 +1,4 @@
 using RALDATIA;
-using FW.Game.Data.DtoTranslator;
-using FW.Game.Data.Maps;
-using FW.Game.Enums;
-using FW.Game.Map.MapCodeMacros;
-using FW.Game.Map.SpecialCodes;
 using RALDATIA.MapDefs;
 using System;
 

@@ -1,7 +1,5 @@
 namespace RALDATIA.MapDefs
 {
-    using MclFunc = RALDATIA.MapFuncs.MclFunc;
-    using ProgramFunc = RALDATIA.ProgramFuncs.ProgramFunc;
 
     /// <summary>
     /// Spearpoint town. The low seven bits of a cell's special pick its behaviour: 0 is plain

@@ -1,0 +1,4 @@
+namespace RALDATIA {
+	public class FlagUpdatePacket {
+	}
+}

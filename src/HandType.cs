@@ -1,0 +1,4 @@
+namespace RALDATIA {
+	public enum HandType : sbyte {
+	}
+}

@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IBinaryExport {
+		void ToBinary(BWriter b);
+	}
+}

@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IBinaryImport {
+		void FromBinary(BReader b);
+	}
+}

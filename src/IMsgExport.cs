@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IMsgExport {
+		void MsgExport(Msg msg);
+	}
+}

@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IMsgImport {
+		void MsgImport(Msg msg);
+	}
+}

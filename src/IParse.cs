@@ -1,0 +1,6 @@
+namespace RALDATIA {
+	public interface IParse {
+		void Parse(string v);
+		string Parse();
+	}
+}

@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IStruct {
+		void ToBStruct(BWriter b);
+	}
+}

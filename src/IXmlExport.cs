@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IXmlExport {
+		void ToXml(XWriter wr);
+	}
+}

@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	public interface IXmlImport {
+		void FromXml(XNode n);
+	}
+}

@@ -1,0 +1,5 @@
+namespace RALDATIA {
+	[System.Flags]
+	public enum SpellWhereCast : byte {
+	}
+}

@@ -1,0 +1,7 @@
+namespace RALDATIA.StandIns {
+	static class Example {
+		static int Main(string[] args) {
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace RALDATIA.Tests {
+	public class SmokeTests {
+		[Fact]
+		public void LibraryLoads() {
+			Assert.NotNull(typeof(RALDATIA.BaseMap).Assembly);
+		}
+	}
+}
