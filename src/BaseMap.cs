@@ -35,6 +35,8 @@ namespace RALDATIA
         {
             _mcl = mcl;
             this.Load();
+            // An area whose record was empty takes its Id, Name, Abbr and Gate from its map.
+            if (this.Area.Name == null) { this.Area.Id = (byte)this.Id; this.Area.Name = this.Name; this.Area.Abbr = this.Abbr; this.Area.Gate = this.Gate; }
         }
 
         public void RunProcess(MclFunc func)
@@ -862,7 +864,7 @@ namespace RALDATIA
             return this.cmp.eq;
         }
 
-        public bool find_item(ItemPtr itemPtr, ItemWordId word3, ItemWordId word2, ItemWordId word1)
+        public bool find_item(ItemPtr itemPtr, ItemWordId word3, ItemWordId word2 = ItemWordId.NO_WORD, ItemWordId word1 = ItemWordId.NO_WORD)
         {
             this._mcl.find_item(itemPtr, word3, word2, word1);
             return this.cmp.eq;

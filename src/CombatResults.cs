@@ -1,4 +1,6 @@
 namespace RALDATIA {
 	public enum CombatResults : byte {
+		MovedOn = 128,
+		Fled = 129,
 	}
 }

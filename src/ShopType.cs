@@ -1,4 +1,6 @@
 namespace RALDATIA {
 	public enum ShopType : byte {
+		Shop = 0,
+		PersonalVault = 1,
 	}
 }

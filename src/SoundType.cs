@@ -1,4 +1,5 @@
 namespace RALDATIA {
 	public enum SoundType {
+		Pad = 0,
 	}
 }

@@ -2838,8 +2838,8 @@ namespace RALDATIA.MapDefs
                 if (AskForYesNo())
                 {
                     clear_monsters();
-                    add_item_treasure(ItemPtr.GambLembas, 10, ItemWordId.SIMULATE, item_word2: ItemWordId.WORD_0, item_word3: ItemWordId.NONE_0, ident: IdentifiedWord.NOT_SET, cursed: 0, broken: 0, attribute: ItemAttribute.Attribute_1, uses: 0, damage: 1, range: 1, hit_bonus: 0);
-                    add_item_treasure(ItemPtr.GambLembas, 10, ItemWordId.MEAD, item_word2: ItemWordId.WORD_0, item_word3: ItemWordId.NONE_0, ident: IdentifiedWord.NOT_SET, cursed: 0, broken: 0, attribute: ItemAttribute.Attribute_1, uses: 0, damage: 1, range: 1, hit_bonus: 0);
+                    add_item_treasure(ItemPtr.GambLembas, 10, ItemWordId.SIMULATE, ItemWordId.WORD_0, ItemWordId.NONE_0, IdentifiedWord.NOT_SET, 0, 0, ItemAttribute.Attribute_1, 0, 1, 1, 0, 0);
+                    add_item_treasure(ItemPtr.GambLembas, 10, ItemWordId.MEAD, ItemWordId.WORD_0, ItemWordId.NONE_0, IdentifiedWord.NOT_SET, 0, 0, ItemAttribute.Attribute_1, 0, 1, 1, 0, 0);
                     ShowShop(99);
                 }
                 else

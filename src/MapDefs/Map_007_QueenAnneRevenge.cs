@@ -42,1798 +42,1798 @@ public class Map_007_QueenAnneRevenge : BaseMap
     {
         MapLoader loader = new();
 
-        loader.PrepMetadata("");
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.A("");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEAAP4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEAAP4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEAAe8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEAAe8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEAAjoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEAAjoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEAAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEAAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEABC8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEABC8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEABQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEABQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEABgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEABgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEABwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEABwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOEFAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOEFAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEACAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEACAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEACQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEACQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEACjAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEACjAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMkJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMkJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEAC0IAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEAC0IAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEADAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEADAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEADTkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEADTkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEADgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEADgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEAD/8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEAD/8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBCxkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBCxkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBDLgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBDLgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALIEAAABAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEBD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEBD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECAP0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECAP0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECAh0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECAh0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECDPAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECDPAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECDTcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECDTcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQECD/wAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQECD/wAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDAacAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDAacAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOAFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDBBoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDBBoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECALIEAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDDBYAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDDBYAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEDD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEDD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMcJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMcJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMcJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMcJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEAR8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEAR8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALIEAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEBPIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEBPIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAADAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAADAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEB/sAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEB/sAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAADAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAADAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEECIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEECIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEECQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEECQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEECgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEECgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEDMEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEDMEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEEDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEEDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFAUAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFAUAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFAz4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFAz4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFBgcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFBgcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALQEAAACAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALQEAAACAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFB4QAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFB4QAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFCAgAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFCAgAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFCxQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFCxQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECALIEAAABAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFDKkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFDKkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFDRUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFDRUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALIEAAABAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFDrYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFDrYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALIEAAABAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEFD5gAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEFD5gAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGAOsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGAOsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGAaEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGAaEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGAz8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGAz8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGBvoAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGBvoAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDALQEAAACAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDALQEAAACAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGCPkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGCPkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGCxMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGCxMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGDDwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGDDwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEGDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEGDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHAPUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHAPUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAACAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAACAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHDjQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHDjQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEHDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEHDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIAKwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIAKwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIAiAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIAiAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIBoYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIBoYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEICIYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEICIYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEICYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEICYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEICgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEICgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEICwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEICwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIDagAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIDagAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEIDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEIDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALQEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALQEAAABAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEID7UAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEID7UAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJAD0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJAD0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJA5cAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJA5cAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJC24AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJC24AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALIEAAABAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEJD60AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEJD60AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKAqMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKAqMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKBfgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKBfgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKCfcAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKCfcAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALIEAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKDrIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKDrIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALEEAAACAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.W("AQECALEEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALEEAAACAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEKD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEKD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMcJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMcJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMcJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMcJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELAiIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELAiIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAOEFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQEBAOEFAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELBoUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELBoUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADQAAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELCIUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELCIUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMcJAAABAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMcJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELCZAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELCZAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADQAAAABAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAABAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOAFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELCzEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELCzEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELDfMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELDfMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELDhEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELDhEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALQEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALQEAAABAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQELD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQELD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMAWwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMAWwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAOAFAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMBCQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMBCQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMCe0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMCe0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMDRIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMDRIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALQEAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALQEAAABAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEMD6oAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEMD6oAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENB4MAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENB4MAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN4FAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN4FAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENCo8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENCo8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN4FAAABAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN4FAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENDIwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENDIwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN4FAAABAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN4FAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQENDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQENDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOARsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOARsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOApwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOApwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAACAQEAAAAAAA==");
-        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAACAQEAAAAAAA==");
+        loader.W("AQECAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOA6YAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOA6YAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOBCUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOBCUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOBwIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOBwIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOCI0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOCI0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOCQ4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOCQ4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEOCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEOCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEODAoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEODAoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEODQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEODQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEODjMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEODjMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEODwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEODwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPALsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPALsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPAvEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPAvEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAACAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAACAQEAAAAAAA==");
+        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPBIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPBIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPBZ4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPBZ4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPBq4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPBq4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEBADQAAAABAQEAAAAAAA==");
+        loader.W("AQECADMAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPBwEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPBwEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAN4FAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.W("AQECAN4FAAABAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMkJAAABAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPCQsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPCQsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPDvQAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPDvQAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
-        loader.AddWalls("AQEDALQEAAABAQEAAAAAAA==");
+        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.W("AQECALMEAAAAAQEAAAAAAA==");
+        loader.W("AQEDALQEAAABAQEAAAAAAA==");
 
-        loader.AddSpecial("AQEPD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.C("AQEPD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
         // Area map
         Area = loader.Area;
@@ -5034,7 +5034,7 @@ public class Map_007_QueenAnneRevenge : BaseMap
 
     protected void mcl_13833()
     {
-        find_item(70, 218, 182, 0);
+        find_item((ItemPtr)70, (ItemWordId)218, (ItemWordId)182, (ItemWordId)0);
 
         if (cmp.eq)
         {

@@ -16,7 +16,7 @@ namespace RALDATIA.MapDefs
 			Id      = AreaId.Merandis;
 			Abbr    = "merandis";
 			Name    = "Merandis";
-			Gate    = new Loc(x: 9, y: 10, facing: 8);
+			Gate    = new Loc(9, 10, 8);
 			Enabled = true;
 		}
 		
