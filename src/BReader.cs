@@ -429,9 +429,9 @@ namespace RALDATIA
                         len[i] = (int)dimLen;
                         ind[i] = low[i];
                         count *= dimLen;
-                        // The running product of dimension lengths is capped at Array.MaxLength,
-                        // so a corrupt header cannot ask for a huge array.
-                        if (count > Array.MaxLength)
+                        // The running product of dimension lengths is capped at the largest array
+                        // length (0x7FFFFFC7), so a corrupt header cannot ask for a huge array.
+                        if (count > 0x7FFFFFC7)
                         {
                             throw new InvalidDataException("Invalid array bounds.");
                         }
@@ -446,9 +446,8 @@ namespace RALDATIA
                     Array array = (Array)obj;
                     while (ind[rank - 1] <= high[rank - 1])
                     {
-                        // Elements are read with Include mode whatever mode was passed. A
-                        // primitive element therefore reads no bytes and becomes its default
-                        // value, since only Default mode reads primitives.
+                        // Elements are read with Include mode whatever mode was passed; Include
+                        // is Default, so a primitive element is read.
                         array.SetValue(handler(elemType, BinaryCopyMode.Include, handler), ind);
                         // Same index order as the writer: the first dimension moves fastest and
                         // carries into the next.
@@ -485,8 +484,8 @@ namespace RALDATIA
             }
             else if (type == typeof(Guid) || type == typeof(decimal) || type.IsEnum || type.IsPrimitive)
             {
-                // Primitives, enums, Guid and decimal are read only under Default mode, matching
-                // the writer; otherwise null is returned and no bytes are consumed.
+                // Primitives, enums, Guid and decimal are read only under Default mode (Include),
+                // matching the writer; otherwise null is returned and no bytes are consumed.
                 if (mode == BinaryCopyMode.Default)
                 {
                     obj = Read(type);

@@ -341,9 +341,8 @@ namespace RALDATIA
 			}
 			else if (type == typeof(Guid) || type == typeof(decimal) || type.IsEnum || type.IsPrimitive)
 			{
-				// A primitive, enum, Guid or decimal is written only under Default mode. Under
-				// Include it writes no bytes, so for these types Default, not Include, is what
-				// puts a value on the stream.
+				// A primitive, enum, Guid or decimal is written only under Default mode, which is
+				// Include; under BySelect it writes no bytes.
 				if (mode == BinaryCopyMode.Default)
 				{
 					Wr(type, value);

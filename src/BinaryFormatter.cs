@@ -11,5 +11,8 @@ namespace RALDATIA {
         Include,
         BySelect,
         Exclude,
+        // BWriter's own flags, ranks and bounds and every secure value go through Wr(object) in
+        // Include mode, so Default is Include: both write primitives, enums, Guid and decimal.
+        Default = Include,
     }
 }

@@ -60,7 +60,7 @@ namespace RALDATIA
    
       public int GetRoll()
       {
-         return Random.RollDice(Count, Sided, Adjustment);
+         return Rnd.RollDice(Count, Sided, Adjustment);
       }
    
       /// <summary>

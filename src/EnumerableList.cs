@@ -67,7 +67,7 @@ namespace RALDATIA {
         public T Last {
             get {
                 if(_list.Count > 0) {
-                    return _list[^1];
+                    return _list[_list.Count - 1];
                 }
                 return default;
             }

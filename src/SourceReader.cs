@@ -37,7 +37,7 @@ namespace RALDATIA
 				if (i < eol)
                 {
 					string s = line.Substring(i, eol-i);
-					if (s.EndsWith('\r'))
+					if (s.EndsWith("\r", StringComparison.Ordinal))
 						s = s.Remove(s.Length-1, 1);
 					m_lines.Add(s);
                 }

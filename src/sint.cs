@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace RALDATIA {
     [DebuggerStepThrough]
     [DebuggerDisplay("{Value}")]
-    public struct sint : ISecure, IParse, IConvertible {
+    public struct sint : ISecure, IParse, IConvertible, IComparable {
         private SplitInt _value;
         public const int MaxValue = 0x1FFFFFF;
         public const int MinValue = 0-0x2000000;
@@ -53,6 +53,7 @@ namespace RALDATIA {
         {
             return new sint( right );
         }
+        public static explicit operator uint( sint right ) => (uint)(int)right;
 
         #region TestProtData
         public static bool TestProtData() {
@@ -126,6 +127,8 @@ namespace RALDATIA {
 		public uint ToUInt32( System.IFormatProvider provider ) => (uint)Value;
 		public ulong ToUInt64( System.IFormatProvider provider ) => (ulong)Value;
 		#endregion
+
+		public int CompareTo(object obj) => obj is sint ? Value.CompareTo(((sint)obj).Value) : Value.CompareTo(obj);
 
 		[StructLayout(LayoutKind.Explicit)]
 		[DebuggerStepThrough]
