@@ -24,7 +24,9 @@ namespace RALDATIA
 		static PerfTimer()
 		{
 			// Without a high-resolution counter, DateTime ticks are used at 10,000,000 per second.
-			_highPerformance = QueryPerformanceFrequency(out _Freq);
+			// Without Kernel32 (Mono on Linux) the call throws, and the DateTime path is taken.
+			try { _highPerformance = QueryPerformanceFrequency(out _Freq); }
+			catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException) { _highPerformance = false; }
 			if ( !_highPerformance )
 				_Freq = 10000000;
 			// Seconds per tick. At 10,000,000 ticks per second this is 1e-7.
