@@ -241,7 +241,7 @@ namespace RALDATIA {
 					{
 						string ss = s.Remove(0, "   at ".Length);
 						string m;
-						if (mlist.TryGetValue(ss.ToLower(), out m))
+						if (!mlist.TryGetValue(ss.ToLower(), out m))
 						{
 							bool typeMatched = false;
 							if (ss.IndexOf(".") > -1)

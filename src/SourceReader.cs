@@ -181,11 +181,11 @@ namespace RALDATIA
 
 		public string[] GetProcessedSourceLines()
 		{
-			string[] result = new string[m_baseLine + m_pos.Line - m_lastPrintedLine];
+			string[] result = new string[m_pos.Line - m_lastPrintedLine];
 			int index = 0;
-			while (m_lastPrintedLine < m_baseLine + m_pos.Line)
+			while (m_lastPrintedLine < m_pos.Line)
 			{
-				result[index++] = string.Format("       {0,5}  {1}", m_lastPrintedLine, m_lines[m_lastPrintedLine]);
+				result[index++] = string.Format("       {0,5}  {1}", m_lastPrintedLine, m_lines[m_lastPrintedLine - m_baseLine]);
 				m_lastPrintedLine++;
 			}
 			return result;

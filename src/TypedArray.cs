@@ -84,16 +84,13 @@ namespace RALDATIA {
 		#region IBinaryIE Members
 
 		public void FromBinary(BReader b) {
-			var t = b.ReadObject<T[]>();
-			// The stored lower bound of the read array is reused, so a table written with non-zero
-			// bounds is rebuilt at the same offset.
-			Create(new TypedArrayLowBounds(t.GetLowerBound(0)), t);
+			// The table is written with its bounds, so one with non-zero bounds is rebuilt at the
+			// same offset.
+			_table = b.ReadObject<T[,]>();
 		}
 
 		public void ToBinary(BWriter b) {
-			var t = (T[])Array.CreateInstance(typeof(T), new int[] { _table.GetUpperBound(0) }, new int[] {_table.GetLowerBound(0)});
-			Array.Copy(_table, t, _table.Length);
-			b.Wr(t);
+			b.Wr(_table);
 		}
 
 		#endregion
