@@ -244,13 +244,11 @@ namespace RALDATIA
 				// read in the header info
 				entry.Id = reader.ReadInt16();
 				entry.Stamp = new DateTime(reader.ReadInt64());
-				reader.ReadInt32();
 				
-				// read in the uncompressed data length
-				int uncompressedSize;
+				// read in the uncompressed data length, then the method and the stored length
+				int uncompressedSize = reader.ReadInt32();
 				var mthd = (CompressionMethod) reader.ReadByte();
-				uncompressedSize = reader.ReadInt32();
-				byte[] buffer = reader.ReadBytes(uncompressedSize);
+				byte[] buffer = reader.ReadBytes(reader.ReadInt32());
 				Compression.Uncompress(out entry.Data, uncompressedSize, buffer, mthd);
 
 				// close all the streams

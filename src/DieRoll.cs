@@ -64,7 +64,7 @@ namespace RALDATIA
       }
    
       /// <summary>
-      /// Range text like "3-7" keeps only Count, Sided and Adjustment, which are all 0.
+      /// Range text like "3-7" holds no dice: its Count of -1 becomes 255, Sided and Adjustment are 0.
       /// </summary>
       public static DieRoll Parse(string value)
       {

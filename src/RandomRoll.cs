@@ -132,6 +132,8 @@ namespace RALDATIA
                   int low = System.Convert.ToInt16(pm[0]);
                   int high = System.Convert.ToInt16(pm[1]);
                   
+                  // A range holds no dice, so Rnd.RollDice rolls Low..High.
+                  Count = -1;
                   // Bounds are stored in order, so "7-3" gives Low 3 and High 7.
                   if (low < high)
                   {
