@@ -278,9 +278,9 @@ namespace RALDATIA
             }
             foreach (var stat in charstats)
             {
-                // Slot 0 belongs to CharStats.nil and is filled by the first two loops, so the
+                // Slot 0 belongs to CharStats.Might and is filled by the first two loops, so the
                 // loop skips it so that the argument count is not used up twice.
-                if (stat != CharStats.nil)
+                if (stat != CharStats.Might)
                 {
                     for (int gender = 0; gender < 2; gender++)
                     {

@@ -141,7 +141,7 @@ namespace RALDATIA
 		public string ToString(int adj)
 		{
 			StringBuilder b = new StringBuilder(100);
-			for (CharStats stat = CharStats.Might; stat <= CharStats.Charm; stat++)
+			for (CharStats stat = CharStats.Might; stat <= CharStats.Personality; stat++)
 			{
 				if (b.Length > 0) b.Append(" ");
 				b.Append("[").Append((string)stat.ToAbbr()).Append(" ").Append(string.Format("{0,2}", this[stat, 1]));

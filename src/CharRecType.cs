@@ -950,7 +950,7 @@ namespace RALDATIA
 
             if (Professions.Is(CharProfession.Monk))
             {
-                this.THAC0 += (sbyte)Professions.whatlevel(CharProfession.Monk);
+                this.THAC0 = (subyte)(this.THAC0 + (sbyte)Professions.whatlevel(CharProfession.Monk));
             }
 
             // calc Dex bonus preliminarily to evaluate monk-bonuses
@@ -959,7 +959,7 @@ namespace RALDATIA
             // THAC0 and AttAdds[0] and then adds its own bonuses.
             if (Slot[0] == null)
             {
-                THAC0 += StrHitBonus();
+                THAC0 = (subyte)(THAC0 + StrHitBonus());
                 AttAdds[0] += StrDamBonus();
             }
 
@@ -1061,7 +1061,7 @@ namespace RALDATIA
             // The armor slot (index 5) is at least the base AC.
             if (ArmorClass[5] < this.AC[0])
             {
-                ArmorClass[5] = (sbyte)this.AC[0];
+                ArmorClass[5] = (sbyte)(byte)this.AC[0];
             }
 
             // Front AC is the sum of ArmorClass[0..5], where Agility is assumed to be index 0.
@@ -1070,7 +1070,7 @@ namespace RALDATIA
             this.AC[0] = (subyte)0;
             for (i = (byte)ArmorType.Agility; i <= 5; i++)
             {
-                this.AC[0] += (subyte)ArmorClass[i];
+                this.AC[0] += (subyte)(byte)ArmorClass[i];
             }
             this.AC[1] = (subyte)(ArmorClass[5] + ArmorClass[2] + ArmorClass[3] + ArmorClass[4]);
 
@@ -1082,19 +1082,19 @@ namespace RALDATIA
             // Ranger, Knight, Monk. Race must be above 0. Everyone else gets 1.
             if (this.Professions.Is(CharProfession.Warrior) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Warrior);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Warrior);
             }
             else if (this.Professions.Is(CharProfession.Ranger) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Ranger);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Ranger);
             }
             else if (this.Professions.Is(CharProfession.Knight) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Knight);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Knight);
             }
             else if (this.Professions.Is(CharProfession.Monk) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Monk);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Monk);
             }
             else
                 this.ZeroLevelBlows = 1;
@@ -1108,7 +1108,7 @@ namespace RALDATIA
         public sbyte DexDefBonus()
         {
             int result;
-            byte dstat = (byte)Stats[CharStats.CharDexterity, 1];
+            byte dstat = (byte)Stats[CharStats.Agility, 1];
             if (dstat <= 3)
             {
                 result = -4;
@@ -1255,14 +1255,14 @@ namespace RALDATIA
                 THAC0 = BaseTHAC0;
                 if ((bool)olditem.IsAgilityToHitModified || Professions.Is(CharProfession.Monk))
                 {
-                    THAC0 += DexRABonus();
+                    THAC0 = (subyte)(THAC0 + DexRABonus());
                 }
                 // The weapon's own adjustment replaces any unarmed damage bonus that was there.
-                AttAdds[0] = (ssbyte)olditem.RollVsNormal.Adjustment;
+                AttAdds[0] = (ssbyte)(sbyte)(short)olditem.RollVsNormal.Adjustment;
 
                 if ((bool)olditem.IsMightToHitDamageModified || Professions.Is(CharProfession.Monk))
                 {
-                    THAC0 += StrHitBonus();
+                    THAC0 = (subyte)(THAC0 + StrHitBonus());
                     AttAdds[0] += StrDamBonus();
                 }
                 adj = temp2.Plus;
@@ -1294,7 +1294,7 @@ namespace RALDATIA
                     }
                 }
 
-                THAC0 += adj;
+                THAC0 = (subyte)(THAC0 + adj);
                 AttDice[0] = olditem.RollVsNormal.Count;
                 AttSides[0] = olditem.RollVsNormal.Sided;
             }
@@ -1508,16 +1508,16 @@ namespace RALDATIA
         public byte LinearMight()
         {
             byte mlin = 0;
-            if (Stats[CharStats.CharStrength, 1] >= 0 && Stats[CharStats.CharStrength, 1] <= 17)
+            if (Stats[CharStats.Might, 1] >= 0 && Stats[CharStats.Might, 1] <= 17)
             {
-                mlin = Stats[CharStats.CharStrength, 1];
+                mlin = Stats[CharStats.Might, 1];
             }
             else if (Professions.Is(CharProfession.Monk))
             {
-                mlin = (byte)(Stats[CharStats.CharStrength, 1] + 5);
+                mlin = (byte)(Stats[CharStats.Might, 1] + 5);
 
             }
-            else if (Stats[CharStats.CharStrength, 1] == 18)
+            else if (Stats[CharStats.Might, 1] == 18)
             {
                 if (PercentileStrength <= 0)
                 {
@@ -1544,9 +1544,9 @@ namespace RALDATIA
                     mlin = 23;
                 }
             }
-            else if (Stats[CharStats.CharStrength, 1] >= 19 && Stats[CharStats.CharStrength, 1] <= 25)
+            else if (Stats[CharStats.Might, 1] >= 19 && Stats[CharStats.Might, 1] <= 25)
             {
-                mlin = (byte)(Stats[CharStats.CharStrength, 1] + 5);
+                mlin = (byte)(Stats[CharStats.Might, 1] + 5);
             }
             return mlin;
         }
@@ -1558,7 +1558,7 @@ namespace RALDATIA
         public sbyte DexRABonus()
         {
             int result;
-            byte dstat = Stats[CharStats.CharDexterity, 1];
+            byte dstat = Stats[CharStats.Agility, 1];
             if (dstat <= 2)
             {
                 result = -4;

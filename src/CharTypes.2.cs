@@ -4,6 +4,7 @@ namespace RALDATIA {
     public enum CharGender : sbyte {
         Male = 0,
         Female = 1,
+        Unknown = -1,
     }
 
     /// <summary>
@@ -20,6 +21,7 @@ namespace RALDATIA {
         ChaoticGood = 6,
         ChaoticNeutral = 7,
         ChaoticEvil = 8,
+        Unknown = -1,
     }
 
     /// <summary>
@@ -34,6 +36,7 @@ namespace RALDATIA {
         Halfling = 5,
         HalfOrc = 6,
         Human = 7,
+        Invalid = -1,
     }
 
     /// <summary>
@@ -58,6 +61,7 @@ namespace RALDATIA {
         WarriorMageThief = 15,
         MageThief = 16,
         None = 17,
+        Adventurer = 18,
     }
 
     /// <summary>

@@ -60,7 +60,7 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 			if (amt > this[type]) {
 				amt = this[type];
 			}
-			copperValue -= ((uint)CharWealthExt.ToCopper(type, amt));
+			copperValue -= ((uint)(int)CharWealthExt.ToCopper(type, amt));
 			this[type] -= amt;
 		}
 		// A negative remainder means more was taken than owed; the excess is handed back as
@@ -71,7 +71,7 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 				 copperValue > 0 && type >= CharWealth.Copper; type--) {
 				ushort amt = (ushort)(copperValue
 									  / ((ushort)CharWealthExt.ToCopper(type)));
-				copperValue -= (uint)CharWealthExt.ToCopper(type, amt);
+				copperValue -= (uint)(int)CharWealthExt.ToCopper(type, amt);
 				this[type] += amt;
 			}
 		}
@@ -611,7 +611,7 @@ public class ColorString: IBinaryIE {
 		if (quoting) {
 			char foo = result[result.Length - 1];
 			if (foo != '.' && foo != '!' && foo != '?') {
-				result.Wr('.', (ChatColor)result.m_color[result.Length - 1]);
+				result.Wr('.', (ChatColor)(byte)result.m_color[result.Length - 1]);
 			}
 			result.Wr(QuoteDelimeter, (ChatColor)EmoteColor);
 		}
@@ -633,7 +633,7 @@ public class ColorString: IBinaryIE {
 	}
 	public ChatColor GetColor(int index) {
 		return (index < 0 || index >= m_color.Length)
-			? ChatColor.Black : (ChatColor)m_color[index];
+			? ChatColor.Black : (ChatColor)(byte)m_color[index];
 	}
 	public int Length {
 		get { return m_text.Length; }

@@ -1,4 +1,4 @@
 namespace RALDATIA {
-	public enum ReadyEffect {
+	public enum ReadyEffect : byte {
 	}
 }

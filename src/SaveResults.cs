@@ -1,4 +1,4 @@
 namespace RALDATIA {
-	public enum SaveResults {
+	public enum SaveResults : sbyte {
 	}
 }

@@ -1,4 +1,4 @@
 namespace RALDATIA {
-	public enum SavingThrowType {
+	public enum SavingThrowType : sbyte {
 	}
 }
