@@ -31,7 +31,7 @@ namespace RALDATIA
 		public CharRecSpellsMemorized Clone()
 		{
 			CharRecSpellsMemorized m = new CharRecSpellsMemorized();
-			Array.Copy(m_data, m.m_data, m_data.Length);
+			for (int i = 0; i < m_data.Length; i++) m.m_data[i].Set(m_data[i]);
 			return m;
 		}
 

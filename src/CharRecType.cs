@@ -171,56 +171,69 @@ namespace RALDATIA
         public CharRecType Clone()
         {
             // MemberwiseClone shares every reference field, so each array and nested record below
-            // is copied by hand. Arrays that are only looped over still share their array object
-            // with the source, and the loops write into that shared array. Only members that are
-            // reassigned through Clone() or replaced by new objects are actually separate.
+            // gets its own copy.
             CharRecType clone = (CharRecType)MemberwiseClone();
             clone.Stats = Stats.Clone();
             clone.SpellsMemorized = SpellsMemorized.Clone();
 
+            clone.SpellsKnown = new sbool[SpellsKnown.Length];
             for (int i = clone.SpellsKnown.GetLowerBound(0); i <= clone.SpellsKnown.GetUpperBound(0); i++)
                 clone.SpellsKnown[i] = SpellsKnown[i];
+            clone.SavingThrow = new subyte[SavingThrow.Length];
             for (int i = clone.SavingThrow.GetLowerBound(0); i <= clone.SavingThrow.GetUpperBound(0); i++)
                 clone.SavingThrow[i] = SavingThrow[i];
+            clone.ThiefAbility = new subyte[ThiefAbility.Length];
             for (int i = clone.ThiefAbility.GetLowerBound(0); i <= clone.ThiefAbility.GetUpperBound(0); i++)
                 clone.ThiefAbility[i] = ThiefAbility[i];
 
             clone.Wealth = Wealth.Clone();
             clone.Professions = Professions.Clone();
 
+            clone.BaseAttBlows = new subyte[BaseAttBlows.Length];
             for (int i = clone.BaseAttBlows.GetLowerBound(0); i <= clone.BaseAttBlows.GetUpperBound(0); i++)
                 clone.BaseAttBlows[i] = BaseAttBlows[i];
+            clone.BaseAttDice = new subyte[BaseAttDice.Length];
             for (int i = clone.BaseAttDice.GetLowerBound(0); i <= clone.BaseAttDice.GetUpperBound(0); i++)
                 clone.BaseAttDice[i] = BaseAttDice[i];
+            clone.BaseAttSides = new subyte[BaseAttSides.Length];
             for (int i = clone.BaseAttSides.GetLowerBound(0); i <= clone.BaseAttSides.GetUpperBound(0); i++)
                 clone.BaseAttSides[i] = BaseAttSides[i];
+            clone.BaseAttAdds = new ssbyte[BaseAttAdds.Length];
             for (int i = clone.BaseAttAdds.GetLowerBound(0); i <= clone.BaseAttAdds.GetUpperBound(0); i++)
                 clone.BaseAttAdds[i] = BaseAttAdds[i];
 
+            clone.MaxSpellsPerLevel = new TypedArray<SpellClass, LevelType, subyte>(new TypedArrayLowBounds(0, 1), new subyte[3, 5]);
             for (SpellClass i = clone.MaxSpellsPerLevel.LowerBound0; i <= clone.MaxSpellsPerLevel.UpperBound0; i++)
                 for (LevelType j = clone.MaxSpellsPerLevel.LowerBound1; j <= clone.MaxSpellsPerLevel.UpperBound1; j++)
                 {
                     clone.MaxSpellsPerLevel[i, j] = MaxSpellsPerLevel[i, j];
                 }
+            clone.colorList = new subyte[colorList.Length];
             for (int i = clone.colorList.GetLowerBound(0); i <= clone.colorList.GetUpperBound(0); i++)
                 clone.colorList[i] = colorList[i];
             // Slot entries are item references, so the clone points at the same CharItemRecType
             // objects as the source. CharacterItem and Specials are not copied either, so both
             // records walk the same linked lists.
+            clone.Slot = new CharItemRecType[Slot.Length];
             for (int i = clone.Slot.GetLowerBound(0); i <= clone.Slot.GetUpperBound(0); i++)
                 clone.Slot[i] = Slot[i];
 
             // Combat state is not carried into a clone; it starts fresh.
             clone.Combat = new CombatVarRecType();
 
+            clone.AC = new subyte[AC.Length];
             for (int i = clone.AC.GetLowerBound(0); i <= clone.AC.GetUpperBound(0); i++)
                 clone.AC[i] = AC[i];
+            clone.AttBlows = new subyte[AttBlows.Length];
             for (int i = clone.AttBlows.GetLowerBound(0); i <= clone.AttBlows.GetUpperBound(0); i++)
                 clone.AttBlows[i] = AttBlows[i];
+            clone.AttDice = new subyte[AttDice.Length];
             for (int i = clone.AttDice.GetLowerBound(0); i <= clone.AttDice.GetUpperBound(0); i++)
                 clone.AttDice[i] = AttDice[i];
+            clone.AttSides = new subyte[AttSides.Length];
             for (int i = clone.AttSides.GetLowerBound(0); i <= clone.AttSides.GetUpperBound(0); i++)
                 clone.AttSides[i] = AttSides[i];
+            clone.AttAdds = new ssbyte[AttAdds.Length];
             for (int i = clone.AttAdds.GetLowerBound(0); i <= clone.AttAdds.GetUpperBound(0); i++)
                 clone.AttAdds[i] = AttAdds[i];
 

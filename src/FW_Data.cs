@@ -51,11 +51,11 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 		// is what is still owed.
 		long copperValue = CharWealthExt.ConvertTo(wealth, CharWealth.Copper,
 												coinAmount);
-		// Pays from the smallest coin upward, taking as many whole coins of each type as the
-		// remaining debt allows, capped by what the purse holds.
+		// Pays from the smallest coin upward, taking as many coins of each type as cover the
+		// remaining debt (the last one may overpay), capped by what the purse holds.
 		for (CharWealth type = CharWealth.Copper;
 			 copperValue > 0 && type <= CharWealth.Platinum; type++) {
-			ushort amt = (ushort)(copperValue
+			ushort amt = (ushort)((copperValue + (ushort)CharWealthExt.ToCopper(type) - 1)
 								  / ((ushort)CharWealthExt.ToCopper(type)));
 			if (amt > this[type]) {
 				amt = this[type];
@@ -100,6 +100,14 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 
 	public void ToXml(XWriter wr)
 	{
+		// One Currency element per type held, as FromXml reads them.
+		for (CharWealth type = CharWealth.Copper; type <= CharWealth.Jewelry; type++) {
+			if (this[type] == 0) continue;
+			wr.Start("Currency");
+			wr.Attribute("Type", type);
+			wr.Write(this[type]);
+			wr.End();
+		}
 	}
 
 }
