@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text;
 using Xunit;
 
 namespace RALDATIA.Tests {
@@ -383,6 +384,227 @@ namespace RALDATIA.Tests {
 			Assert.Equal(0, (byte)c.MaxSpellsPerLevel[(SpellClass)0, LevelType.LEVEL1]);
 			Assert.True(c.SpellsMemorized[0].Ready);
 			Assert.Equal(10, c.Wealth[CharWealth.Gold]);
+		}
+
+		static XNode Written(System.Action<XWriter> write) {
+			var sb = new StringBuilder();
+			var wr = new XWriter(sb);
+			wr.Start("R");
+			write(wr);
+			wr.End();
+			wr.Close();
+			return Xml(sb.ToString());
+		}
+
+		[Theory]
+		[InlineData(CharProfession.Warrior, "Warrior", "1", true)]
+		[InlineData(CharProfession.Monk, "Monk", "1", false)]
+		[InlineData(CharProfession.PriestWarriorMage, "Priest/Warrior/Mage", "1/1/1", false)]
+		public void ProfessionStartsEachOfItsClassesAtLevelOne(CharProfession prof, string name, string levels, bool canSecond) {
+			var p = new CharRecProfessions();
+			p.Clear(prof);
+			Assert.Equal(name, p.ToNameString());
+			Assert.Equal(levels, p.ToLevelString());
+			Assert.Equal(canSecond, p.CanHaveSecondProfession);
+		}
+
+		[Theory]
+		[InlineData(3, LevelType.LEVEL3)]
+		[InlineData(4, LevelType.LEVEL0)]
+		public void PreviousLevelsCountOnceTheNewClassPassesThem(int previous, LevelType expected) {
+			var p = new CharRecProfessions();
+			p.FromXml(Xml("<P><Current Warden='4'/><Previous Mage='" + previous + "'/></P>"));
+			Assert.Equal(LevelType.LEVEL4, p.whatlevel(CharProfession.Druid));
+			Assert.Equal(expected, p.whatlevel(CharProfession.Mage));
+		}
+
+		[Fact]
+		public void ProfessionLevelsReadFromLevelElementsWithOldNames() {
+			var p = new CharRecProfessions();
+			p.FromXml(Xml("<P><Current HighestLevel='LEVEL3'><Levels><Level Type='Scout'>3</Level></Levels></Current></P>"));
+			Assert.Equal(CharProfession.Ranger, p.CurSingleClass());
+			Assert.Equal(LevelType.LEVEL3, p.CurSingleLevel());
+		}
+
+		[Fact]
+		public void MultiProfessionWritesItsClassAndReadsBack() {
+			var p = new CharRecProfessions();
+			p.Clear(CharProfession.PriestWarrior);
+			p.CurrentLevel[(int)CharProfession.Warrior] = LevelType.LEVEL4;
+			var back = new CharRecProfessions();
+			back.FromXml(Written(p.ToXml));
+			Assert.Equal(CharProfession.PriestWarrior, back.clss);
+			Assert.Equal("1/4", back.ToLevelString());
+			back.MaxMeUp();
+			Assert.Equal("11/11", back.ToLevelString());
+		}
+
+		[Theory]
+		[InlineData(CharRace.Dwarf, CharStats.Might, false, 8)]
+		[InlineData(CharRace.Dwarf, CharStats.Might, true, 19)]
+		[InlineData(CharRace.Dwarf, CharStats.Fortitude, false, 12)]
+		[InlineData(CharRace.Dwarf, CharStats.Personality, true, 16)]
+		[InlineData(CharRace.HalfOrc, CharStats.Insight, true, 14)]
+		[InlineData(CharRace.Human, CharStats.Agility, true, 18)]
+		public void RaceLimitsStats(CharRace race, CharStats stat, bool max, byte expected) {
+			Assert.Equal(expected, (byte)race.StatsTable()[stat, CharGender.Female, max]);
+		}
+
+		[Fact]
+		public void RaceLimitsMightPercentileProfessionsAndAge() {
+			Assert.Equal(0, (byte)CharRace.Halfling.StatsTable().GetMaxMightPercentage(CharGender.Male));
+			Assert.Null(CharRace.Monster.StatsTable());
+			Assert.Null(CharRace.Invalid.ProfessionTable());
+			var human = CharRace.Human.ProfessionTable().classes.Select(x => (CharProfession)x);
+			var elf = CharRace.Elf.ProfessionTable().classes.Select(x => (CharProfession)x);
+			Assert.Contains(CharProfession.Monk, human);
+			Assert.DoesNotContain(CharProfession.Monk, elf);
+			Assert.Equal(18, (ushort)CharRace.Human.AgeTable(CharProfession.Monk).bse);
+			Assert.Equal(250, (ushort)CharRace.Dwarf.AgeTable(CharProfession.Priest).bse);
+			Assert.Throws<System.IndexOutOfRangeException>(() => CharRace.Human.AgeTable(CharProfession.PriestWarrior));
+		}
+
+		[Theory]
+		[InlineData(5, 5, false, false)]
+		[InlineData(133, 5, true, false)]
+		[InlineData(255, 127, true, true)]
+		[InlineData(0, 0, false, true)]
+		public void MemorizedSpellReadsTheOldByteLayout(byte old, byte id, bool used, bool empty) {
+			var m = new MemorizedSpell { OldValue = old };
+			Assert.Equal((SpellId)id, m.Id);
+			Assert.Equal(used, m.Used);
+			Assert.Equal(empty, m.Empty);
+			Assert.Equal(!empty && !used, m.Ready);
+		}
+
+		[Fact]
+		public void EmptySpellSlotIsNeverUsed() {
+			var m = new MemorizedSpell { Used = true };
+			Assert.False(m.Used);
+		}
+
+		[Fact]
+		public void MemorizedSpellsReadDottedListsDropUsedOnesAndSort() {
+			var m = new CharRecSpellsMemorized();
+			m.FromXml(Xml("<M>~7.8.3=12=1.4=9</M>"));
+			Assert.Equal(new[] { (SpellId)8, (SpellId)9 }, m.GetReadySpells());
+			m.DropMemSpells();
+			Assert.True(m[0].Empty);
+			Assert.True(m[3].Empty);
+			m.Sort();
+			Assert.Equal((SpellId)8, m[82].Id);
+			Assert.Equal((SpellId)9, m[83].Id);
+		}
+
+		[Fact]
+		public void MetricsAndTransactionsAreHandedOutOnce() {
+			var c = new CharRecType();
+			c.AddMetric(MetricTypeEnum.Save, new PartyBuf { Mcl = 9 }, new vars3DrecordType { xPos = 3, yPos = -2, facing = 6 });
+			Assert.Single(c.GetMetrics());
+			Msg m = c.PopMetrics().Single();
+			Assert.Empty(c.PopMetrics());
+			m.MoveFirst();
+			Assert.Equal((byte)MetricTypeEnum.Save, m.ReadByte());
+			m.ReadInt();
+			Assert.Equal(new object[] { (byte)9, (sbyte)0, (sbyte)3, (sbyte)-2, (byte)6 },
+				new object[] { m.ReadByte(), m.ReadSByte(), m.ReadSByte(), m.ReadSByte(), m.ReadByte() });
+			c.AddTransactions("sold");
+			Assert.Equal(new object[] { "sold" }, c.PopTransactions());
+			Assert.Empty(c.PopTransactions());
+		}
+
+		[Fact]
+		public void QuickSaveGoesThroughXmlAndBack() {
+			var pc = new PCRecType { CurrentHP = 20, MaxHP = 30, Experience = 1234, CurrentECL = 127 };
+			pc.Wealth[CharWealth.Gold] = 7;
+			pc.party.Mcl = 4;
+			pc.party.PrevX = 2;
+			var h = new hostglobalType();
+			pc.Save(h);
+			var back = new hostglobalType();
+			back.FromXml(Written(h.ToXml));
+			var loaded = new PCRecType();
+			loaded.Load(back);
+			Assert.Equal(new[] { 20, 30, 1, 4, 2 }, new int[] { loaded.CurrentHP, loaded.MaxHP, loaded.CurrentECL, loaded.party.Mcl, loaded.party.PrevX });
+			Assert.Equal(1234, loaded.Experience);
+			Assert.Equal(7, loaded.Wealth[CharWealth.Gold]);
+			Assert.NotNull(loaded.vars3D);
+		}
+
+		[Fact]
+		public void ItemGoesToHostRecordAndBack() {
+			var item = Item(Sword, 60, 2);
+			item.PlusSave = 3;
+			item.Cursed = true;
+			item.PaymentDue = true;
+			item.Id = 2100;
+			item.NameNum[0] = (ItemWordId)8;
+			item.Special = new SpecialType(1, 2, 3);
+			hostitemType h = item.Save(new hostitemType());
+			var back = new CharItemRecType();
+			back.Load(h);
+			Assert.Equal(Sword, back.ItemPtr);
+			Assert.Equal(new[] { 2, 3 }, new int[] { back.Plus, back.PlusSave });
+			Assert.True(back.Cursed && back.Ready && back.PaymentDue);
+			Assert.True(back.NameNum == item.NameNum);
+			Assert.Equal(2, back.Special.Special2);
+			Assert.EndsWith(" (2100)", h.LogName);
+		}
+
+		[Fact]
+		public void CursingFlipsPlusesAndDarkensWords() {
+			var item = Item(Sword, plus: 2);
+			item.PlusSave = 3;
+			item.NameNum[0] = (ItemWordId)163;
+			item.NameNum[1] = (ItemWordId)165;
+			item.MakeCursed();
+			Assert.True(item.Cursed);
+			Assert.Equal(new[] { -2, -3 }, new int[] { item.Plus, item.PlusSave });
+			Assert.Equal(new[] { (ItemWordId)202, (ItemWordId)165 }, new[] { item.NameNum[0], item.NameNum[1] });
+		}
+
+		[Theory]
+		[InlineData(1, 210)]
+		[InlineData(3, 212)]
+		[InlineData(5, 212)]
+		public void ScrollHoldsUpToThreeSpells(int count, ushort middleWord) {
+			SpellId[] spells = Enumerable.Range(1, count).Select(i => (SpellId)i).ToArray();
+			GenRecType g = GenRecType.Create(true, IdentifiedWord.None, ItemAttribute.Tradeable, 100, spells);
+			Assert.Equal(ItemPtr.MageScroll, (ItemPtr)g.ItemPtr);
+			Assert.Equal(new[] { ItemWordId.MageScroll, (ItemWordId)middleWord }, new[] { g.NameNum[2], g.NameNum[1] });
+			Assert.Equal(new[] { 1, count > 1 ? 2 : 0, count > 2 ? 3 : 0 }, new int[] { g.Special.Special1, g.Special.Special2, g.Special.Special3 });
+			Assert.Null(GenRecType.Create(false, IdentifiedWord.None, ItemAttribute.Tradeable, 100));
+		}
+
+		[Fact]
+		public void RollerReadsOldProfessionNamesAndClonesItsStats() {
+			var r = new RollerStats();
+			r.FromXml(Xml("<R><Gender>Female</Gender><Race>Elf</Race><Profession>Warden</Profession><Nature>TrueNeutral</Nature>"
+				+ "<Stats PercentileStrength='40'><Stat Type='Might' Base='17' Mod='17'/></Stats></R>"));
+			Assert.Equal(CharProfession.Druid, (CharProfession)r.Profession);
+			Assert.Equal(40, (byte)r.PercentileStrength);
+			var copy = (RollerStats)r.Clone();
+			copy.Stats[CharStats.Might, 1] = 3;
+			Assert.Equal(17, r.Stats[CharStats.Might, 1]);
+		}
+
+		[Fact]
+		public void TrainingTableTopsOutAtTheLastReachableLevel() {
+			var args = new int[66];
+			for (int i = 5; i < 11; i++) args[i] = -1;
+			args[11] = 2;
+			var t = new ProfessionTrainTableType(args);
+			Assert.Equal(LevelType.LEVEL6, (LevelType)t.maxLevel);
+			Assert.Equal(2, (byte)t.maxSpells[LevelType.LEVEL2, LevelType.LEVEL1]);
+		}
+
+		[Fact]
+		public void CharListWrapsAround() {
+			var l = new CharList();
+			CharRecType a = l.Add(new CharRecType()), b = l.Add(new CharRecType());
+			Assert.Same(a, l.Next(b));
+			Assert.Same(b, l.Prev(a));
+			Assert.Equal(0, l.Find(new CharRecType()));
 		}
 	}
 }
