@@ -51,16 +51,16 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 		// is what is still owed.
 		long copperValue = CharWealthExt.ConvertTo(wealth, CharWealth.Copper,
 												coinAmount);
-		// Pays from the smallest coin upward, taking as many whole coins of each type as the
-		// remaining debt allows, capped by what the purse holds.
+		// Pays from the smallest coin upward, taking as many coins of each type as cover the
+		// remaining debt (the last one may overpay), capped by what the purse holds.
 		for (CharWealth type = CharWealth.Copper;
 			 copperValue > 0 && type <= CharWealth.Platinum; type++) {
-			ushort amt = (ushort)(copperValue
+			ushort amt = (ushort)((copperValue + (ushort)CharWealthExt.ToCopper(type) - 1)
 								  / ((ushort)CharWealthExt.ToCopper(type)));
 			if (amt > this[type]) {
 				amt = this[type];
 			}
-			copperValue -= ((uint)CharWealthExt.ToCopper(type, amt));
+			copperValue -= ((uint)(int)CharWealthExt.ToCopper(type, amt));
 			this[type] -= amt;
 		}
 		// A negative remainder means more was taken than owed; the excess is handed back as
@@ -71,7 +71,7 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 				 copperValue > 0 && type >= CharWealth.Copper; type--) {
 				ushort amt = (ushort)(copperValue
 									  / ((ushort)CharWealthExt.ToCopper(type)));
-				copperValue -= (uint)CharWealthExt.ToCopper(type, amt);
+				copperValue -= (uint)(int)CharWealthExt.ToCopper(type, amt);
 				this[type] += amt;
 			}
 		}
@@ -100,6 +100,14 @@ public class CharRecWealth: IXmlIE, IBinaryIE {
 
 	public void ToXml(XWriter wr)
 	{
+		// One Currency element per type held, as FromXml reads them.
+		for (CharWealth type = CharWealth.Copper; type <= CharWealth.Jewelry; type++) {
+			if (this[type] == 0) continue;
+			wr.Start("Currency");
+			wr.Attribute("Type", type);
+			wr.Write(this[type]);
+			wr.End();
+		}
 	}
 
 }
@@ -611,7 +619,7 @@ public class ColorString: IBinaryIE {
 		if (quoting) {
 			char foo = result[result.Length - 1];
 			if (foo != '.' && foo != '!' && foo != '?') {
-				result.Wr('.', (ChatColor)result.m_color[result.Length - 1]);
+				result.Wr('.', (ChatColor)(byte)result.m_color[result.Length - 1]);
 			}
 			result.Wr(QuoteDelimeter, (ChatColor)EmoteColor);
 		}
@@ -633,7 +641,7 @@ public class ColorString: IBinaryIE {
 	}
 	public ChatColor GetColor(int index) {
 		return (index < 0 || index >= m_color.Length)
-			? ChatColor.Black : (ChatColor)m_color[index];
+			? ChatColor.Black : (ChatColor)(byte)m_color[index];
 	}
 	public int Length {
 		get { return m_text.Length; }
