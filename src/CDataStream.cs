@@ -12,7 +12,7 @@ namespace RALDATIA
             // A null msg starts an empty stream. Otherwise its first msg.size bytes are copied and
             // writes follow them.
             if (msg != null)
-                this._m.Write(msg.data, 0, (int)msg.size);
+                this._m.Write(msg.TempMS.GetBuffer(), 0, (int)msg.Length);
             this._w = new BinaryWriter(this._m);
         }
 

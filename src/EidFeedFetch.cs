@@ -36,7 +36,7 @@ namespace RALDATIA
             if (!_Feeds.TryGetValue(enumTypeName, out feed))
             {
                 Msg msg;
-                msg = Msg.New(MsgId.FWEidFeed).Wr(enumTypeName.ToString());
+                msg = Msg.New(MsgId.EidListQuery).Wr(enumTypeName.ToString());
 
                 conn.Send(msg, out msg, msg.Key);
                 if (msg == null)

@@ -1,4 +1,9 @@
-namespace RALDATIA {
-	public class EntryFieldList {
+namespace RALDATIA
+{
+	/// <summary>
+	/// Base of the lists that entry fields choose their values from (EidList).
+	/// </summary>
+	public class EntryFieldList
+	{
 	}
 }

@@ -1,4 +1,9 @@
-namespace RALDATIA {
-	public enum MapTile : byte {
+namespace RALDATIA
+{
+	/// <summary>
+	/// Terrain tile code of a map square, as saved under a spell cloud (cloudpacketType.OldTerr).
+	/// </summary>
+	public enum MapTile : byte
+	{
 	}
 }

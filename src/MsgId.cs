@@ -7,6 +7,7 @@ namespace RALDATIA
     public enum MsgId : ushort
     {
         None = 0x0,
+        Invalid = None,
         StartTaskMessages = 1,
         EndTaskMessages = 2,
         CrystalMaintQueryAndResult = 3,

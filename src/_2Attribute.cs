@@ -1,4 +1,12 @@
-namespace RALDATIA {
-	public class _2Attribute : System.Attribute {
+using System;
+
+namespace RALDATIA
+{
+	/// <summary>
+	/// Marks the display text column of a list item (EidItem._2).
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public class _2Attribute : Attribute
+	{
 	}
 }
