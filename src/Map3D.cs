@@ -301,10 +301,10 @@ namespace RALDATIA
 				case OpCode.DoComparePos:
 				case OpCode.DoComparePrevPosXY:
 					return 2;
-				case OpCode.DoSub:
-				case OpCode.DoAdd:
-				case OpCode.DoMul:
-				case OpCode.DoDiv:
+				case OpCode.DoMathSubtract:
+				case OpCode.DoMathAdd:
+				case OpCode.DoMathMultiply:
+				case OpCode.DoMathDivide:
 				case OpCode.DoLoadMonster:
 				case OpCode.DoSetupMonster:
 				case OpCode.DoLoadFileMap:
