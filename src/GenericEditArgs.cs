@@ -117,9 +117,9 @@ namespace RALDATIA
             set { _HostUserData = value; }
         }
         /// <summary>
-        /// Always null, so Host is always null as well.
+        /// The form of the parent level, which opened this one; null for a root.
         /// </summary>
-        public Control HostControl { get { return null; } }
+        public Control HostControl { get { return _Parent?.ParentForm; } }
 
         public GenericEditMode HostMode
         {

@@ -115,7 +115,10 @@ namespace RALDATIA
 		{
 			long len = br.ReadInt64();			// Read the length of the symbol block.
 			long endPos = br.BaseStream.Position + len;	// Remember the end of the symbol block.
-			// The symbol block is skipped whole. Symbols is not filled here and stays as it was.
+			// Each symbol is a 16-bit code address and its text, keyed by long for AddrDebugInfo.
+			Symbols = new SortedList();
+			while (br.BaseStream.Position < endPos)
+				Symbols[(long)br.ReadUInt16()] = br.ReadString();
 			br.BaseStream.Position = endPos;
 		}
 		/// <summary>
