@@ -36,7 +36,7 @@ namespace RALDATIA
 
 			public EFHeader Add( string text, int width, float widthPercentage, bool fill )
 			{
-				return Add( text, 0, widthPercentage, HorizontalAlignment.Left, fill );
+				return Add( text, width, widthPercentage, HorizontalAlignment.Left, fill );
 			}
 
 			public EFHeader Add( string text, HorizontalAlignment textAlign )
@@ -415,7 +415,7 @@ namespace RALDATIA
 
 		public EFHeader AddColumn( string text, int width, float widthPercentage, bool fill )
 		{
-			return AddColumn( text, 0, widthPercentage, HorizontalAlignment.Left, fill );
+			return AddColumn( text, width, widthPercentage, HorizontalAlignment.Left, fill );
 		}
 
 		public EFHeader AddColumn( string text, HorizontalAlignment textAlign )
