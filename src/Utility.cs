@@ -118,7 +118,7 @@ namespace RALDATIA
             if (count <= width)
                 return new Size(count, height);
 
-            return new Size(width, (count / width) * height + height);
+            return new Size(width, ((count - 1) / width) * height + height);
         }
 
         public static Bitmap ExtractCompressedWallBitmap(Bitmap src, byte[] offset, int index)
