@@ -106,10 +106,6 @@ namespace RALDATIA
         {
             return new ChatColor(value);
         }
-        public static explicit operator ChatColor(char value)
-        {
-            return new ChatColor((byte)value);
-        }
         public static implicit operator byte(ChatColor value)
         {
             return (byte)value.m_color;
