@@ -72,9 +72,8 @@ namespace RALDATIA
         }
         public ChatColor Trim()
         {
-            // Values outside 1..16 become White, so Black (0) also becomes White; note that 16
-            // passes this check even though ToColor maps it to black.
-            if (((byte)m_color < 1) || ((byte)m_color > 16))
+            // Values outside 1..15 become White, so Black (0) also becomes White.
+            if (((byte)m_color < 1) || ((byte)m_color > 15))
             {
                 return (ChatColor)(byte)15; // White
             }
