@@ -115,7 +115,7 @@ namespace RALDATIA.Tests {
 			sw.Write((ushort)0x10);
 			sw.Write("start");
 			sw.Write((ushort)0x2A);
-			sw.Write("a\r\nb");
+			sw.Write("a" + System.Environment.NewLine + "b");
 			bw.Write(sym.Length);
 			bw.Write(sym.ToArray());
 			bw.Write("after");
@@ -149,7 +149,7 @@ namespace RALDATIA.Tests {
 			Assert.Equal(0, map.TrimY(-2));
 
 			Assert.Equal("[ 0010 ]  \tstart", map.AddrDebugInfo(0x10, 1));
-			Assert.Equal("[ 002A ]  a\r\n" + new string(' ', 10) + "b", map.AddrDebugInfo(0x2A, 0).Replace(System.Environment.NewLine, "\r\n"));
+			Assert.Equal("[ 002A ]  a" + System.Environment.NewLine + new string(' ', 10) + "b", map.AddrDebugInfo(0x2A, 0));
 			Assert.Equal("[ 0011 ]  ???", map.AddrDebugInfo(0x11, 0));
 		}
 
