@@ -1,7 +1,56 @@
+// The host's part for one area, on the stand-in engine (MclHost): finds the area's [Map] class,
+// sets it up, runs its startup and then the function asked for at the given position and facing,
+// and prints what the script wrote and asked the engine to do.
+using System;
+using System.Linq;
+
 namespace RALDATIA.StandIns {
 	static class Example {
 		static int Main(string[] args) {
+			if (args.Length < 5) {
+				Console.WriteLine("usage: StandIns.exe <area> <x> <y> <facing 0-3> <function> [menu and input answers ...]");
+				Console.WriteLine("  e.g. StandIns.exe Bastille 4 5 0 post_move NO");
+				return 1;
+			}
+			AreaId area = (AreaId)Enum.Parse(typeof(AreaId), args[0], true);
+			int x = int.Parse(args[1]), y = int.Parse(args[2]), facing = int.Parse(args[3]);
+			MclFunc func = (MclFunc)Enum.Parse(typeof(MclFunc), args[4], true);
+
+			BaseMap map = typeof(BaseMap).Assembly.GetTypes()
+				.Where(t => t.IsDefined(typeof(MapAttribute), false) && !t.IsAbstract)
+				.Select(t => (BaseMap)Activator.CreateInstance(t))
+				.FirstOrDefault(m => m.Id == area);
+			if (map == null) {
+				Console.WriteLine("No [Map] class for area " + area);
+				return 1;
+			}
+
+			MclHost host = new MclHost(args.Skip(5).ToArray());
+			map.Set(host);
+			map.mcl = map.Id;
+			Place(map, x, y, facing);
+			Console.WriteLine("== " + map.Name + ": startup");
+			map.RunProcess(MclFunc.startup);
+			Show(host);
+
+			// The party steps onto the cell asked for, and the function runs there.
+			Place(map, x, y, facing);
+			Console.WriteLine("== " + map.Name + ": " + func + " at " + x + "," + y + " facing " + facing + ", special " + map.special);
+			map.RunProcess(func);
+			Show(host);
 			return 0;
+		}
+
+		static void Place(BaseMap map, int x, int y, int facing) {
+			map.pos_x = x;
+			map.pos_y = y;
+			map.facing4 = facing;
+			map.special = map.Special(x, y);
+		}
+
+		static void Show(MclHost host) {
+			foreach (string line in host.Log) Console.WriteLine("  " + line);
+			host.Log.Clear();
 		}
 	}
 }
