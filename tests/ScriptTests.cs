@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using RALDATIA.StandIns;
+using Xunit;
+
+namespace RALDATIA.Tests {
+	public class ScriptTests {
+		// A map without cells that opens BaseMap's protected script rules to the tests.
+		class RuleMap : BaseMap {
+			public override void Load() { }
+			public new bool TakePlatinum(int pp, bool makeChange) => base.TakePlatinum(pp, makeChange);
+			public new bool TakeJewelry(int jw, bool makeChange) => base.TakeJewelry(jw, makeChange);
+			public new bool IsNight() => base.IsNight();
+			public new void StepTo(int x, int y, int dir) => base.StepTo(x, y, dir);
+			public new void ResetOnNewDay() => base.ResetOnNewDay();
+			public new bool AskForYesNo() => base.AskForYesNo();
+		}
+
+		static (RuleMap, MclHost) Rules(params string[] answers) {
+			MclHost host = new MclHost(answers);
+			RuleMap map = new RuleMap();
+			map.Set(host);
+			return (map, host);
+		}
+
+		static List<Type> MapTypes() => typeof(BaseMap).Assembly.GetTypes()
+			.Where(t => t.IsDefined(typeof(MapAttribute), false) && !t.IsAbstract).ToList();
+
+		public static IEnumerable<object[]> Maps() => MapTypes().Select(t => new object[] { t.Name });
+
+		[Fact]
+		public void PostMoveOnAShopCellWritesItsTextAndRunsTheShop() {
+			MclHost host = new MclHost("YES");
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_001_Bastille"));
+			map.Set(host);
+			map.pos_x = 6; map.pos_y = 2; map.facing4 = 0;
+			map.special = map.Special(6, 2);
+
+			map.RunProcess(MclFunc.post_move);
+
+			Assert.Equal(new[] { "'GOOD DAY. WOULD YOU LIKE TO MAKE A PURCHASE?'", "" }, host.Text);
+			Assert.Equal(new[] {
+				"load_pic MaleMerchantToga",
+				"print_reset \"'GOOD DAY. WOULD YOU LIKE TO MAKE A PURCHASE?'\"",
+				"menu YES|NO -> 0",
+				"print_reset \"\"",
+				"clear_monsters",
+				"treasure 0 0 0 0 0 0 0 1",
+				"combat",
+				"load_pic None",
+				"program StopFollowingIfHere",
+				"step_back",
+				"program UpdatePositionAndView",
+				"program StopFollowingIfNotHere",
+				"exit camp_time" }, host.Log);
+			Assert.Equal(ShopType.Shop, map.shop_type);
+		}
+
+		[Theory]
+		[MemberData(nameof(Maps))]
+		public void EveryMapsStartupRuns(string name) {
+			MclHost host = new MclHost();
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == name));
+			map.Set(host);
+			map.mcl = map.Id;
+			map.RunProcess(MclFunc.startup);
+			Assert.Contains(host.Log, l => l.StartsWith("load_map"));
+		}
+
+		[Theory]
+		[InlineData(5, 3, false, true, 2, false)]
+		[InlineData(3, 3, false, true, 0, false)]
+		[InlineData(2, 3, false, false, 2, false)]
+		[InlineData(2, 3, true, false, 2, true)]
+		[InlineData(5, 3, true, true, 2, false)]
+		public void TakePlatinumAndJewelryTakeOnlyTheWholeAmount(int have, int take, bool change, bool taken, int left, bool exchanged) {
+			foreach (bool jewelry in new[] { false, true }) {
+				var (map, host) = Rules();
+				if (jewelry) map.char_jewelry = have; else map.char_platinum = have;
+
+				bool result = jewelry ? map.TakeJewelry(take, change) : map.TakePlatinum(take, change);
+
+				Assert.Equal(taken, result);
+				Assert.Equal(left, jewelry ? map.char_jewelry : map.char_platinum);
+				Assert.Equal("load_char_from_slot 0", host.Log[0]);
+				Assert.Equal(exchanged, host.Log.Contains("program ExchangeCoin"));
+				Assert.Equal(!taken, host.Text.Contains("'SORRY, YOU DON'T HAVE ENOUGH MONEY.'"));
+			}
+		}
+
+		[Theory]
+		[InlineData(0, true)]
+		[InlineData(6, true)]
+		[InlineData(7, false)]
+		[InlineData(17, false)]
+		[InlineData(18, true)]
+		[InlineData(23, true)]
+		public void IsNightAtItsBounds(int hour, bool night) {
+			var (map, host) = Rules();
+			host.StoreValue(19401, hour);
+			Assert.Equal(night, map.IsNight());
+		}
+
+		[Fact]
+		public void StepToPlacesThePartyThenHasTheEngineMoveIt() {
+			var (map, host) = Rules();
+			map.StepTo(4, 9, 2);
+			Assert.Equal((4, 9, 2, 255), (map.pos_x, map.pos_y, map.facing4, map.blocked));
+			Assert.Equal(new[] { "play_sound Pad", "program MoveToPriorSpot", "program UpdatePositionAndView" }, host.Log);
+		}
+
+		[Fact]
+		public void ResetOnNewDayClearsTheRegionOncePerDay() {
+			var (map, host) = Rules();
+			host.StoreValue(19402, 3);
+			host.hoststore(3000, 2);
+			map.ResetOnNewDay();
+			map.ResetOnNewDay();
+			Assert.Equal(new[] { "program ClearRegionDoors", "program ClearRegionMonsters" }, host.Log);
+			Assert.Equal(3, map.host3000);
+		}
+
+		[Theory]
+		[InlineData("YES", true)]
+		[InlineData("NO", false)]
+		public void AskForYesNo(string answer, bool yes) {
+			var (map, host) = Rules(answer);
+			Assert.Equal(yes, map.AskForYesNo());
+			Assert.Equal(new[] { "" }, host.Text);
+		}
+
+		[Theory]
+		[InlineData(1, "load_monster - ORC 3 0 ORC")]
+		[InlineData(0, null)] // a None entry
+		[InlineData(2, null)] // a count of 0
+		[InlineData(3, null)] // past the end
+		[InlineData(-1, null)]
+		public void LoadMonsterFromItsTables(int index, string loaded) {
+			var (map, host) = Rules();
+			map.load_monster(new[] { NpcId.None, NpcId.ORC, NpcId.GOBLIN }, new byte[] { 2, 3, 0 }, index);
+			map.load_monster(new[] { NpcId.ORC }, new byte[] { 1, 1 }, 0); // tables of different length
+			Assert.Equal(loaded == null ? new string[0] : new[] { loaded }, host.Log);
+		}
+
+		[Theory]
+		[InlineData(0, false, false)]
+		[InlineData(1, true, false)]
+		[InlineData(49, true, false)]
+		[InlineData(50, false, true)]
+		[InlineData(59, false, true)]
+		[InlineData(60, false, false)]
+		public void WeaponsAndArmorAreAddedOnlyInTheirRanges(byte type, bool weapon, bool armor) {
+			var (map, host) = Rules();
+			map.add_item_weapon((ItemPtr)type, 0, 0, 0, 0, 1, 0, 1, 1);
+			Assert.Equal(weapon ? 1 : 0, host.Log.Count);
+			host.Log.Clear();
+			map.add_item_armor((ItemPtr)type, 0, 0, 0, 0, 1, 0, 1, 1);
+			Assert.Equal(armor ? 1 : 0, host.Log.Count);
+		}
+
+		[Theory]
+		[InlineData("QUEST", "4", "5")]
+		[InlineData("QUEST", null, "1")]
+		[InlineData("", null, null)]
+		[InlineData(null, null, null)]
+		public void IncCharFlag(string flag, string before, string after) {
+			var (map, host) = Rules();
+			if (before != null) host.CharFlags[flag] = before;
+			map.inc_char_flag(flag);
+			Assert.Equal(after, flag != null && host.CharFlags.TryGetValue(flag, out string v) ? v : null);
+		}
+
+		[Theory]
+		[InlineData(90)]
+		[InlineData(-60)]
+		public void ServerSecondsCountFromBaseTime(int seconds) {
+			var (map, host) = Rules();
+			host.ServerTime = map.BaseTime.AddSeconds(seconds);
+			Assert.Equal(seconds, (int)map.server_seconds);
+		}
+	}
+}
