@@ -259,6 +259,12 @@ namespace RALDATIA
         public CompareResults cmp => this._mcl.cmp;
         public void compare(IComparable a, IComparable b)
         {
+            // Scripts compare numbers of mixed types (int, byte, sint, enums): they are compared by value.
+            if (!(a is string) && !(b is string))
+            {
+                a = Convert.ToInt64(a);
+                b = Convert.ToInt64(b);
+            }
             this._mcl.cmp.Compare(a, b);
         }
 

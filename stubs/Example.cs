@@ -25,18 +25,20 @@ namespace RALDATIA.StandIns {
 				return 1;
 			}
 
-			MclHost host = new MclHost(args.Skip(5).ToArray());
+			MclHost host = new MclHost();
 			map.Set(host);
 			map.mcl = map.Id;
 			Place(map, x, y, facing);
 			Console.WriteLine("== " + map.Name + ": startup");
-			map.RunProcess(MclFunc.startup);
+			host.Run(map, MclFunc.startup);
 			Show(host);
 
-			// The party steps onto the cell asked for, and the function runs there.
+			// The party steps onto the cell asked for, and the function runs there with the answers
+			// given (startup had none: each of its menus took its first choice).
 			Place(map, x, y, facing);
+			foreach (string a in args.Skip(5)) host.Answers.Enqueue(a);
 			Console.WriteLine("== " + map.Name + ": " + func + " at " + x + "," + y + " facing " + facing + ", special " + map.special);
-			map.RunProcess(func);
+			host.Run(map, func);
 			Show(host);
 			return 0;
 		}

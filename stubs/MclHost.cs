@@ -89,7 +89,20 @@ namespace RALDATIA.StandIns {
 		public void load_walls(int a, int b, int c) => Record("load_walls", a, b, c);
 		public void program(ProgramFunc a) => Record("program", a);
 		public void load_pic(PictureId a) => Record("load_pic", a);
-		public void exit(MclFunc nextFunc) => Record("exit", nextFunc);
+
+		// The script ends at exit; the function it names to run next is only recorded.
+		public void exit(MclFunc nextFunc) {
+			Record("exit", nextFunc);
+			throw new MclExit(nextFunc);
+		}
+
+		/// <summary>Runs one script function as the engine does, until it returns or exits.</summary>
+		public void Run(BaseMap map, MclFunc func) {
+			try {
+				map.RunProcess(func);
+			} catch (MclExit) {
+			}
+		}
 		public void step_back() => Record("step_back");
 		public void buy_crystal_item(int a, int b) => Record("buy_crystal_item", a, b);
 		public void play_sound(SoundType sound) => Record("play_sound", sound);
@@ -111,25 +124,30 @@ namespace RALDATIA.StandIns {
 		public void print_reset() => Print("print_reset", "");
 		public void print_reset(object a) => Print("print_reset", a);
 
-		// With no answer left the player just presses ENTER: the first choice, empty text, 0.
-		string Answer() => Answers.Count > 0 ? Answers.Dequeue() : null;
+		// A menu of one choice (PRESS ENTER) takes no answer. A real choice or input with no answer
+		// left ends the run there, as if the player had left.
+		string Answer(string asked) {
+			if (Answers.Count > 0) return Answers.Dequeue();
+			Record(asked, "-> no answer left");
+			throw new MclExit(MclFunc.none);
+		}
 
 		public int h_menu(string[] choices) {
-			string a = Answer();
-			int i = a == null ? 0 : Array.FindIndex(choices, c => string.Equals(c, a, StringComparison.OrdinalIgnoreCase));
+			string a = choices.Length == 1 ? choices[0] : Answer("menu " + string.Join("|", choices));
+			int i = Array.FindIndex(choices, c => string.Equals(c, a, StringComparison.OrdinalIgnoreCase));
 			if (i < 0) i = int.Parse(a);
 			Record("menu", string.Join("|", choices), "->", i);
 			return i;
 		}
 
 		public string input_text(int maxLength) {
-			string a = Answer() ?? "";
+			string a = Answer("input_text " + maxLength);
 			Record("input_text", maxLength, "->", a);
 			return a;
 		}
 
 		public ushort input_number(int maxValue) {
-			ushort n = ushort.Parse(Answer() ?? "0");
+			ushort n = ushort.Parse(Answer("input_number " + maxValue));
 			Record("input_number", maxValue, "->", n);
 			return n;
 		}

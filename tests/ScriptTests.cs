@@ -8,7 +8,7 @@ namespace RALDATIA.Tests {
 	public class ScriptTests {
 		// A map without cells that opens BaseMap's protected script rules to the tests.
 		class RuleMap : BaseMap {
-			public override void Load() { }
+			public override void Load() { Area = new RALDATIA.MapTypes.Area(); }
 			public new bool TakePlatinum(int pp, bool makeChange) => base.TakePlatinum(pp, makeChange);
 			public new bool TakeJewelry(int jw, bool makeChange) => base.TakeJewelry(jw, makeChange);
 			public new bool IsNight() => base.IsNight();
@@ -37,7 +37,7 @@ namespace RALDATIA.Tests {
 			map.pos_x = 6; map.pos_y = 2; map.facing4 = 0;
 			map.special = map.Special(6, 2);
 
-			map.RunProcess(MclFunc.post_move);
+			host.Run(map, MclFunc.post_move);
 
 			Assert.Equal(new[] { "'GOOD DAY. WOULD YOU LIKE TO MAKE A PURCHASE?'", "" }, host.Text);
 			Assert.Equal(new[] {
@@ -64,7 +64,7 @@ namespace RALDATIA.Tests {
 			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == name));
 			map.Set(host);
 			map.mcl = map.Id;
-			map.RunProcess(MclFunc.startup);
+			host.Run(map, MclFunc.startup);
 			Assert.Contains(host.Log, l => l.StartsWith("load_map"));
 		}
 
