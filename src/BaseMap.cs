@@ -523,7 +523,8 @@ namespace RALDATIA
         public int facing4
         {
             get => this._mcl.GetValue(ProgramBase + 2);
-            set => this._mcl.StoreValue(ProgramBase + 2, value);
+            // Scripts turn round with facing4 += 2; the facing stays one of the four walls 0 to 3.
+            set => this._mcl.StoreValue(ProgramBase + 2, value & 3);
         }
         public int special
         {

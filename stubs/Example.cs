@@ -28,7 +28,6 @@ namespace RALDATIA.StandIns {
 			MclHost host = new MclHost();
 			map.Set(host);
 			map.mcl = map.Id;
-			Place(map, x, y, facing);
 			Console.WriteLine("== " + map.Name + ": startup");
 			host.Run(map, MclFunc.startup);
 			Show(host);

@@ -34,8 +34,16 @@ namespace RALDATIA.StandIns {
 			foreach (string a in answers) Answers.Enqueue(a);
 		}
 
+		// The stand-in moves no party, so a script that steps away and looks at its cell again
+		// finds the same cell and repeats itself: a run is stopped after MaxCalls calls.
+		public int MaxCalls { get; set; } = 1000;
+		int calls;
+
 		void Record(string name, params object[] args) {
 			Log.Add(args.Length == 0 ? name : name + " " + string.Join(" ", args));
+			if (++calls < MaxCalls) return;
+			Log.Add("stopped: the script repeats itself, as the party does not move on the stand-in");
+			throw new MclExit(MclFunc.none);
 		}
 
 		void Print(string name, object a) {
@@ -98,6 +106,7 @@ namespace RALDATIA.StandIns {
 
 		/// <summary>Runs one script function as the engine does, until it returns or exits.</summary>
 		public void Run(BaseMap map, MclFunc func) {
+			calls = 0;
 			try {
 				map.RunProcess(func);
 			} catch (MclExit) {

@@ -103,6 +103,25 @@ namespace RALDATIA.Tests {
 		}
 
 		[Fact]
+		public void CompareTakesNumbersOfMixedTypesByValue() {
+			var (map, _) = Rules();
+			map.compare(5, (byte)5);
+			Assert.True(map.cmp.eq);
+			map.compare((sint)3, 4);
+			Assert.True(map.cmp.lt);
+			map.compare("AGREE", "AGREE");
+			Assert.True(map.cmp.eq);
+		}
+
+		[Fact]
+		public void TurningRoundKeepsTheFacingOnOneOfTheFourWalls() {
+			var (map, _) = Rules();
+			map.facing4 = 3;
+			map.facing4 += 2;
+			Assert.Equal(1, map.facing4);
+		}
+
+		[Fact]
 		public void StepToPlacesThePartyThenHasTheEngineMoveIt() {
 			var (map, host) = Rules();
 			map.StepTo(4, 9, 2);
