@@ -229,7 +229,8 @@ namespace RALDATIA
 					AdvancePosition();
                 }
 			} else
-				while (!EOF)
+				// A word ends at the end of its line, as the next line is not joined to it.
+				for (int line = m_pos.Line; !EOF && m_pos.Line == line; )
 				{
 					c = CurrentCharacter;
 					if (!char.IsLetterOrDigit(c) && c != '_')
@@ -273,7 +274,7 @@ namespace RALDATIA
 			bool isHex = Peek(0) == '0' && (Peek(1) == 'x' || Peek(1) == 'X');
 			if (isHex)
 				AdvancePosition(2);
-			while (!done && !EOF)
+			for (int line = m_pos.Line; !done && !EOF && m_pos.Line == line; )
 			{
 				char c = CurrentCharacter;
 				done = !char.IsDigit(c);
