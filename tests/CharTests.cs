@@ -606,5 +606,28 @@ namespace RALDATIA.Tests {
 			Assert.Same(b, l.Prev(a));
 			Assert.Equal(0, l.Find(new CharRecType()));
 		}
+
+		[Theory]
+		[InlineData(PlayerRank.Invalid, PlayerRank.None, true, true)]
+		[InlineData(PlayerRank.Invalid, PlayerRank.IndividualDisabled, true, true)]
+		[InlineData(PlayerRank.FWX, PlayerRank.Invalid, false, false)]
+		[InlineData(PlayerRank.None, PlayerRank.FWX, false, false)]
+		[InlineData(PlayerRank.FWB, PlayerRank.FWX, true, true)]
+		[InlineData(PlayerRank.FWG, PlayerRank.FWG, true, false)]
+		[InlineData(PlayerRank.FWG, PlayerRank.FWC, false, false)]
+		public void RanksCompareInOrderWithFWXApart(PlayerRank current, PlayerRank compare, bool of, bool greater) {
+			var c = new CharRecType { Rank = current };
+			Assert.Equal(of, c.OfRank(compare));
+			Assert.Equal(greater, c.OfGreaterRank(compare));
+		}
+
+		[Theory]
+		[InlineData(PlayerRank.ExePlus, true, 200)]
+		[InlineData(PlayerRank.FWC, false, 50)]
+		[InlineData(PlayerRank.FWC, true, 25)]
+		public void VaultHoldsItemsByRank(PlayerRank rank, bool premade, int expected) {
+			var c = new CharRecType { Rank = rank, PreMade = premade };
+			Assert.Equal(expected, c.GetMaxVaultItemCount());
+		}
 	}
 }
