@@ -1,4 +1,8 @@
 namespace RALDATIA {
+	/// <summary>
+	/// Item bits in the order CharItemRecType reads them. Magic is 2: Map_103 writes 66 where Map_001
+	/// writes UnLosable | Magic. Unbreakable has no bit left and shares UnLosable's.
+	/// </summary>
 	[System.Flags]
 	public enum ItemAttribute : byte {
 		Tradeable = 1,

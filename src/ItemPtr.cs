@@ -1,4 +1,9 @@
 namespace RALDATIA {
+	/// <summary>
+	/// An item type: 1 to 49 weapons and 50 to 59 armor (BaseMap.add_item_weapon/armor). A name has
+	/// the number that Map_001, Map_007 or Map_027 uses in the same call; the others follow in order
+	/// of first use.
+	/// </summary>
 	public enum ItemPtr : byte {
 		Quest = 1,
 		ElfinArmor = 2,

@@ -1,4 +1,9 @@
 namespace RALDATIA {
+	/// <summary>
+	/// A word of an item's name: its index in ItemWordIdExt.Words, or the number a name carries.
+	/// A name with neither has the number that Map_001 gives in the same call (Map_103 and Map_003
+	/// repeat Map_001's item calls); the rest come after the table.
+	/// </summary>
 	public enum ItemWordId : ushort {
 		NO_WORD = 0,
 		WORD_0 = 0,

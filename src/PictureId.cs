@@ -1,4 +1,8 @@
 namespace RALDATIA {
+	/// <summary>
+	/// A picture. None, body3 and NowLoading have the numbers of Map_027's script comments, PicN and
+	/// bodyN their own number; the others follow in order of first use.
+	/// </summary>
 	public enum PictureId : byte {
 		None = 0,
 		DiceRoller = 1,

@@ -1,4 +1,7 @@
 namespace RALDATIA {
+	/// <summary>
+	/// Ranks compare in this order (CharRecType.OfRank); Invalid is the default.
+	/// </summary>
 	public enum PlayerRank : byte {
 		Invalid = 0,
 		None = 1,

@@ -1,4 +1,8 @@
 namespace RALDATIA {
+	/// <summary>
+	/// A built-in host program. The numbers Map_027 keeps in its script comments stand; the others
+	/// follow in order of first use.
+	/// </summary>
 	public enum ProgramFunc : byte {
 		StopFollowingIfNotHere = 0,
 		ExchangeCoin = 1,
