@@ -44,6 +44,7 @@ namespace RALDATIA.Tests {
 
 		[Fact]
 		public void QueriesAnswerFromTheDecodedCell() {
+			Assert.True(Groves.IsOn(0, 2) && Groves.IsOn(15, 15));
 			Assert.Equal(255, Groves.Special(0, 2));
 			Assert.Equal(CellFlags.IndoorRoom, Groves.Flags(0, 2));
 			Assert.Equal(1202, Groves.WallCode(0, 2, Compass.S));
