@@ -629,5 +629,33 @@ namespace RALDATIA.Tests {
 			var c = new CharRecType { Rank = rank, PreMade = premade };
 			Assert.Equal(expected, c.GetMaxVaultItemCount());
 		}
+
+		[Theory]
+		[InlineData("", (SpellWhereCast)0)]
+		[InlineData("<Camp AOE='1'/>", SpellWhereCast.Camp)]
+		[InlineData("<Combat AOE='2'/><Camp AOE='1'/>", SpellWhereCast.Combat | SpellWhereCast.Camp)]
+		public void SpellIsCastWhereItsElementsSay(string places, SpellWhereCast expected) {
+			var s = new SpellRecType();
+			s.FromXml(Xml("<Spell SpellId='3'><Name>Bless</Name><Attribute Class='0' Level='1'/><Save Type='0' Result='0'/>" + places + "</Spell>"));
+			Assert.Equal(expected, (SpellWhereCast)s.WhereCast);
+			Assert.Equal(LevelType.LEVEL1, (LevelType)s.Level);
+		}
+
+		[Fact]
+		public void EffectWithoutSpecialReadsAsNoneAndGoesToHostRecordAndBack() {
+			var e = new EffectRecType();
+			e.FromXml(Xml("<Special EffectNum='12' Duration='30'/>"));
+			var back = new EffectRecType();
+			back.Load(e.Save(new hostEffectType()));
+			Assert.Equal(new[] { 12, 30, 255 }, new int[] { (ushort)back.EffectNum, back.Duration, back.Special });
+		}
+
+		[Fact]
+		public void KnownSpellsReadAsElementsOrDottedNumbers() {
+			var c = new CharRecType();
+			c.FromXml(Xml("<Char><Spells><Spell SpellId='4'/><Spell SpellId='9'/></Spells></Char>"));
+			Assert.Equal(new[] { 4, 9 }, Enumerable.Range(0, CharRecType.MAXSPELLNUM).Where(i => (bool)c.SpellsKnown[i]));
+			Assert.Throws<System.FormatException>(() => new CharRecType().FromXml(Xml("<Char><SpellsKnown>1.x</SpellsKnown></Char>")));
+		}
 	}
 }
