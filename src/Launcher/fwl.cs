@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.SignalR.Client;
 using System;
 using System.Configuration;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace RALDATIA.Launcher
@@ -43,9 +44,9 @@ namespace RALDATIA.Launcher
             {
                 await comm.ConnectHub(ConfigurationManager.AppSettings["HubUrl"]);
                 comm.hubConnection.On<Message>(ReceiveMethod, m => BeginInvoke(new Action(() => lstMessages.Items.Add($"{m.FromID}: {m.Msg}"))));
-                comm.hubConnection.Reconnecting += ex => { BeginInvoke(new Action(ShowState)); return System.Threading.Tasks.Task.CompletedTask; };
-                comm.hubConnection.Reconnected += id => { BeginInvoke(new Action(ShowState)); return System.Threading.Tasks.Task.CompletedTask; };
-                comm.hubConnection.Closed += ex => { BeginInvoke(new Action(ShowState)); return System.Threading.Tasks.Task.CompletedTask; };
+                comm.hubConnection.Reconnecting += ex => { BeginInvoke(new Action(ShowState)); return Task.CompletedTask; };
+                comm.hubConnection.Reconnected += id => { BeginInvoke(new Action(ShowState)); return Task.CompletedTask; };
+                comm.hubConnection.Closed += ex => { BeginInvoke(new Action(ShowState)); return Task.CompletedTask; };
             }
             catch (Exception ex)
             {
@@ -74,7 +75,7 @@ namespace RALDATIA.Launcher
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            comm.DisposeAsync().AsTask().Wait();
+            Task.Run(() => comm.DisposeAsync().AsTask()).Wait();
             base.OnFormClosed(e);
         }
     }
