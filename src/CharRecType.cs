@@ -171,56 +171,69 @@ namespace RALDATIA
         public CharRecType Clone()
         {
             // MemberwiseClone shares every reference field, so each array and nested record below
-            // is copied by hand. Arrays that are only looped over still share their array object
-            // with the source, and the loops write into that shared array. Only members that are
-            // reassigned through Clone() or replaced by new objects are actually separate.
+            // gets its own copy.
             CharRecType clone = (CharRecType)MemberwiseClone();
             clone.Stats = Stats.Clone();
             clone.SpellsMemorized = SpellsMemorized.Clone();
 
+            clone.SpellsKnown = new sbool[SpellsKnown.Length];
             for (int i = clone.SpellsKnown.GetLowerBound(0); i <= clone.SpellsKnown.GetUpperBound(0); i++)
                 clone.SpellsKnown[i] = SpellsKnown[i];
+            clone.SavingThrow = new subyte[SavingThrow.Length];
             for (int i = clone.SavingThrow.GetLowerBound(0); i <= clone.SavingThrow.GetUpperBound(0); i++)
                 clone.SavingThrow[i] = SavingThrow[i];
+            clone.ThiefAbility = new subyte[ThiefAbility.Length];
             for (int i = clone.ThiefAbility.GetLowerBound(0); i <= clone.ThiefAbility.GetUpperBound(0); i++)
                 clone.ThiefAbility[i] = ThiefAbility[i];
 
             clone.Wealth = Wealth.Clone();
             clone.Professions = Professions.Clone();
 
+            clone.BaseAttBlows = new subyte[BaseAttBlows.Length];
             for (int i = clone.BaseAttBlows.GetLowerBound(0); i <= clone.BaseAttBlows.GetUpperBound(0); i++)
                 clone.BaseAttBlows[i] = BaseAttBlows[i];
+            clone.BaseAttDice = new subyte[BaseAttDice.Length];
             for (int i = clone.BaseAttDice.GetLowerBound(0); i <= clone.BaseAttDice.GetUpperBound(0); i++)
                 clone.BaseAttDice[i] = BaseAttDice[i];
+            clone.BaseAttSides = new subyte[BaseAttSides.Length];
             for (int i = clone.BaseAttSides.GetLowerBound(0); i <= clone.BaseAttSides.GetUpperBound(0); i++)
                 clone.BaseAttSides[i] = BaseAttSides[i];
+            clone.BaseAttAdds = new ssbyte[BaseAttAdds.Length];
             for (int i = clone.BaseAttAdds.GetLowerBound(0); i <= clone.BaseAttAdds.GetUpperBound(0); i++)
                 clone.BaseAttAdds[i] = BaseAttAdds[i];
 
+            clone.MaxSpellsPerLevel = new TypedArray<SpellClass, LevelType, subyte>(new TypedArrayLowBounds(0, 1), new subyte[3, 5]);
             for (SpellClass i = clone.MaxSpellsPerLevel.LowerBound0; i <= clone.MaxSpellsPerLevel.UpperBound0; i++)
                 for (LevelType j = clone.MaxSpellsPerLevel.LowerBound1; j <= clone.MaxSpellsPerLevel.UpperBound1; j++)
                 {
                     clone.MaxSpellsPerLevel[i, j] = MaxSpellsPerLevel[i, j];
                 }
+            clone.colorList = new subyte[colorList.Length];
             for (int i = clone.colorList.GetLowerBound(0); i <= clone.colorList.GetUpperBound(0); i++)
                 clone.colorList[i] = colorList[i];
             // Slot entries are item references, so the clone points at the same CharItemRecType
             // objects as the source. CharacterItem and Specials are not copied either, so both
             // records walk the same linked lists.
+            clone.Slot = new CharItemRecType[Slot.Length];
             for (int i = clone.Slot.GetLowerBound(0); i <= clone.Slot.GetUpperBound(0); i++)
                 clone.Slot[i] = Slot[i];
 
             // Combat state is not carried into a clone; it starts fresh.
             clone.Combat = new CombatVarRecType();
 
+            clone.AC = new subyte[AC.Length];
             for (int i = clone.AC.GetLowerBound(0); i <= clone.AC.GetUpperBound(0); i++)
                 clone.AC[i] = AC[i];
+            clone.AttBlows = new subyte[AttBlows.Length];
             for (int i = clone.AttBlows.GetLowerBound(0); i <= clone.AttBlows.GetUpperBound(0); i++)
                 clone.AttBlows[i] = AttBlows[i];
+            clone.AttDice = new subyte[AttDice.Length];
             for (int i = clone.AttDice.GetLowerBound(0); i <= clone.AttDice.GetUpperBound(0); i++)
                 clone.AttDice[i] = AttDice[i];
+            clone.AttSides = new subyte[AttSides.Length];
             for (int i = clone.AttSides.GetLowerBound(0); i <= clone.AttSides.GetUpperBound(0); i++)
                 clone.AttSides[i] = AttSides[i];
+            clone.AttAdds = new ssbyte[AttAdds.Length];
             for (int i = clone.AttAdds.GetLowerBound(0); i <= clone.AttAdds.GetUpperBound(0); i++)
                 clone.AttAdds[i] = AttAdds[i];
 
@@ -950,7 +963,7 @@ namespace RALDATIA
 
             if (Professions.Is(CharProfession.Monk))
             {
-                this.THAC0 += (sbyte)Professions.whatlevel(CharProfession.Monk);
+                this.THAC0 = (subyte)(this.THAC0 + (sbyte)Professions.whatlevel(CharProfession.Monk));
             }
 
             // calc Dex bonus preliminarily to evaluate monk-bonuses
@@ -959,7 +972,7 @@ namespace RALDATIA
             // THAC0 and AttAdds[0] and then adds its own bonuses.
             if (Slot[0] == null)
             {
-                THAC0 += StrHitBonus();
+                THAC0 = (subyte)(THAC0 + StrHitBonus());
                 AttAdds[0] += StrDamBonus();
             }
 
@@ -1061,7 +1074,7 @@ namespace RALDATIA
             // The armor slot (index 5) is at least the base AC.
             if (ArmorClass[5] < this.AC[0])
             {
-                ArmorClass[5] = (sbyte)this.AC[0];
+                ArmorClass[5] = (sbyte)(byte)this.AC[0];
             }
 
             // Front AC is the sum of ArmorClass[0..5], where Agility is assumed to be index 0.
@@ -1070,7 +1083,7 @@ namespace RALDATIA
             this.AC[0] = (subyte)0;
             for (i = (byte)ArmorType.Agility; i <= 5; i++)
             {
-                this.AC[0] += (subyte)ArmorClass[i];
+                this.AC[0] += (subyte)(byte)ArmorClass[i];
             }
             this.AC[1] = (subyte)(ArmorClass[5] + ArmorClass[2] + ArmorClass[3] + ArmorClass[4]);
 
@@ -1082,19 +1095,19 @@ namespace RALDATIA
             // Ranger, Knight, Monk. Race must be above 0. Everyone else gets 1.
             if (this.Professions.Is(CharProfession.Warrior) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Warrior);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Warrior);
             }
             else if (this.Professions.Is(CharProfession.Ranger) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Ranger);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Ranger);
             }
             else if (this.Professions.Is(CharProfession.Knight) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Knight);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Knight);
             }
             else if (this.Professions.Is(CharProfession.Monk) && this.Race > 0)
             {
-                this.ZeroLevelBlows = (subyte)this.Professions.whatlevel(CharProfession.Monk);
+                this.ZeroLevelBlows = (subyte)(byte)this.Professions.whatlevel(CharProfession.Monk);
             }
             else
                 this.ZeroLevelBlows = 1;
@@ -1108,7 +1121,7 @@ namespace RALDATIA
         public sbyte DexDefBonus()
         {
             int result;
-            byte dstat = (byte)Stats[CharStats.CharDexterity, 1];
+            byte dstat = (byte)Stats[CharStats.Agility, 1];
             if (dstat <= 3)
             {
                 result = -4;
@@ -1255,14 +1268,14 @@ namespace RALDATIA
                 THAC0 = BaseTHAC0;
                 if ((bool)olditem.IsAgilityToHitModified || Professions.Is(CharProfession.Monk))
                 {
-                    THAC0 += DexRABonus();
+                    THAC0 = (subyte)(THAC0 + DexRABonus());
                 }
                 // The weapon's own adjustment replaces any unarmed damage bonus that was there.
-                AttAdds[0] = (ssbyte)olditem.RollVsNormal.Adjustment;
+                AttAdds[0] = (ssbyte)(sbyte)(short)olditem.RollVsNormal.Adjustment;
 
                 if ((bool)olditem.IsMightToHitDamageModified || Professions.Is(CharProfession.Monk))
                 {
-                    THAC0 += StrHitBonus();
+                    THAC0 = (subyte)(THAC0 + StrHitBonus());
                     AttAdds[0] += StrDamBonus();
                 }
                 adj = temp2.Plus;
@@ -1294,7 +1307,7 @@ namespace RALDATIA
                     }
                 }
 
-                THAC0 += adj;
+                THAC0 = (subyte)(THAC0 + adj);
                 AttDice[0] = olditem.RollVsNormal.Count;
                 AttSides[0] = olditem.RollVsNormal.Sided;
             }
@@ -1508,16 +1521,16 @@ namespace RALDATIA
         public byte LinearMight()
         {
             byte mlin = 0;
-            if (Stats[CharStats.CharStrength, 1] >= 0 && Stats[CharStats.CharStrength, 1] <= 17)
+            if (Stats[CharStats.Might, 1] >= 0 && Stats[CharStats.Might, 1] <= 17)
             {
-                mlin = Stats[CharStats.CharStrength, 1];
+                mlin = Stats[CharStats.Might, 1];
             }
             else if (Professions.Is(CharProfession.Monk))
             {
-                mlin = (byte)(Stats[CharStats.CharStrength, 1] + 5);
+                mlin = (byte)(Stats[CharStats.Might, 1] + 5);
 
             }
-            else if (Stats[CharStats.CharStrength, 1] == 18)
+            else if (Stats[CharStats.Might, 1] == 18)
             {
                 if (PercentileStrength <= 0)
                 {
@@ -1544,9 +1557,9 @@ namespace RALDATIA
                     mlin = 23;
                 }
             }
-            else if (Stats[CharStats.CharStrength, 1] >= 19 && Stats[CharStats.CharStrength, 1] <= 25)
+            else if (Stats[CharStats.Might, 1] >= 19 && Stats[CharStats.Might, 1] <= 25)
             {
-                mlin = (byte)(Stats[CharStats.CharStrength, 1] + 5);
+                mlin = (byte)(Stats[CharStats.Might, 1] + 5);
             }
             return mlin;
         }
@@ -1558,7 +1571,7 @@ namespace RALDATIA
         public sbyte DexRABonus()
         {
             int result;
-            byte dstat = Stats[CharStats.CharDexterity, 1];
+            byte dstat = Stats[CharStats.Agility, 1];
             if (dstat <= 2)
             {
                 result = -4;

@@ -37,7 +37,7 @@ namespace RALDATIA
 				if (i < eol)
                 {
 					string s = line.Substring(i, eol-i);
-					if (s.EndsWith('\r'))
+					if (s.EndsWith("\r", StringComparison.Ordinal))
 						s = s.Remove(s.Length-1, 1);
 					m_lines.Add(s);
                 }
@@ -181,11 +181,11 @@ namespace RALDATIA
 
 		public string[] GetProcessedSourceLines()
 		{
-			string[] result = new string[m_baseLine + m_pos.Line - m_lastPrintedLine];
+			string[] result = new string[m_pos.Line - m_lastPrintedLine];
 			int index = 0;
-			while (m_lastPrintedLine < m_baseLine + m_pos.Line)
+			while (m_lastPrintedLine < m_pos.Line)
 			{
-				result[index++] = string.Format("       {0,5}  {1}", m_lastPrintedLine, m_lines[m_lastPrintedLine]);
+				result[index++] = string.Format("       {0,5}  {1}", m_lastPrintedLine, m_lines[m_lastPrintedLine - m_baseLine]);
 				m_lastPrintedLine++;
 			}
 			return result;
@@ -229,7 +229,8 @@ namespace RALDATIA
 					AdvancePosition();
                 }
 			} else
-				while (!EOF)
+				// A word ends at the end of its line, as the next line is not joined to it.
+				for (int line = m_pos.Line; !EOF && m_pos.Line == line; )
 				{
 					c = CurrentCharacter;
 					if (!char.IsLetterOrDigit(c) && c != '_')
@@ -273,7 +274,7 @@ namespace RALDATIA
 			bool isHex = Peek(0) == '0' && (Peek(1) == 'x' || Peek(1) == 'X');
 			if (isHex)
 				AdvancePosition(2);
-			while (!done && !EOF)
+			for (int line = m_pos.Line; !done && !EOF && m_pos.Line == line; )
 			{
 				char c = CurrentCharacter;
 				done = !char.IsDigit(c);
