@@ -73,6 +73,19 @@ namespace RALDATIA.Tests
 		}
 
 		[Fact]
+		public void RecordTypeReadsItselfFromXml()
+		{
+			var rd = new XReader();
+			rd.OpenXml("<Effects><Effect EffectNum=\"3\" Duration=\"1d1+9\" SpecialOff=\"1\"/></Effects>");
+			var effect = new EffectRecType();
+			((IXmlImport)effect).FromXml(rd.SelectNode("Effects/Effect"));
+			Assert.Equal(3, (int)(EffectId)effect.EffectNum);
+			Assert.Equal(10, (ushort)effect.Duration);
+			Assert.Equal(255, (byte)effect.Special);
+			Assert.True(effect.SpecialOff);
+		}
+
+		[Fact]
 		public void FlushPointsDecideWhichEmptyElementsAreWritten()
 		{
 			var sb = new StringBuilder();
