@@ -36,7 +36,13 @@ namespace RALDATIA
             _mcl = mcl;
             this.Load();
             // An area whose record was empty takes its Id, Name, Abbr and Gate from its map.
-            if (this.Area != null && this.Area.Name == null) { this.Area.Id = (byte)this.Id; this.Area.Name = this.Name; this.Area.Abbr = this.Abbr; this.Area.Gate = this.Gate; }
+            if (this.Area != null && this.Area.Name == null)
+            {
+                this.Area.Id = (byte)this.Id;
+                this.Area.Name = this.Name;
+                this.Area.Abbr = this.Abbr;
+                this.Area.Gate = this.Gate;
+            }
         }
 
         public void RunProcess(MclFunc func)
