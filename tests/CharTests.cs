@@ -657,5 +657,21 @@ namespace RALDATIA.Tests {
 			Assert.Equal(new[] { 4, 9 }, Enumerable.Range(0, CharRecType.MAXSPELLNUM).Where(i => (bool)c.SpellsKnown[i]));
 			Assert.Throws<System.FormatException>(() => new CharRecType().FromXml(Xml("<Char><SpellsKnown>1.x</SpellsKnown></Char>")));
 		}
+
+		// An item's name words are written as numbers and read back as the same words.
+		[Fact]
+		public void NameWordsRoundTripThroughXml() {
+			var name = new NameNumType();
+			name[0] = ItemWordId.Holding; name[1] = ItemWordId.of; name[2] = ItemWordId.Bag;
+			var sb = new StringBuilder();
+			var wr = new XWriter(sb);
+			wr.Start("Name");
+			name.ToXml(wr);
+			wr.End();
+			wr.Close();
+			var back = new NameNumType();
+			back.FromXml(Xml(sb.ToString()));
+			Assert.Equal(new[] { ItemWordId.Holding, ItemWordId.of, ItemWordId.Bag }, new[] { back[0], back[1], back[2] });
+		}
 	}
 }
