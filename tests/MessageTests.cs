@@ -12,6 +12,8 @@ using Xunit;
 
 namespace RALDATIA.Tests
 {
+	// Conn reads its address from the test program's .config, which UiUtilityTests writes.
+	[Collection("AppSettings")]
 	public class MessageTests
 	{
 		const string Password = "test password";

@@ -6,6 +6,7 @@ using System.Text;
 using Xunit;
 
 namespace RALDATIA.Tests {
+	[Collection("AppSettings")]
 	public class UiUtilityTests {
 		// A wall sheet of 14 x 26 tiles of 8 x 8 pixels; tiles of the same kind are equal.
 		static Bitmap WallSheet(int kinds) {
