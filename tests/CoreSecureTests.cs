@@ -65,11 +65,19 @@ namespace RALDATIA.Tests
 		public void TamperedSecureValueIsCaught(Type type, int mask, ViolationType expected)
 		{
 			object value = Activator.CreateInstance(type);
-			((IParse)value).Parse(type == typeof(sbool) ? "true" : "42");
 			FieldInfo field = type.GetField("_value", BindingFlags.Instance | BindingFlags.NonPublic);
-			object split = field.GetValue(value);
-			Type st = split.GetType();
-			FieldInfo raw = st.GetField("Int") ?? st.GetField("UInt") ?? st.GetField("Short") ?? st.GetField("Byte");
+			object split;
+			FieldInfo raw;
+			// Each write draws new random bits; a flip that leaves all zero bits reads as a value
+			// never written, so such a draw is written again.
+			do
+			{
+				((IParse)value).Parse(type == typeof(sbool) ? "true" : "42");
+				split = field.GetValue(value);
+				Type st = split.GetType();
+				raw = st.GetField("Int") ?? st.GetField("UInt") ?? st.GetField("Short") ?? st.GetField("Byte");
+			}
+			while (Convert.ToInt64(raw.GetValue(split)) == mask);
 			raw.SetValue(split, Convert.ChangeType(Convert.ToInt64(raw.GetValue(split)) ^ mask, raw.FieldType));
 			field.SetValue(value, split);
 
