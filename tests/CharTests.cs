@@ -606,5 +606,72 @@ namespace RALDATIA.Tests {
 			Assert.Same(b, l.Prev(a));
 			Assert.Equal(0, l.Find(new CharRecType()));
 		}
+
+		[Theory]
+		[InlineData(PlayerRank.Invalid, PlayerRank.None, true, true)]
+		[InlineData(PlayerRank.Invalid, PlayerRank.IndividualDisabled, true, true)]
+		[InlineData(PlayerRank.FWX, PlayerRank.Invalid, false, false)]
+		[InlineData(PlayerRank.None, PlayerRank.FWX, false, false)]
+		[InlineData(PlayerRank.FWB, PlayerRank.FWX, true, true)]
+		[InlineData(PlayerRank.FWG, PlayerRank.FWG, true, false)]
+		[InlineData(PlayerRank.FWG, PlayerRank.FWC, false, false)]
+		public void RanksCompareInOrderWithFWXApart(PlayerRank current, PlayerRank compare, bool of, bool greater) {
+			var c = new CharRecType { Rank = current };
+			Assert.Equal(of, c.OfRank(compare));
+			Assert.Equal(greater, c.OfGreaterRank(compare));
+		}
+
+		[Theory]
+		[InlineData(PlayerRank.ExePlus, true, 200)]
+		[InlineData(PlayerRank.FWC, false, 50)]
+		[InlineData(PlayerRank.FWC, true, 25)]
+		public void VaultHoldsItemsByRank(PlayerRank rank, bool premade, int expected) {
+			var c = new CharRecType { Rank = rank, PreMade = premade };
+			Assert.Equal(expected, c.GetMaxVaultItemCount());
+		}
+
+		[Theory]
+		[InlineData("", (SpellWhereCast)0)]
+		[InlineData("<Camp AOE='1'/>", SpellWhereCast.Camp)]
+		[InlineData("<Combat AOE='2'/><Camp AOE='1'/>", SpellWhereCast.Combat | SpellWhereCast.Camp)]
+		public void SpellIsCastWhereItsElementsSay(string places, SpellWhereCast expected) {
+			var s = new SpellRecType();
+			s.FromXml(Xml("<Spell SpellId='3'><Name>Bless</Name><Attribute Class='0' Level='1'/><Save Type='0' Result='0'/>" + places + "</Spell>"));
+			Assert.Equal(expected, (SpellWhereCast)s.WhereCast);
+			Assert.Equal(LevelType.LEVEL1, (LevelType)s.Level);
+		}
+
+		[Fact]
+		public void EffectWithoutSpecialReadsAsNoneAndGoesToHostRecordAndBack() {
+			var e = new EffectRecType();
+			e.FromXml(Xml("<Special EffectNum='12' Duration='30'/>"));
+			var back = new EffectRecType();
+			back.Load(e.Save(new hostEffectType()));
+			Assert.Equal(new[] { 12, 30, 255 }, new int[] { (ushort)back.EffectNum, back.Duration, back.Special });
+		}
+
+		[Fact]
+		public void KnownSpellsReadAsElementsOrDottedNumbers() {
+			var c = new CharRecType();
+			c.FromXml(Xml("<Char><Spells><Spell SpellId='4'/><Spell SpellId='9'/></Spells></Char>"));
+			Assert.Equal(new[] { 4, 9 }, Enumerable.Range(0, CharRecType.MAXSPELLNUM).Where(i => (bool)c.SpellsKnown[i]));
+			Assert.Throws<System.FormatException>(() => new CharRecType().FromXml(Xml("<Char><SpellsKnown>1.x</SpellsKnown></Char>")));
+		}
+
+		// An item's name words are written as numbers and read back as the same words.
+		[Fact]
+		public void NameWordsRoundTripThroughXml() {
+			var name = new NameNumType();
+			name[0] = ItemWordId.Holding; name[1] = ItemWordId.of; name[2] = ItemWordId.Bag;
+			var sb = new StringBuilder();
+			var wr = new XWriter(sb);
+			wr.Start("Name");
+			name.ToXml(wr);
+			wr.End();
+			wr.Close();
+			var back = new NameNumType();
+			back.FromXml(Xml(sb.ToString()));
+			Assert.Equal(new[] { ItemWordId.Holding, ItemWordId.of, ItemWordId.Bag }, new[] { back[0], back[1], back[2] });
+		}
 	}
 }
