@@ -9,7 +9,7 @@ namespace RALDATIA.StandIns {
 		static int Main(string[] args) {
 			if (args.Length < 5) {
 				Console.WriteLine("usage: StandIns.exe <area> <x> <y> <facing 0-3> <function> [menu and input answers ...]");
-				Console.WriteLine("  e.g. StandIns.exe Bastille 4 5 0 post_move NO");
+				Console.WriteLine("  e.g. StandIns.exe Bastille 6 2 0 post_move YES");
 				return 1;
 			}
 			AreaId area = (AreaId)Enum.Parse(typeof(AreaId), args[0], true);
