@@ -38,7 +38,7 @@ namespace RALDATIA {
 		public MapLoader C(string base64) {
 			_br = new BReader(new MemoryStream(Convert.FromBase64String(base64)));
 			// An empty record is a blank cell in the next place: cells come X by X, Y running fastest.
-			if (base64.Length == 0) Cell = new Cell { XY = new Coord((byte)(_cells / Area.Height), (byte)(_cells % Area.Height)) };
+			if (base64.Length == 0) Cell = new Cell { XY = new Coord((byte)(_cells / Area.Height), (byte)(_cells % Area.Height)), Description = sstring.Empty };
 			else { _br.ReadBool(); _br.ReadObject(out Cell); }
 			foreach (var item in Walls) { Cell.Walls[item.Key] = item.Value; }
 			Area.Cells[Cell.XY.X, Cell.XY.Y] = Cell;
@@ -54,7 +54,7 @@ namespace RALDATIA {
 		public MapLoader W(string base64) {
 			_br = new BReader(new MemoryStream(Convert.FromBase64String(base64)));
 			// An empty record is a blank wall facing the next direction; walls come in Dir order.
-			if (base64.Length == 0) Wall = new Wall { Dir = Walls.Count };
+			if (base64.Length == 0) Wall = new Wall { Dir = Walls.Count, Description = sstring.Empty };
 			else { _br.ReadBool(); _br.ReadObject(out Wall); }
 			Walls.Add((int)Wall.Dir, Wall);
 			return this;

@@ -38,6 +38,8 @@ namespace RALDATIA.Tests {
 						Cell cell = area.Cells[x, y];
 						Assert.True(cell != null && cell.XY.X == x && cell.XY.Y == y, $"{type.Name} cell {x},{y}");
 						Assert.Equal(new byte[] { 0, 1, 2, 3 }, cell.Walls.Select(w => (byte)w.Dir));
+						// Scripts read the descriptions of every cell and wall, blank records' too.
+						Assert.True(cell.Description != null && cell.Walls.All(w => w.Description != null), $"{type.Name} cell {x},{y} description");
 					}
 			}
 		}
