@@ -13,7 +13,7 @@ namespace RALDATIA.MapDefs
         protected byte[] mcl_1509 = new byte[] { 5, 1, 1, 4, 4, 0, 0, 1, 0, 0 };
         protected byte[] mcl_1519 = new byte[] { 92, 92, 92, 255, 255, 255, 255, 151, 255, 255 };
         protected byte[] mcl_20 = new byte[] { 1, 10 };
-        protected byte[] mcl_2196 = new byte[] { };
+        protected byte[] mcl_2196 = new byte[] { 0, 0, 0, 0 };
         protected byte[] mcl_22 = new byte[] { 10, 1 };
         protected byte[] mcl_2827 = new byte[3];
 
