@@ -18,6 +18,10 @@ namespace RALDATIA {
 		Wall Wall;
 		int _cells;
 
+		public MapLoader PrepMetadata(string base64) => A(base64);
+		public MapLoader AddWalls(string base64) => W(base64);
+		public MapLoader AddSpecial(string base64) => C(base64);
+
 		/// <summary>
 		/// Must run before C, because it allocates Cells as Width by Height, and C stores each cell
 		/// at its XY.

@@ -42,1798 +42,1798 @@ public class Map_007_QueenAnneRevenge : BaseMap
     {
         MapLoader loader = new();
 
-        loader.A("");
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.PrepMetadata("");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEAAP4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEAAP4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEAAe8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEAAe8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEAAjoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEAAjoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEAAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEAAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEABC8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEABC8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEABQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEABQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEABgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEABgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEABwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEABwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOEFAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOEFAAABAQEAAAAAAA==");
 
-        loader.C("AQEACAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEACAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEACQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEACQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEACjAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEACjAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMkJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMkJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEAC0IAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEAC0IAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEADAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEADAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEADTkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEADTkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEADgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEADgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEAD/8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEAD/8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEBAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOEFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBCxkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBCxkAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBDLgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBDLgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALIEAAABAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEBD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEBD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECAP0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECAP0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQECAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQECAh0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECAh0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECBwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECCAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQECC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQECDPAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECDPAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.C("AQECDTcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECDTcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQECD/wAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQECD/wAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDAIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDAacAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDAacAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOAFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDBBoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDBBoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDCQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECALIEAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDDBYAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDDBYAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEDD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEDD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMcJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMcJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMcJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMcJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEAR8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEAR8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALIEAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEBPIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEBPIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAADAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAADAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEB/sAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEB/sAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAADAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAADAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEECIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEECIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEECQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEECQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEECgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEECgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEC4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEDMEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEDMEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEEDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEEDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFAUAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFAUAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEFAz4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFAz4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEFBgcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFBgcAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALQEAAACAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALQEAAACAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFB4QAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFB4QAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEFCAgAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFCAgAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFCxQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFCxQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECALIEAAABAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFDKkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFDKkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFDRUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFDRUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALIEAAABAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFDrYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFDrYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALIEAAABAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEFD5gAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEFD5gAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEGAOsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGAOsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGAaEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGAaEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGAz8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGAz8AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEGBvoAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGBvoAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDALQEAAACAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDALQEAAACAQEAAAAAAA==");
 
-        loader.C("AQEGB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEGCPkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGCPkAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGCxMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGCxMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGDDwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGDDwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEGDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.C("AQEGDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEGDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHAPUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHAPUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAACAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAACAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEHAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHAYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHDjQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHDjQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEHDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEHDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIAKwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIAKwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEIAiAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIAiAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIBoYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIBoYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEICIYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEICIYAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEICYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEICYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEICgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEICgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEICwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEICwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIDagAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIDagAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEIDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEIDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALQEAAABAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALQEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEID7UAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEID7UAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEJAD0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJAD0AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEJAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJAoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJA5cAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJA5cAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJBYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJC24AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJC24AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJDIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALIEAAABAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEJD60AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEJD60AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKAqMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKAqMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEKBfgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKBfgAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEKCfcAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKCfcAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.C("AQEKDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALIEAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALIEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEKDrIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKDrIAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALEEAAAAAQEAAAAAAA==");
-        loader.W("AQECALEEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALEEAAACAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALEEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALEEAAACAQEAAAAAAA==");
 
-        loader.C("AQEKD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEKD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMcJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMcJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQELAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMcJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMcJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQELAiIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELAiIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQELAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQEBAOEFAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAOEFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELBoUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELBoUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADQAAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELCIUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELCIUAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMcJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMcJAAABAQEAAAAAAA==");
 
-        loader.C("AQELCZAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELCZAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADQAAAABAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAABAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOAFAAAAAQEAAAAAAA==");
 
-        loader.C("AQELCzEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELCzEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQELDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQELDfMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELDfMAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.C("AQELDhEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELDhEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALQEAAABAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALQEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.C("AQELD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQELD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMAWwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMAWwAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMAwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAOAFAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMBCQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMBCQAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMB4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMCe0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMCe0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMCoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.C("AQEMDRIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMDRIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALQEAAABAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALQEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEMD6oAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEMD6oAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQENAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQENAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENAgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQENA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENBAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENBoAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQENB4MAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENB4MAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADMAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN4FAAABAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQENCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENCYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN4FAAABAQEAAAAAAA==");
 
-        loader.C("AQENCo8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENCo8AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN4FAAABAQEAAAAAAA==");
 
-        loader.C("AQENDIwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENDIwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN4FAAABAQEAAAAAAA==");
 
-        loader.C("AQENDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENDYAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQENDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENDgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQENDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQENDwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOAAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOARsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOARsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMYJAAABAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOApwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOApwAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAACAQEAAAAAAA==");
-        loader.W("AQECAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAACAQEAAAAAAA==");
+        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOA6YAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOA6YAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAOAFAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAOAFAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOBCUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOBCUAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOBQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADMAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOBgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDADQAAAABAQEAAAAAAA==");
 
-        loader.C("AQEOBwIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOBwIAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEDAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAN0FAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOCI0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOCI0AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMkJAAABAQEAAAAAAA==");
 
-        loader.C("AQEOCQ4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOCQ4AAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEOCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEOCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEODAoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEODAoAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEODQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEODQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMgJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEODjMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEODjMAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEODwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEODwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPALsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPALsAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPAQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEPAvEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPAvEAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAACAQEAAAAAAA==");
-        loader.W("AQEDAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAACAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMYJAAABAQEAAAAAAA==");
 
-        loader.C("AQEPA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPA4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPBIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPBIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMYJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMYJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPBZ4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPBZ4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMUJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMUJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAMUJAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPBq4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPBq4AAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEBADQAAAABAQEAAAAAAA==");
-        loader.W("AQECADMAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBADQAAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECADMAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPBwEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPBwEAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQEBAN0FAAAAAQEAAAAAAA==");
-        loader.W("AQECAN4FAAABAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAN0FAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAN4FAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPCIAAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMkJAAABAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPCQsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPCQsAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPCgAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPCwAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMkJAAABAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMkJAAABAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPDAAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEBAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQECAMgJAAAAAQEAAAAAAA==");
-        loader.W("AQEDAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAMgJAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDAAAAAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPDQAAAQAAAAEBAAAAAAABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEDALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEAALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALMEAAAAAQEAAAAAAA==");
 
-        loader.C("AQEPDvQAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPDvQAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
-        loader.W("AQEAAAAAAAAAAQEAAAAAAA==");
-        loader.W("AQEBALMEAAAAAQEAAAAAAA==");
-        loader.W("AQECALMEAAAAAQEAAAAAAA==");
-        loader.W("AQEDALQEAAABAQEAAAAAAA==");
+        loader.AddWalls("AQEAAAAAAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEBALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQECALMEAAAAAQEAAAAAAA==");
+        loader.AddWalls("AQEDALQEAAABAQEAAAAAAA==");
 
-        loader.C("AQEPD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
+        loader.AddSpecial("AQEPD4AAAQAAAAEBAAAAAQABAQAAAAADAAAAAAAAAA==");
 
         // Area map
         Area = loader.Area;
