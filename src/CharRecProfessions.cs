@@ -229,7 +229,7 @@ namespace RALDATIA
 					ref HighestLevel, ref _clss);
 			// A multi-profession class written as @Class replaces the class guessed from the
 			// levels.
-			clss = GetCharProfession(cur, "@Class");
+			if (!cur.SelectNode("@Class").IsEmpty) clss = GetCharProfession(cur, "@Class");
 
 			XNode prev = n.SelectNode("Previous");
 			if (!prev.IsEmpty)

@@ -439,6 +439,16 @@ namespace RALDATIA.Tests {
 			Assert.Equal("11/11", back.ToLevelString());
 		}
 
+		[Fact]
+		public void SingleProfessionWritesNoClassAndReadsBackFromItsLevels() {
+			var p = new CharRecProfessions();
+			p.Clear(CharProfession.Ranger);
+			p.CurrentLevel[(int)CharProfession.Ranger] = LevelType.LEVEL3;
+			var back = new CharRecProfessions();
+			back.FromXml(Written(p.ToXml));
+			Assert.Equal(CharProfession.Ranger, back.clss);
+		}
+
 		[Theory]
 		[InlineData(CharRace.Dwarf, CharStats.Might, false, 8)]
 		[InlineData(CharRace.Dwarf, CharStats.Might, true, 19)]
