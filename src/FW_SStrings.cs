@@ -205,11 +205,11 @@ namespace RALDATIA
 			sstring? obj2 = obj as sstring;
 			if (obj2 != null)
 			{
-				return obj2.Value.CompareTo(Value);
+				return Value.CompareTo(obj2.Value);
 			}
 			else if (obj is string)
 			{
-				return ((string)obj).CompareTo((string)this);
+				return ((string)this).CompareTo((string)obj);
 			}
 			else
 			{

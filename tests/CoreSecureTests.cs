@@ -53,6 +53,16 @@ namespace RALDATIA.Tests
 			Assert.Equal(sign > 0, cmp.gt);
 		}
 
+		[Fact]
+		public void SstringComparesThisValueToTheOther()
+		{
+			Assert.True(((sstring)"apple").CompareTo((sstring)"pear") < 0);
+			Assert.True(((sstring)"pear").CompareTo("apple") > 0);
+			var list = new System.Collections.Generic.List<sstring> { "pear", "apple", "mango" };
+			list.Sort();
+			Assert.Equal(new[] { "apple", "mango", "pear" }, list.ConvertAll(s => (string)s));
+		}
+
 		// Flipping one stored bit that the value's check covers must be reported.
 		[Theory]
 		[InlineData(typeof(sint), 0x100, ViolationType.CRC_Int)]
