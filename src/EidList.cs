@@ -184,6 +184,8 @@ namespace RALDATIA
 		[_2]
 		public string _2 { get { return _Display; } }
 
+		EidItem() { }
+
 		public EidItem( T key, string display )
 		{
 			_Key = key;

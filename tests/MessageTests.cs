@@ -264,6 +264,21 @@ namespace RALDATIA.Tests
 		}
 
 		[Fact]
+		public void EidListReadsItselfBackFromAMessage()
+		{
+			var list = (EidList<Colour, int>)new EidList<Colour, int>().Copy(true);
+			Msg msg = Msg.New(MsgId.EidListQuery).Wr((object)list);
+			msg.MoveFirst();
+			var back = EidList<Colour, int>.ReadFromMsg(msg);
+			Assert.Equal(4, back.GetArray().Length);
+			Assert.True(back[0].NullEntry);
+			Assert.Equal("", back[0]._2);
+			Assert.False(back[1].NullEntry);
+			Assert.Equal(new[] { Colour.Green, Colour.Blue, Colour.Red }, new[] { back[1].Key, back[2].Key, back[3].Key });
+			Assert.Equal(new[] { "Green", "Blue", "Red" }, new[] { back[1]._2, back[2]._2, back[3]._2 });
+		}
+
+		[Fact]
 		public void SysplayerLocationAndCloneKeepTheirRules()
 		{
 			var p = new sysplayerType { mapnum = 4, xPos = -1, yPos = 6 };
