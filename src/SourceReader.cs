@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -101,6 +102,8 @@ namespace RALDATIA
 			// contributes its first to.Column-1 characters.
 			try
 			{
+				if (from.Line == to.Line)
+					return m_lines[from.Line - m_baseLine].Substring(from.Column, to.Column - 1 - from.Column);
 				builder.Append(m_lines[from.Line - m_baseLine].Substring(from.Column));
 				for (int i = from.Line + 1; i < to.Line; i++)
 				{
@@ -108,7 +111,7 @@ namespace RALDATIA
 				}
 				if (to.Column > 1)
 				{
-					builder.Append(m_lines[to.Line - m_baseLine].Substring(0, to.Column - 1));
+					builder.Append(Environment.NewLine).Append(m_lines[to.Line - m_baseLine].Substring(0, to.Column - 1));
 				}
 			}
 			catch (Exception)
@@ -277,7 +280,7 @@ namespace RALDATIA
 			for (int line = m_pos.Line; !done && !EOF && m_pos.Line == line; )
 			{
 				char c = CurrentCharacter;
-				done = !char.IsDigit(c);
+				done = isHex ? !Uri.IsHexDigit(c) : !char.IsDigit(c);
 				if (!done)
                 {
 					sb.Append(c);
@@ -285,7 +288,7 @@ namespace RALDATIA
                 }
 			}
 			if (isHex)
-				return "???hex???";
+				return int.Parse(sb.ToString(), NumberStyles.HexNumber).ToString();
             // Decimal digits only. The round trip drops leading zeros ("007" gives "7"). int.Parse
             // throws when no digit was read or the value overflows.
             return int.Parse(sb.ToString()).ToString();
