@@ -51,7 +51,7 @@ namespace RALDATIA {
 		}
 
 		public void Clear() {
-			Array.Clear(_table, 0, _table.Length);
+			Array.Clear(_table, _table.GetLowerBound(0), _table.Length);
 		}
 
 		public override string ToString() {
@@ -135,7 +135,7 @@ namespace RALDATIA {
 		}
 
 		public void Clear() {
-			Array.Clear(_table, 0, _table.Length);
+			Array.Clear(_table, _table.GetLowerBound(0), _table.Length);
 		}
 
 		public override string ToString() {
@@ -225,7 +225,7 @@ namespace RALDATIA {
 		}
 
 		public void Clear() {
-			Array.Clear(_table, 0, _table.Length);
+			Array.Clear(_table, _table.GetLowerBound(0), _table.Length);
 		}
 
 		public override string ToString() {
