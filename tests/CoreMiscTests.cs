@@ -187,7 +187,7 @@ namespace RALDATIA.Tests
 		public void SourceReaderReadsWordsStringsNumbersAndComments()
 		{
 			var sr = new SourceReader();
-			sr.Append("move north -- walk\r\n\"a b\" 'c' 042\nend");
+			sr.Append("move north -- walk\r\n\"a b\" 'c' 042\n0x1F\nend");
 			sr.MoveStart();
 			Assert.Equal("move", sr.GetWord());
 			ReaderPosition from = sr.Position;
@@ -197,6 +197,7 @@ namespace RALDATIA.Tests
 			Assert.Equal("c", sr.GetString());
 			sr.SkipWhiteSpace();
 			Assert.Equal("42", sr.GetNumber());
+			Assert.Equal("31", sr.GetNumber());
 			Assert.Equal("end", sr.GetWord());
 			Assert.True(sr.EOF);
 			Assert.Equal("north -- walk" + Environment.NewLine + "\"a b\" 'c' 042", sr.GetTextBetweenTwoPositions(from, new ReaderPosition { Line = 2, Column = 0 }));
@@ -205,6 +206,16 @@ namespace RALDATIA.Tests
 			sr.MoveStart();
 			sr.AdvancePosition(20);
 			Assert.Equal("inserted", sr.GetWord());
+		}
+
+		[Fact]
+		public void SourceReaderGivesTheTextBetweenTwoPositions()
+		{
+			var sr = new SourceReader();
+			sr.Append("alpha beta gamma\ndelta");
+			var from = new ReaderPosition { Line = 0, Column = 6 };
+			Assert.Equal("beta", sr.GetTextBetweenTwoPositions(from, new ReaderPosition { Line = 0, Column = 11 }));
+			Assert.Equal("beta gamma" + Environment.NewLine + "del", sr.GetTextBetweenTwoPositions(from, new ReaderPosition { Line = 1, Column = 4 }));
 		}
 
 		[Fact]
@@ -247,6 +258,18 @@ namespace RALDATIA.Tests
 			Assert.True(c2.InRange0(-1) && !c2.InRange0(1) && c2.InRange1(Slot.Feet));
 			Assert.Equal("deep", c3[1, 1, 6]);
 			Assert.Equal(5, c3.LowerBound2);
+		}
+
+		[Fact]
+		public void TypedArraysClearFromTheirLowerBound()
+		{
+			var one = new TypedArray<Slot, int>(new TypedArrayLowBounds(2), new[] { 10, 20, 30 });
+			var two = new TypedArray<int, int, int>(new TypedArrayLowBounds(3, 1), new[,] { { 5, 6 } });
+			var three = new TypedArray<int, int, int, int>(new TypedArrayLowBounds(1, 0, 5), new[,,] { { { 7 } } });
+			one.Clear();
+			two.Clear();
+			three.Clear();
+			Assert.Equal(new[] { 0, 0, 0 }, new[] { one[Slot.Feet], two[3, 2], three[1, 0, 5] });
 		}
 
 		[Fact]
