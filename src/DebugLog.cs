@@ -349,17 +349,15 @@ namespace RALDATIA {
 #if DEBUG
             if(width > max) width = max;
 
-            if ( m_log != null ) {
-                for(int i = 0; i < buffer.Length && i < max ; i += width) {
-                    string text = string.Empty;
-                    m_log.Write(" {0:X4} ", pos + i);
-                    for (int j = 0; j < width && i+j < buffer.Length; j++) {
-                        char cb = (char)buffer[i+j];
-                        m_log.Write(" {0:X2}", buffer[i+j]);
-                        text += cb >= ' ' && cb < 127 ? cb : '.';
-                    }
-                    m_log.WriteLine(new string(' ', 3 * (width - text.Length) + 6) + text);
+            for(int i = 0; i < buffer.Length && i < max && m_log != null; i += width) {
+                string text = string.Empty;
+                m_log.Write(" {0:X4} ", pos + i);
+                for (int j = 0; j < width && i+j < buffer.Length; j++) {
+                    char cb = (char)buffer[i+j];
+                    m_log.Write(" {0:X2}", buffer[i+j]);
+                    text += cb >= ' ' && cb < 127 ? cb : '.';
                 }
+                m_log.WriteLine(new string(' ', 3 * (width - text.Length) + 6) + text);
             }
 #endif
         }

@@ -109,9 +109,10 @@ namespace RALDATIA
 				{
 					builder.Append(Environment.NewLine).Append(m_lines[i - m_baseLine]);
 				}
+				builder.Append(Environment.NewLine);
 				if (to.Column > 1)
 				{
-					builder.Append(Environment.NewLine).Append(m_lines[to.Line - m_baseLine].Substring(0, to.Column - 1));
+					builder.Append(m_lines[to.Line - m_baseLine].Substring(0, to.Column - 1));
 				}
 			}
 			catch (Exception)

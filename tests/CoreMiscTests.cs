@@ -200,7 +200,7 @@ namespace RALDATIA.Tests
 			Assert.Equal("31", sr.GetNumber());
 			Assert.Equal("end", sr.GetWord());
 			Assert.True(sr.EOF);
-			Assert.Equal("north -- walk" + Environment.NewLine + "\"a b\" 'c' 042", sr.GetTextBetweenTwoPositions(from, new ReaderPosition { Line = 2, Column = 0 }));
+			Assert.Equal("north -- walk" + Environment.NewLine + "\"a b\" 'c' 042" + Environment.NewLine, sr.GetTextBetweenTwoPositions(from, new ReaderPosition { Line = 2, Column = 0 }));
 
 			sr.Insert("inserted", 0);
 			sr.MoveStart();
