@@ -78,11 +78,13 @@ namespace RALDATIA
         }
 		public void Rd(out UInt64 value)
 		{
-			// GetBytes only supplies an 8-byte buffer here. The copied bytes are decoded in the
-			// machine's byte order.
+			// GetBytes only supplies an 8-byte buffer here. The copied bytes are big-endian,
+			// high byte first.
 			var data = GetBytes(false, 0);
 			for (int i = 0; i < 8; ++i)
 				data[i] = Msg.data[_buf.Position++];
+			if (BitConverter.IsLittleEndian)
+				Array.Reverse(data);
 			value = BitConverter.ToUInt64(data, 0);
 		}
 		public void Rd(out Int64 value)
