@@ -444,7 +444,7 @@ namespace RALDATIA
                     }
                     obj = Array.CreateInstance(elemType, len, low);
                     Array array = (Array)obj;
-                    while (ind[rank - 1] <= high[rank - 1])
+                    while (count > 0 && ind[rank - 1] <= high[rank - 1])
                     {
                         // Elements are read with Include mode whatever mode was passed; Include
                         // is Default, so a primitive element is read.
