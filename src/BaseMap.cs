@@ -121,10 +121,9 @@ namespace RALDATIA
         // and doors are then reset.
         protected void ResetOnNewDay()
         {
-            // host3000 holds the last day seen, and hoststore keeps only its low byte. The two
-            // then differ after day 255 unless time_days also stays below 256, and the region
-            // clears would run on every call.
-            if (this.time_days != this.host3000)
+            // host3000 holds the last day seen, and hoststore keeps only its low byte, so only
+            // the low byte of time_days is compared with it.
+            if ((byte)this.time_days != this.host3000)
             {
                 this.host3000 = this.time_days;
                 this.program(ProgramFunc.ClearRegionDoors);
