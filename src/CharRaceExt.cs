@@ -232,9 +232,9 @@ namespace RALDATIA
                 return RaceProfessionAgeList[idx, pdx];
             else if (pdx > RaceProfessionAgeList.GetUpperBound(1))
             {
-                // A profession one past the last column reuses that last column; for example, with
-                // columns 0..6, profession 7 returns column 6.
-                pdx--;
+                // A profession past the last column reuses that last column; for example, with
+                // columns 0..6, profession 7 or higher returns column 6.
+                pdx = RaceProfessionAgeList.GetUpperBound(1);
                 return RaceProfessionAgeList[idx, pdx]; 
             }
             return RaceProfessionAgeList[idx, pdx];

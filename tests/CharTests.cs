@@ -471,7 +471,7 @@ namespace RALDATIA.Tests {
 			Assert.DoesNotContain(CharProfession.Monk, elf);
 			Assert.Equal(18, (ushort)CharRace.Human.AgeTable(CharProfession.Monk).bse);
 			Assert.Equal(250, (ushort)CharRace.Dwarf.AgeTable(CharProfession.Priest).bse);
-			Assert.Throws<System.IndexOutOfRangeException>(() => CharRace.Human.AgeTable(CharProfession.PriestWarrior));
+			Assert.Equal(18, (ushort)CharRace.Human.AgeTable(CharProfession.PriestWarrior).bse);
 		}
 
 		[Theory]
