@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Text;
 using System.Drawing;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 
 namespace RALDATIA
 {
@@ -53,7 +55,18 @@ namespace RALDATIA
 
 		public Bitmap GetBitmap()
 		{
-			return (Bitmap) Utility.Formatter.Deserialize(BinaryReader.BaseStream);
+			var formatter = new BinaryFormatter { Binder = new BitmapOnlyBinder() };
+			return (Bitmap) formatter.Deserialize(BinaryReader.BaseStream);
+		}
+
+		private sealed class BitmapOnlyBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				if (typeName == typeof(Bitmap).FullName)
+					return typeof(Bitmap);
+				throw new SerializationException("Unexpected type: " + typeName);
+			}
 		}
 	}
 }
