@@ -10,6 +10,7 @@ namespace RALDATIA
 	public class DataFile : IEnumerable
 	{
 		private string m_filename;
+		private string m_path;
 
 		public string Copyright;
 
@@ -60,6 +61,7 @@ namespace RALDATIA
 			m_br = new BinaryReader(m_fs);
 
 			m_filename = Path.GetFileName(filename);
+			m_path = Path.GetFullPath(filename);
 			m_key = key;
 
 			Copyright = m_br.ReadString();
@@ -278,7 +280,7 @@ namespace RALDATIA
 		
 		public void Save()
 		{
-			SaveAs(m_filename, m_key);
+			SaveAs(m_path, m_key);
 		}
 
 		public void SaveAs(string filename, byte[] key)
@@ -298,6 +300,7 @@ namespace RALDATIA
 					m_version = Assembly.GetCallingAssembly().GetName().Version.ToString();
 					m_stamp = DateTime.Now;
 					m_filename = Path.GetFileName(filename);
+					m_path = Path.GetFullPath(filename);
 					m_key = key;
 
 					// save the key and get the IV
