@@ -18,7 +18,7 @@ namespace RALDATIA
 		public Dir4( int dir )
 		{
 			// Wraps modulo 4, so 6 becomes E (2).
-			m_dir = (subyte)(byte)(dir % 4);
+			m_dir = (subyte)(byte)(dir & 3);
 		}
 
 		public Dir4( BReader b )
