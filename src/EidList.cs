@@ -132,9 +132,9 @@ namespace RALDATIA
 			string[] parts = value.Split( '.' );
 
 			int targetInt;
-			// If the first part is not a number, targetInt stays 0. Text such as "abc" can then
-			// match an entry whose numeric key is 0.
-			Int32.TryParse( parts[0], out targetInt );
+			// If the first part is not a number, the numeric test is skipped, so text such as "abc"
+			// is matched only by display text.
+			bool isInt = Int32.TryParse( parts[0], out targetInt );
 
 			for ( int i = 0; i < _items.Length; i++ )
 			{
@@ -142,7 +142,7 @@ namespace RALDATIA
 				// number, then the whole first part as display text. The first entry passing any
 				// test wins. Example: "3.Red" matches an earlier entry with key 3 before a later
 				// one displayed "Red".
-				if ( (parts.Length > 1 && parts[1] == _items[i]._2) || (targetInt == _items[i].Int) || (parts[0] == _items[i]._2) )
+				if ( (parts.Length > 1 && parts[1] == _items[i]._2) || (isInt && targetInt == _items[i].Int) || (parts[0] == _items[i]._2) )
 				{
 					return i;
 				}
