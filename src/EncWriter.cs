@@ -36,7 +36,8 @@ namespace RALDATIA
 		{
 			// Nothing reaches _stream until Close. After the first call, later calls do nothing.
 			if (_cs != null) {
-				_cs.FlushFinalBlock();
+				if (!_cs.HasFlushedFinalBlock)
+					_cs.FlushFinalBlock();
 				byte[] buf = _ms.ToArray();
 				_stream.Write(buf, 0, buf.Length);
 				_cs.Close();
