@@ -519,6 +519,7 @@ namespace RALDATIA
 				// The indent is subtracted from percentage space only. Fixed widths are kept, so a
 				// deep indent can push a row past PageWidth.
 				int indent = AddIndent();
+				m_newline = false;
 				more = false;
 
 				for (int i = 0 ; i < Columns.Count ; i++)
@@ -584,6 +585,7 @@ namespace RALDATIA
 			// The separator row is not ended with a newline here; the next write that calls
 			// NewLine ends it.
 			indent = AddIndent();
+			m_newline = false;
 			for (int i = 0 ; i < Columns.Count ; i++)
 			{
 				// Calculate the actual width of the given column against the space for 
