@@ -76,17 +76,19 @@ namespace RALDATIA
 					m_pvp = br.ReadBoolean();
 				}
 
-				north = new sshort[Width, Height];
-				south = new sshort[Width, Height];
-				east = new sshort[Width, Height];
-				west = new sshort[Width, Height];
-				special = new subyte[Width, Height];
-				block = new subyte[Width, Height];
-				flag = new CellFlags[Width, Height];
+				int w = Math.Max((int)Width, (int)mapH3D);
+				int h = Math.Max((int)Height, (int)mapV3D);
+				north = new sshort[w, h];
+				south = new sshort[w, h];
+				east = new sshort[w, h];
+				west = new sshort[w, h];
+				special = new subyte[w, h];
+				block = new subyte[w, h];
+				flag = new CellFlags[w, h];
 
 				allWalls = true;
-				// Cells are read over a fixed 16x16 grid, not Width by Height. The arrays sized
-				// Width and Height must therefore be at least 16 each, or indexing throws.
+				// Cells are read over a fixed 16x16 grid, not Width by Height. The arrays are
+				// therefore sized at least 16 in each dimension.
 				for (int x = 0 ; x < mapH3D ; x++)
 				{
 					for (int y = 0 ; y < mapV3D ; y++)
