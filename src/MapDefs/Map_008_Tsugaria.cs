@@ -1520,7 +1520,6 @@ namespace RALDATIA.MapDefs
                     print_reset("%i'VE got THE MAGIC IN ME, LALALALALALA%");
                     return;
                 }
-                return;
             }
             // With no pending combat, the cell's own event runs. Otherwise a fight started by
             // moving onto the cell asks first, and any other start goes straight to the fight
