@@ -3761,8 +3761,8 @@ public class Map_014_GideonCaves : BaseMap
         if (cmp.ne) { exit(); }
         print_reset("THIS DOOR IS LOCKED.  DO YOU WISH TO TRY AND OPEN IT?");
         mcl_2074();
-        // eq means NO was picked, so the party steps away before the rest of this method runs.
-        if (cmp.eq) { mcl_2153(); }
+        // eq means NO was picked, so the party steps away and the rest of this method is skipped.
+        if (cmp.eq) { mcl_2153(); return; }
 
         compare(char_prof_level_3, 0);
         if (cmp.eq) { mcl_3152(); return; }
