@@ -17,7 +17,7 @@ namespace RALDATIA
 
 		public bool Completed
 		{
-			get { return m_bytesRead >= m_bytesExpected; }
+			get { return m_bytesRead >= 3 && m_bytesRead >= m_bytesExpected; }
 		}
 
 		public int RemainingToReceive
