@@ -61,7 +61,7 @@ public class NameNumType : IXmlIE, IBinaryIE
     {
         // Only an exact NameNumType is compared word by word; any other type falls back to
         // reference equality.
-        if (obj.GetType() == typeof(NameNumType))
+        if (obj is not null && obj.GetType() == typeof(NameNumType))
         {
             NameNumType other = (NameNumType)obj;
             for (int i = 0; i < SIZE; i++)
