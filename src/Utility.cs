@@ -380,7 +380,7 @@ namespace RALDATIA
 
 		public static DateTime GetDateTimeFromVersion(Version vers)
 		{
-			return (new DateTime()) + TimeSpan.FromDays(vers.Build) + TimeSpan.FromSeconds(vers.Revision * 2);
+			return (new DateTime(2000, 1, 1)) + TimeSpan.FromDays(vers.Build) + TimeSpan.FromSeconds(vers.Revision * 2);
 		}
 
 		public static String GetStackTrace()
@@ -497,7 +497,7 @@ namespace RALDATIA
 		public static object CreateInstance(Type type, Type[] types, params object[] parameters)
 		{
 			if(type.IsValueType)
-				return Activator.CreateInstance(type, types);
+				return Activator.CreateInstance(type, parameters);
 
 			ConstructorInfo cinfo = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy, null, types, null);
 			if(cinfo == null)
