@@ -149,8 +149,8 @@ namespace RALDATIA
             else if (node.FirstChild == null)
             {
                 // Elements with no children have a null Value, so an empty element such as "<a/>"
-                // yields null here.
-                return node.Value;
+                // yields the empty string here.
+                return node.Value ?? string.Empty;
             }
             else
             {
@@ -283,12 +283,15 @@ namespace RALDATIA
                 {
                     return (byte)Rnd.RollDice(randomExpr);
                 }
-                // Only FormatException falls back to the default; a number out of range such as
-                // "256" throws OverflowException, and a null value from an element with no text
-                // makes XmlConvert throw ArgumentNullException.
+                // A number past the int range makes RandomRoll throw OverflowException, which
+                // falls back to the default as FormatException does.
                 return (XmlConvert.ToByte(roll));
             }
             catch (System.FormatException)
+            {
+                return defaultValue;
+            }
+            catch (System.OverflowException)
             {
                 return defaultValue;
             }
@@ -327,6 +330,10 @@ namespace RALDATIA
             {
                 return defaultValue;
             }
+            catch (System.OverflowException)
+            {
+                return defaultValue;
+            }
         }
 
         public sbyte GetSByte()
@@ -352,6 +359,10 @@ namespace RALDATIA
                 return (XmlConvert.ToSByte(roll));
             }
             catch (System.FormatException)
+            {
+                return defaultValue;
+            }
+            catch (System.OverflowException)
             {
                 return defaultValue;
             }
@@ -391,6 +402,10 @@ namespace RALDATIA
                 {
                     return defaultValue;
                 }
+                catch (System.OverflowException)
+                {
+                    return defaultValue;
+                }
             }
         }
 
@@ -417,6 +432,10 @@ namespace RALDATIA
                 return (XmlConvert.ToInt16(roll));
             }
             catch (System.FormatException)
+            {
+                return defaultValue;
+            }
+            catch (System.OverflowException)
             {
                 return defaultValue;
             }
@@ -455,6 +474,10 @@ namespace RALDATIA
             {
                 return defaultValue;
             }
+            catch (System.OverflowException)
+            {
+                return defaultValue;
+            }
         }
 
         public ushort GetUShort()
@@ -480,6 +503,10 @@ namespace RALDATIA
                 return (XmlConvert.ToUInt16(roll));
             }
             catch (System.FormatException)
+            {
+                return defaultValue;
+            }
+            catch (System.OverflowException)
             {
                 return defaultValue;
             }
@@ -518,6 +545,10 @@ namespace RALDATIA
             {
                 return defaultValue;
             }
+            catch (System.OverflowException)
+            {
+                return defaultValue;
+            }
         }
 
         public int GetInt()
@@ -543,6 +574,10 @@ namespace RALDATIA
                 return (XmlConvert.ToInt32(roll));
             }
             catch (System.FormatException)
+            {
+                return(defaultValue);
+            }
+            catch (System.OverflowException)
             {
                 return(defaultValue);
             }
@@ -581,6 +616,10 @@ namespace RALDATIA
             {
                 return(defaultValue);
             }
+            catch (System.OverflowException)
+            {
+                return(defaultValue);
+            }
         }
 
         public uint GetUInt()
@@ -606,6 +645,10 @@ namespace RALDATIA
                 return (XmlConvert.ToUInt32(roll));
             }
             catch (System.FormatException)
+            {
+                return(defaultValue);
+            }
+            catch (System.OverflowException)
             {
                 return(defaultValue);
             }
@@ -644,6 +687,10 @@ namespace RALDATIA
             {
                 return(defaultValue);
             }
+            catch (System.OverflowException)
+            {
+                return(defaultValue);
+            }
         }
 
         public long GetLong()
@@ -671,6 +718,10 @@ namespace RALDATIA
                 return XmlConvert.ToInt64(roll);
             }
             catch (System.FormatException)
+            {
+                return(defaultValue);
+            }
+            catch (System.OverflowException)
             {
                 return(defaultValue);
             }
@@ -709,6 +760,10 @@ namespace RALDATIA
             {
                 return(defaultValue);
             }
+            catch (System.OverflowException)
+            {
+                return(defaultValue);
+            }
         }
 
         /// <summary>
@@ -737,6 +792,10 @@ namespace RALDATIA
                 return XmlConvert.ToUInt32(roll);
             }
             catch (System.FormatException)
+            {
+                return(defaultValue);
+            }
+            catch (System.OverflowException)
             {
                 return(defaultValue);
             }
@@ -772,6 +831,10 @@ namespace RALDATIA
                 return XmlConvert.ToUInt32(roll);
             }
             catch (System.FormatException)
+            {
+                return(defaultValue);
+            }
+            catch (System.OverflowException)
             {
                 return(defaultValue);
             }
@@ -1040,11 +1103,14 @@ namespace RALDATIA
         }
 
         /// <summary>
-        /// Unlike the other getters there is no null check on m_node here, so an empty XNode throws
-        /// instead of returning the default.
+        /// As with the other getters, an empty XNode returns the default.
         /// </summary>
         public TimeSpan GetTimeSpan(TimeSpan defaultValue)
         {
+            if (m_node == null)
+            {
+                return(defaultValue);
+            }
             try
             {
                 return TimeSpan.Parse(GetValue(m_node));
@@ -1061,10 +1127,14 @@ namespace RALDATIA
         }
 
         /// <summary>
-        /// m_node is dereferenced without a check, so calling this on XNode.Empty throws.
+        /// Calling this on XNode.Empty returns the default.
         /// </summary>
         public TimeSpan GetTimeSpan(string xpath, TimeSpan defaultValue)
         {
+            if (m_node == null)
+            {
+                return(defaultValue);
+            }
             XmlNode node = m_node.SelectSingleNode(xpath);
 
             if (node == null)
@@ -1093,6 +1163,10 @@ namespace RALDATIA
         /// </summary>
         public DateTime GetDateTime(DateTime defaultValue)
         {
+            if (m_node == null)
+            {
+                return(defaultValue);
+            }
             try
             {
                 return DateTime.Parse(GetValue(m_node));
@@ -1110,7 +1184,7 @@ namespace RALDATIA
 
         public DateTime GetDateTime(string xpath, DateTime defaultValue)
         {
-            // The null-conditional makes an empty XNode return the default here, unlike the
+            // The null-conditional makes an empty XNode return the default here, as in the
             // overload without a path.
             XmlNode node = m_node?.SelectSingleNode(xpath);
 
@@ -1329,8 +1403,8 @@ namespace RALDATIA
         /// <summary>
         /// Reads lines until one equals "#region " followed by the given mark exactly, then copies
         /// every following line that does not start with "#" until a line equal to "#endif". The
-        /// copied lines must form one XML document. If the mark line is never found, sw stays null
-        /// and the Flush below throws NullReferenceException.
+        /// copied lines must form one XML document. If the mark line is never found, an empty
+        /// reader is returned.
         /// </summary>
         public static XReader LoadFromStream(StreamReader sr, string xmlRegionDemark)
         {
@@ -1372,6 +1446,10 @@ namespace RALDATIA
 
             // Flush is needed before rewinding, or buffered lines would not yet be in ms when the
             // document loads from it.
+            if (sw == null)
+            {
+                return(new XReader());
+            }
             sw.Flush();
 
             XReader doc = new XReader();
