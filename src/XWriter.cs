@@ -267,7 +267,10 @@ namespace RALDATIA
       if (left is float || left is double)
         return Convert.ToDouble(left) == Convert.ToDouble(right);
 
-      if (left is Guid)
+      if (left is decimal)
+        return Convert.ToDecimal(left) == Convert.ToDecimal(right);
+
+      if (left is Guid || left is TimeSpan)
         return left.Equals(right);
 
       if (left is bool || left is sbool)
