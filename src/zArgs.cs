@@ -64,10 +64,10 @@ namespace RALDATIA
             for (int x = 0; x < alStruct.Count; x++)
             {
                 ArgType type;
-                double temp;
+                int temp;
                 cs = (ColorString)alStruct[x];
 
-                if (double.TryParse(cs.ToString(), NumberStyles.Integer, CultureInfo.CurrentCulture, out temp))
+                if (int.TryParse(cs.ToString(), NumberStyles.Integer, CultureInfo.CurrentCulture, out temp))
                     type = ArgType.Int;
                 else
                     type = ArgType.Text;
