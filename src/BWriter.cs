@@ -301,7 +301,7 @@ namespace RALDATIA
 					// upper bound it resets and carries into the next dimension. The loop ends
 					// when the last dimension passes its bound. Each element is written with the
 					// array's mode.
-					while (ind[rank - 1] <= high[rank - 1])
+					while (array.Length > 0 && ind[rank - 1] <= high[rank - 1])
 					{
 						handler(array.GetValue(ind), elemType, mode, handler);
 						ind[0]++;

@@ -97,6 +97,9 @@ namespace RALDATIA.Tests
 			Assert.Equal("3:12", copy[3, -2, 12]);
 			Assert.Equal("4:10", copy[4, -2, 10]);
 			Assert.Null(copy[4, -2, 11]);
+
+			var empty = new int[0, 3];
+			Assert.Equal(3, ((int[,])BReader.CreateObjectFromByteArray(typeof(int[,]), BWriter.WriteToByteArray(empty))).GetLength(1));
 		}
 
 		[Fact]
