@@ -101,6 +101,10 @@ namespace RALDATIA.Tests
 			wr.MarkAttributeFlushPoint();
 			wr.Attribute("hp", 0, 0);
 			wr.End();
+			wr.Start("priced");
+			wr.Attribute("price", 1.5m, 2m);
+			wr.Attribute("wait", TimeSpan.FromHours(1), TimeSpan.Zero);
+			wr.End();
 			wr.Start("always");
 			wr.End();
 			wr.End();
@@ -110,6 +114,7 @@ namespace RALDATIA.Tests
 			Assert.Contains("<changed id=\"1\" hp=\"7\"/>", xml);
 			Assert.DoesNotContain("unchanged", xml);
 			Assert.Contains("<always/>", xml);
+			Assert.Contains("<priced price=\"1.5\" wait=\"01:00:00\"/>", xml);
 		}
 
 		[Fact]
@@ -128,6 +133,21 @@ namespace RALDATIA.Tests
 			XNode m = rd.SelectNode("monsters/m");
 			Assert.Equal("Orc", m.GetString("@name"));
 			Assert.Equal(5, m.GetInt("@hp"));
+			Assert.False(XReader.LoadFromStream(new StreamReader(new MemoryStream(Encoding.ASCII.GetBytes(text))), "Items").SelectNode("monsters").Valid);
+		}
+
+		[Fact]
+		public void EmptyOrOversizedValueReadsAsTheDefault()
+		{
+			var rd = new XReader();
+			rd.OpenXml("<a><e/><big>3000000000</big></a>");
+			XNode a = rd.SelectNode("a");
+			Assert.Equal(2.5f, a.GetFloat("e", 2.5f));
+			Assert.True(a.GetBool("e", true));
+			Assert.Equal(TimeSpan.FromDays(1), a.SelectNode("e").GetTimeSpan(TimeSpan.FromDays(1)));
+			Assert.Equal(9, a.GetInt("big", 9));
+			Assert.Equal(TimeSpan.FromDays(1), XNode.Empty.GetTimeSpan("@t", TimeSpan.FromDays(1)));
+			Assert.Equal(DateTime.MaxValue, XNode.Empty.GetDateTime(DateTime.MaxValue));
 		}
 
 		[Fact]
