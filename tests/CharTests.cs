@@ -682,6 +682,7 @@ namespace RALDATIA.Tests {
 			var back = new NameNumType();
 			back.FromXml(Xml(sb.ToString()));
 			Assert.Equal(new[] { ItemWordId.Holding, ItemWordId.of, ItemWordId.Bag }, new[] { back[0], back[1], back[2] });
+			Assert.True(back == name && back != null);
 		}
 	}
 }

@@ -42,6 +42,8 @@ namespace RALDATIA.Tests
 			all.LoadAllEntries();
 			all.Close();
 			Assert.Equal(new[] { "entry 1", "entry 2", "entry 3" }, all.Cast<DataEntry>().Select(e => Encoding.ASCII.GetString(e.Data)));
+			all.Save();
+			Assert.True(File.GetLastWriteTimeUtc(path) > DateTime.UtcNow.AddSeconds(-5) && !File.Exists("monsters.dat"));
 
 			var range = new DataFile();
 			range.Open(path, key);
@@ -157,6 +159,7 @@ namespace RALDATIA.Tests
 			{
 				w.Wr.Write("hello");
 				w.Wr.Write(42);
+				w.Flush();
 			}
 			ms.Position = 0;
 			using (var r = new EncReader("pass", ms))

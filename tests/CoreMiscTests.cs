@@ -78,6 +78,12 @@ namespace RALDATIA.Tests
 			Assert.Equal("----- ------ ----", lines[3]);
 			Assert.Equal("Orc    green    3", lines[4]);
 			Assert.Equal("       brute", lines[5].TrimEnd());
+
+			var nested = new Log { ShowIndent = true, IndentChar = ' ', IndentFactor = 2, PageWidth = 24 };
+			nested.Indent().AddFixed(1).AddFixed(1);
+			nested.WriteColumns("a", "b");
+			nested.Close();
+			Assert.StartsWith("  a b" + Environment.NewLine, nested.StringOutput);
 		}
 
 		[Fact]

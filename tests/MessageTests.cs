@@ -237,6 +237,7 @@ namespace RALDATIA.Tests
 			Assert.True(copy[0].NullEntry);
 			Assert.Equal(4, copy.GetArray().Length);
 			Assert.Equal(list[0].Key, copy[1].Key);
+			Assert.Equal(Colour.Green, copy.KeyOfXml("Green"));
 			Assert.Equal(3, ((EidList<Colour, int>)list.Copy()).GetArray().Length);
 		}
 

@@ -57,6 +57,17 @@ namespace RALDATIA.Tests {
 			Assert.Equal(ShopType.Shop, map.shop_type);
 		}
 
+		[Fact]
+		public void PostMoveRunsTheCellEventInTsugariasSeventhColumn() {
+			MclHost host = new MclHost();
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_008_Tsugaria"));
+			map.Set(host);
+			map.pos_x = 7; map.pos_y = 11; map.facing4 = 0;
+			map.special = map.Special(7, 11);
+			host.Run(map, MclFunc.post_move);
+			Assert.Contains("SEALED BY A LOCK OF HIGH LEVEL MAGIC.", host.Text);
+		}
+
 		[Theory]
 		[MemberData(nameof(Maps))]
 		public void EveryMapsStartupRuns(string name) {
@@ -138,6 +149,10 @@ namespace RALDATIA.Tests {
 			map.ResetOnNewDay();
 			Assert.Equal(new[] { "program ClearRegionDoors", "program ClearRegionMonsters" }, host.Log);
 			Assert.Equal(3, map.host3000);
+			host.StoreValue(19402, 260);
+			map.ResetOnNewDay();
+			map.ResetOnNewDay();
+			Assert.Equal(4, host.Log.Count);
 		}
 
 		[Theory]
