@@ -471,7 +471,7 @@ namespace RALDATIA.Tests {
 			Assert.DoesNotContain(CharProfession.Monk, elf);
 			Assert.Equal(18, (ushort)CharRace.Human.AgeTable(CharProfession.Monk).bse);
 			Assert.Equal(250, (ushort)CharRace.Dwarf.AgeTable(CharProfession.Priest).bse);
-			Assert.Throws<System.IndexOutOfRangeException>(() => CharRace.Human.AgeTable(CharProfession.PriestWarrior));
+			Assert.Equal(18, (ushort)CharRace.Human.AgeTable(CharProfession.PriestWarrior).bse);
 		}
 
 		[Theory]
@@ -682,6 +682,7 @@ namespace RALDATIA.Tests {
 			var back = new NameNumType();
 			back.FromXml(Xml(sb.ToString()));
 			Assert.Equal(new[] { ItemWordId.Holding, ItemWordId.of, ItemWordId.Bag }, new[] { back[0], back[1], back[2] });
+			Assert.True(back == name && back != null);
 		}
 	}
 }
