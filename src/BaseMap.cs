@@ -932,7 +932,7 @@ namespace RALDATIA
         /// Seconds counted from BaseTime, narrowed to int; dates before BaseTime give negative
         /// values.
         /// </summary>
-        public sint server_seconds => (sint)(int)(this.server_datetime - this.BaseTime).TotalSeconds;
+        public sint server_seconds => (int)(this.server_datetime - this.BaseTime).TotalSeconds;
 
         public void inc_char_flag(string flag)
         {
@@ -1059,7 +1059,7 @@ namespace RALDATIA
             {
                 // Any in-range cell gets block code 1 on the wall for dir8; off-map cells are
                 // ignored silently.
-                this.Area.Cells[x, y].Walls[(dir8 % 8) >> 1].BlockCode = (subyte)1;
+                this.Area.Cells[x, y].Walls[(dir8 % 8) >> 1].BlockCode = 1;
             }
         }
 

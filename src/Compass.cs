@@ -7,7 +7,7 @@ namespace RALDATIA
 	{
 		public byte Direction
         {
-			get { return (byte)m_direction; }
+			get { return m_direction; }
 			set { m_direction = (subyte)Trim(value); }
         }
 
@@ -84,14 +84,14 @@ namespace RALDATIA
         /// </summary>
         public static string ToString( int direction )
 		{
-			return (string)compassStr[Trim(direction)];
+			return compassStr[Trim(direction)];
 		}
 
 		private subyte m_direction;
 
         public static implicit operator byte(Compass compass)
 		{
-			return (byte)compass.m_direction;
+			return compass.m_direction;
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace RALDATIA
 
 		public static implicit operator byte(Dir4 value)
 		{
-			return (byte)value.m_dir;
+			return value.m_dir;
 		}
 
 		public static implicit operator Dir4(int value)
