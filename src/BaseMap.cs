@@ -940,8 +940,7 @@ namespace RALDATIA
             {
                 // Flags that are null or empty are skipped; otherwise the current integer value
                 // goes up by one.
-                int newValue = this.get_char_flag_int(flag) + 1;
-                this.set_char_flag(flag, newValue);
+                this.set_char_flag(flag, this.get_char_flag_int(flag) + 1);
             }
         }
 
@@ -1003,8 +1002,7 @@ namespace RALDATIA
             try
             {
                 // The same file plays whatever sound is passed in.
-                string stringPath = Utility.EXEDirectoryPath + "\\DATA\\SOUND\\ShanasAleHouse.wav";
-                player.SoundLocation = stringPath;
+                player.SoundLocation = Utility.EXEDirectoryPath + "\\DATA\\SOUND\\ShanasAleHouse.wav";
                 player.LoadAsync(); // to buffer the file for playing.
                 player.PlayLooping();
             }
