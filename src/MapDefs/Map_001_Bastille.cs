@@ -2225,7 +2225,7 @@ public class Map_001_Bastille : BaseMap
 		{
 			load_pic(PictureId.MaleCityGuard);
 			print_reset("A FIGURE APPEARS FROM THE SHADOWS: TELL ME THE PASSWORD AND YOU CAN HAVE PASSAGE!");
-			var checkPasswordAnswer = (sstring)input_text(12);
+			var checkPasswordAnswer = (sstring)input_text(TIPEC_ISLE_PWD_MAX_SIZE);
 			if (((sstring)get_server_flag(TIPEC_ISLE_PWD_FLAG_ID)).CompareTo(checkPasswordAnswer) != 0)
 			{
 				print_reset("THE MAN GRUNTS AND SHAKES HIS HEAD, AND FOR A MOMENT YOU CAN SEE A SMALL MULTICOLORED TOUCAN TATTOOED ON HIS MUSCULAR NECK. 'THE DOCKS ARE DANGEROUS AT NIGHT,' HE SAYS. 'STRANGERS SHOULD STAY AWAY.'");
@@ -2290,7 +2290,7 @@ public class Map_001_Bastille : BaseMap
 				print_reset((string) $"CURRENT: '{pwd}' SET NEW PASSWORD.");
 				if (AskYesNo())
 				{
-					var input = (sstring)input_text(12);
+					var input = (sstring)input_text(TIPEC_ISLE_PWD_MAX_SIZE);
 					if (input.Length > 0)
 					{
 						set_server_flag(TIPEC_ISLE_PWD_FLAG_ID, (string)input);

@@ -2097,7 +2097,7 @@ namespace RALDATIA.MapDefs
             {
                 this.load_pic(PictureId.MaleCityGuard);
                 this.print_reset("A FIGURE APPEARS FROM THE SHADOWS: TELL ME THE PASSWORD AND YOU CAN HAVE PASSAGE!");
-                sstring p = this.input_text((sint)12);
+                sstring p = this.input_text(TIPEC_ISLE_PWD_MAX_SIZE);
                 if (((sstring)this.get_server_flag(TIPEC_ISLE_PWD_FLAG_ID)).CompareTo(p) != (int)0)
                 {
                     this.print_reset("THE MAN GRUNTS AND SHAKES HIS HEAD, AND FOR A MOMENT YOU CAN SEE A SMALL PURPLE SQUID TATTOOED ON HIS MUSCULAR NECK. 'THE DOCKS ARE DANGEROUS AT NIGHT,' HE SAYS. 'STRANGERS SHOULD STAY AWAY.'");
@@ -2157,7 +2157,7 @@ namespace RALDATIA.MapDefs
                     this.print_reset("CURRENT: '" + curPwd + "' SET NEW PASSWORD.");
                     if (this.AskYesNo())
                     {
-                        sstring p = this.input_text((sint)12);
+                        sstring p = this.input_text(TIPEC_ISLE_PWD_MAX_SIZE);
                         if (p.Length > 0)
                         {
                             this.set_server_flag(TIPEC_ISLE_PWD_FLAG_ID, p);
