@@ -31,7 +31,7 @@ namespace RALDATIA.MapDefs
             Id = AreaId.Spearpoint;
             Abbr = "spear";
             Name = "Spearpoint";
-            Gate = new Loc((byte)5, (byte)0, (byte)7);
+            Gate = new Loc(5, 0, 7);
             Enabled = true;
         }
 

@@ -4,12 +4,12 @@ namespace RALDATIA.MapDefs
     public class Map_009_Merandis : BaseMap
     {
         protected NpcId[] mcl_1168 = new NpcId[]{ NpcId.WOLF,NpcId.SPY,NpcId.THIEF };
-        protected byte[] mcl_1171 = new byte[]{ (byte)5,(byte)5,(byte)1 };
+        protected byte[] mcl_1171 = new byte[]{ 5,5,1 };
         protected NpcId[] mcl_1174 = new NpcId[]{ NpcId.TREE_MAN,NpcId.BANSHEE,NpcId.TROLL };
-        protected byte[] mcl_1177 = new byte[]{ (byte)2,(byte)1,(byte)2 };
-        protected byte[] mcl_1180 = new byte[]{ (byte)255,(byte)255,(byte)255 };
-        protected byte[] mcl_20 = new byte[]{ (byte)9,(byte)9,(byte)3,(byte)7 };
-        protected byte[] mcl_24 = new byte[]{ (byte)12,(byte)13,(byte)2,(byte)10 };
+        protected byte[] mcl_1177 = new byte[]{ 2,1,2 };
+        protected byte[] mcl_1180 = new byte[]{ 255,255,255 };
+        protected byte[] mcl_20 = new byte[]{ 9,9,3,7 };
+        protected byte[] mcl_24 = new byte[]{ 12,13,2,10 };
 
         public Map_009_Merandis() : base()
 		{

@@ -12,7 +12,7 @@ namespace RALDATIA.MapDefs {
             Id = AreaId.WillowHaven;
             Abbr = "willow";
             Name = "WillowHaven";
-            Gate = new Loc(10, 8, (byte)9);
+            Gate = new Loc(10, 8, 9);
             Enabled = true;
         }
         public override void Load() {

@@ -1396,8 +1396,8 @@ namespace RALDATIA.MapDefs
 			const_floors = 0;
 			const_ground = 0;
 			// Loads map 19, the same area number as Gate.
-			load_map((byte)19, (byte)2, (byte)255);
-			load_walls((byte)9, (byte)15, (byte)16);
+			load_map(19, 2, 255);
+			load_walls(9, 15, 16);
 			roof_col = 2;
 			// Sets the sky colour for the current hour before the first view is drawn.
 			mcl_1719();
@@ -2217,8 +2217,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.Ranger, (byte)4);
-			load_monster(NpcId.BADGER, (byte)10);
+			load_monster(NpcId.Ranger, 4);
+			load_monster(NpcId.BADGER, 10);
 			mcl_762();
 		}
 
@@ -2226,8 +2226,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.Ranger, (byte)4);
-			load_monster(NpcId.WERE_BOAR, (byte)5);
+			load_monster(NpcId.Ranger, 4);
+			load_monster(NpcId.WERE_BOAR, 5);
 			mcl_762();
 		}
 
@@ -2235,8 +2235,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.ALLIGATOR, (byte)4);
-			load_monster(NpcId.WERE_RAT, (byte)5);
+			load_monster(NpcId.ALLIGATOR, 4);
+			load_monster(NpcId.WERE_RAT, 5);
 			mcl_762();
 		}
 
@@ -2244,8 +2244,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.ALLIGATOR, (byte)4);
-			load_monster(NpcId.WERE_HUMAN, (byte)5);
+			load_monster(NpcId.ALLIGATOR, 4);
+			load_monster(NpcId.WERE_HUMAN, 5);
 			mcl_762();
 		}
 
@@ -2253,8 +2253,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.WORG, (byte)4);
-			load_monster(NpcId.WERE_TIGER, (byte)7);
+			load_monster(NpcId.WORG, 4);
+			load_monster(NpcId.WERE_TIGER, 7);
 			mcl_762();
 		}
 
@@ -2262,9 +2262,9 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.WERE_HUMAN, (byte)5);
-			load_monster(NpcId.WERE_TIGER, (byte)7);
-			load_monster(NpcId.TITAN, (byte)4);
+			load_monster(NpcId.WERE_HUMAN, 5);
+			load_monster(NpcId.WERE_TIGER, 7);
+			load_monster(NpcId.TITAN, 4);
 			mcl_762();
 		}
 
@@ -2272,8 +2272,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.DRIDER, (byte)4);
-			load_monster(NpcId.SERPENTINE, (byte)7);
+			load_monster(NpcId.DRIDER, 4);
+			load_monster(NpcId.SERPENTINE, 7);
 			mcl_762();
 		}
 
@@ -2281,8 +2281,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.SINISTER_TREE, (byte)4);
-			load_monster(NpcId.SERPENTINE, (byte)7);
+			load_monster(NpcId.SINISTER_TREE, 4);
+			load_monster(NpcId.SERPENTINE, 7);
 			mcl_762();
 		}
 
@@ -2290,8 +2290,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.FROST_GIANT, (byte)4);
-			load_monster(NpcId.IGUANA, (byte)3);
+			load_monster(NpcId.FROST_GIANT, 4);
+			load_monster(NpcId.IGUANA, 3);
 			mcl_762();
 		}
 
@@ -2299,8 +2299,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.FROST_GIANT, (byte)5);
-			load_monster(NpcId.GIANT_LIZARD, (byte)3);
+			load_monster(NpcId.FROST_GIANT, 5);
+			load_monster(NpcId.GIANT_LIZARD, 3);
 			mcl_762();
 		}
 
@@ -2312,9 +2312,9 @@ namespace RALDATIA.MapDefs
 			party259 = 1;
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.FROST_SPIDER, (byte)3);
-			load_monster(NpcId.GRUNT, (byte)1);
-			load_monster(NpcId.TROLLOC, (byte)4);
+			load_monster(NpcId.FROST_SPIDER, 3);
+			load_monster(NpcId.GRUNT, 1);
+			load_monster(NpcId.TROLLOC, 4);
 			mcl_762();
 		}
 
@@ -2326,9 +2326,9 @@ namespace RALDATIA.MapDefs
 			party259 = 1;
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.FROST_SPIDER, (byte)4);
-			load_monster(NpcId.GRUNT, (byte)1);
-			load_monster(NpcId.BADGER, (byte)4);
+			load_monster(NpcId.FROST_SPIDER, 4);
+			load_monster(NpcId.GRUNT, 1);
+			load_monster(NpcId.BADGER, 4);
 			mcl_762();
 		}
 
@@ -2339,16 +2339,16 @@ namespace RALDATIA.MapDefs
 		protected void mcl_2301()
 		{
 			clear_monsters();
-			load_monster(NpcId.CAVE_WEASEL, (byte)6);
-			load_monster(NpcId.SKITTER, (byte)12);
+			load_monster(NpcId.CAVE_WEASEL, 6);
+			load_monster(NpcId.SKITTER, 12);
 			mcl_762();
 		}
 
 		protected void mcl_2320()
 		{
 			clear_monsters();
-			load_monster(NpcId.CAVE_WEASEL, (byte)6);
-			load_monster(NpcId.CROCODILE, (byte)4);
+			load_monster(NpcId.CAVE_WEASEL, 6);
+			load_monster(NpcId.CROCODILE, 4);
 			mcl_762();
 		}
 
@@ -2356,8 +2356,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.WYVERN, (byte)5);
-			load_monster(NpcId.TROLL, (byte)5);
+			load_monster(NpcId.WYVERN, 5);
+			load_monster(NpcId.TROLL, 5);
 			mcl_762();
 		}
 
@@ -2365,8 +2365,8 @@ namespace RALDATIA.MapDefs
 		{
 			load_pic(PictureId.NowLoading);
 			clear_monsters();
-			load_monster(NpcId.WYVERN, (byte)5);
-			load_monster(NpcId.WHALE, (byte)3);
+			load_monster(NpcId.WYVERN, 5);
+			load_monster(NpcId.WHALE, 3);
 			mcl_762();
 		}
 
@@ -2378,8 +2378,8 @@ namespace RALDATIA.MapDefs
 			load_pic(PictureId.NowLoading);
 			party259 = 2;
 			clear_monsters();
-			load_monster(NpcId.NACER, (byte)7);
-			load_monster(NpcId.DEVIL, (byte)8);
+			load_monster(NpcId.NACER, 7);
+			load_monster(NpcId.DEVIL, 8);
 			mcl_762();
 		}
 	}
