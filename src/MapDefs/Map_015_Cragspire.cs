@@ -67,13 +67,13 @@ namespace RALDATIA.MapDefs
         {
             var mapLoader = new MapLoader();
             
-            MapLoad00(mapLoader);
+            LoadMapRecords(mapLoader);
 
             
             Area = mapLoader.Area;
         }
 
-        protected void MapLoad00(MapLoader mapLoader)
+        protected void LoadMapRecords(MapLoader mapLoader)
         {
             // Column 1
             mapLoader.A("");
