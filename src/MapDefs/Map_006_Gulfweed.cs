@@ -1939,13 +1939,13 @@ namespace RALDATIA.MapDefs
 
         protected void mcl_1447()
         {
-            int v1 = 10;
+            int chance = 10;
             compare(search, 1);
             if (cmp.eq)
             {
-                v1 = 25;
+                chance = 25;
             }
-            compare(random(100), v1);
+            compare(random(100), chance);
             if (cmp.gt)
             {
                 mcl_1737();

@@ -2268,14 +2268,14 @@ namespace RALDATIA.MapDefs
         /// </summary>
         protected void mcl_1216()
         {
-            int a = 10;
+            int chance = 10;
             compare(search, 1);
             if (cmp.eq) 
             {
-                a = 25;
+                chance = 25;
             }
 
-            compare(random(100), a);
+            compare(random(100), chance);
             if (cmp.gt) 
             {
                 mcl_1438();

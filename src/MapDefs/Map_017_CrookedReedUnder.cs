@@ -1892,11 +1892,11 @@ namespace RALDATIA.MapDefs
 
         protected void mcl_1184()
         {
-            int a = 20;
+            int chance = 20;
             compare(search, 1);
             if (cmp.eq)
-            a = 50;
-            compare(random(100), a);
+            chance = 50;
+            compare(random(100), chance);
             if (cmp.gt)
             {
 			mcl_1244();

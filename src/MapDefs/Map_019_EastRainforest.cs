@@ -1874,15 +1874,15 @@ namespace RALDATIA.MapDefs
 		/// </summary>
 		protected void mcl_1082()
 		{
-			int cl893 = 20;
+			int chance = 20;
 			compare(search, 0x1);
 			if (cmp.eq)
 			{
-				cl893 = 50;
+				chance = 50;
 			}
 			// A higher threshold means fewer rolls exceed it, so searching makes fights more
 			// likely, not less.
-			compare(random(100), cl893);
+			compare(random(100), chance);
 			if (cmp.gt)
 			{
 				mcl_1408();
