@@ -932,7 +932,7 @@ namespace RALDATIA
         /// Seconds counted from BaseTime, narrowed to int; dates before BaseTime give negative
         /// values.
         /// </summary>
-        public sint server_seconds => (sint)(int)(this.server_datetime - this.BaseTime).TotalSeconds;
+        public sint server_seconds => (int)(this.server_datetime - this.BaseTime).TotalSeconds;
 
         public void inc_char_flag(string flag)
         {
@@ -940,8 +940,7 @@ namespace RALDATIA
             {
                 // Flags that are null or empty are skipped; otherwise the current integer value
                 // goes up by one.
-                int newValue = this.get_char_flag_int(flag) + 1;
-                this.set_char_flag(flag, newValue);
+                this.set_char_flag(flag, this.get_char_flag_int(flag) + 1);
             }
         }
 
@@ -1003,8 +1002,7 @@ namespace RALDATIA
             try
             {
                 // The same file plays whatever sound is passed in.
-                string stringPath = Utility.EXEDirectoryPath + "\\DATA\\SOUND\\ShanasAleHouse.wav";
-                player.SoundLocation = stringPath;
+                player.SoundLocation = Utility.EXEDirectoryPath + "\\DATA\\SOUND\\ShanasAleHouse.wav";
                 player.LoadAsync(); // to buffer the file for playing.
                 player.PlayLooping();
             }
@@ -1059,7 +1057,7 @@ namespace RALDATIA
             {
                 // Any in-range cell gets block code 1 on the wall for dir8; off-map cells are
                 // ignored silently.
-                this.Area.Cells[x, y].Walls[(dir8 % 8) >> 1].BlockCode = (subyte)1;
+                this.Area.Cells[x, y].Walls[(dir8 % 8) >> 1].BlockCode = 1;
             }
         }
 
