@@ -31,8 +31,7 @@ namespace RALDATIA {
 
 		public static bool IsGood(this CharNature nature)
 		{
-			// Value 0 is the first table entry, "Lawful Good".
-			return nature == CharNature.ChaoticGood || (sbyte) nature == 0 || nature == CharNature.NeutralGood;
+			return nature == CharNature.ChaoticGood || nature == CharNature.LawfulGood || nature == CharNature.NeutralGood;
 		}
 
 		public static bool IsNeutral(this CharNature nature)
@@ -42,8 +41,7 @@ namespace RALDATIA {
 
 		public static bool IsLawful(this CharNature nature)
 		{
-			// Value 0 counts as lawful, alongside the other lawful entries.
-			return (sbyte) nature == 0 || nature == CharNature.LawfulNeutral || nature == CharNature.LawfulEvil;
+			return nature == CharNature.LawfulGood || nature == CharNature.LawfulNeutral || nature == CharNature.LawfulEvil;
 		}
 
 		public static bool IsChaotic(this CharNature nature)
