@@ -1000,7 +1000,7 @@ namespace RALDATIA
             // worn.
             if (x)
             {
-                ArmorClass[3] = 0;
+                ArmorClass[(sbyte)ArmorType.Ring] = 0;
             }
             cloak = (CharItemRecType)null;
 
@@ -1044,7 +1044,7 @@ namespace RALDATIA
 
             if (cloak != null)
             {
-                ArmorClass[4] = cloak.Plus;
+                ArmorClass[(sbyte)ArmorType.Cloak] = cloak.Plus;
                 this.PlusSaves = cloak.Plus;
             }
 
@@ -1072,20 +1072,20 @@ namespace RALDATIA
             MoveLoad();
 
             // The armor slot (index 5) is at least the base AC.
-            if (ArmorClass[5] < this.AC[0])
+            if (ArmorClass[(sbyte)ArmorType.Base] < this.AC[0])
             {
-                ArmorClass[5] = (sbyte)(byte)this.AC[0];
+                ArmorClass[(sbyte)ArmorType.Base] = (sbyte)(byte)this.AC[0];
             }
 
             // Front AC is the sum of ArmorClass[0..5], where Agility is assumed to be index 0.
             // Rear AC leaves out the dexterity and shield entries (0 and 1) and subtracts 2 when
             // the result is above 1.
             this.AC[0] = (subyte)0;
-            for (i = (byte)ArmorType.Agility; i <= 5; i++)
+            for (i = (byte)ArmorType.Agility; i <= (byte)ArmorType.Base; i++)
             {
                 this.AC[0] += (subyte)(byte)ArmorClass[i];
             }
-            this.AC[1] = (subyte)(ArmorClass[5] + ArmorClass[2] + ArmorClass[3] + ArmorClass[4]);
+            this.AC[1] = (subyte)(ArmorClass[(sbyte)ArmorType.Base] + ArmorClass[(sbyte)ArmorType.Add] + ArmorClass[(sbyte)ArmorType.Ring] + ArmorClass[(sbyte)ArmorType.Cloak]);
 
             if (this.AC[1] > 1)
             {
@@ -1442,28 +1442,28 @@ namespace RALDATIA
 
                 if (type == ItemSlots.Shield)
                 {
-                    ArmorClass[1] = (sbyte)(a + Item.Plus);
+                    ArmorClass[(sbyte)ArmorType.Shield] = (sbyte)(a + Item.Plus);
                     return;
                 }
                 else if (a == 0)
                 {
                     if (type == ItemSlots.Ring1)
                     {
-                        if (Item.Plus > ArmorClass[3])
+                        if (Item.Plus > ArmorClass[(sbyte)ArmorType.Ring])
                         {
-                            ArmorClass[3] = (sbyte)Item.Plus;
+                            ArmorClass[(sbyte)ArmorType.Ring] = (sbyte)Item.Plus;
                         }
                     }
                     else
                     {
-                        ArmorClass[2] += (sbyte)Item.Plus;
+                        ArmorClass[(sbyte)ArmorType.Add] += (sbyte)Item.Plus;
                     }
                     this.PlusSaves += (sbyte)Item.PlusSave;
                     return;
                 }
-                else if ((a + (sbyte)Item.Plus) > ArmorClass[5])
+                else if ((a + (sbyte)Item.Plus) > ArmorClass[(sbyte)ArmorType.Base])
                 {
-                    ArmorClass[5] = (sbyte)(a + (sbyte)Item.Plus);
+                    ArmorClass[(sbyte)ArmorType.Base] = (sbyte)(a + (sbyte)Item.Plus);
                     if ((Item.Plus > 0) && (type == ItemSlots.Armor))
                     {
                         MagicArmor = true;
