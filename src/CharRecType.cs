@@ -970,7 +970,7 @@ namespace RALDATIA
             ArmorClass[(sbyte)ArmorType.Agility] = DexDefBonus();
             // Strength bonuses apply to unarmed attacks. When a weapon is present, DoWeap resets
             // THAC0 and AttAdds[0] and then adds its own bonuses.
-            if (Slot[0] == null)
+            if (Slot[(int)ItemSlots.Weapon] == null)
             {
                 THAC0 = (subyte)(THAC0 + StrHitBonus());
                 AttAdds[0] += StrDamBonus();
