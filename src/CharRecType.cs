@@ -1136,8 +1136,7 @@ namespace RALDATIA
             }
             else if (dstat <= 18)
             {
-                // MAXNAMESIZE happens to equal 14, which is the subtraction this step needs.
-                result = dstat - MAXNAMESIZE;
+                result = dstat - 14;
             }
             else if (dstat <= 20)
             {
