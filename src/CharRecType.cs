@@ -642,7 +642,7 @@ namespace RALDATIA
 
             // Builds the item chain in file order, using the same rule: CharacterItem is only
             // replaced when at least one Item exists.
-            CharItemRecType tp = (CharItemRecType)null;
+            CharItemRecType tp = null;
             foreach (XNode x in n.SelectNodes("Items/Item"))
             {
                 if (tp == null)
@@ -1002,7 +1002,7 @@ namespace RALDATIA
             {
                 ArmorClass[(sbyte)ArmorType.Ring] = 0;
             }
-            cloak = (CharItemRecType)null;
+            cloak = null;
 
             temp = CharacterItem;
 
@@ -1025,7 +1025,7 @@ namespace RALDATIA
                         {
                             if (temp.Plus > 0)
                             {
-                                cloak = (CharItemRecType)null;
+                                cloak = null;
                             }
                         }
                         else
@@ -1036,7 +1036,7 @@ namespace RALDATIA
                                 temp.ItemPtr == ItemPtr.ElvenChain ||
                                 temp.ItemPtr == ItemPtr.DrowChain
                                 ))
-                                cloak = (CharItemRecType)null;
+                                cloak = null;
                         }
                     }
                 }

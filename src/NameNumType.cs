@@ -110,11 +110,11 @@ public class NameNumType : IXmlIE, IBinaryIE
     {
         // Zero words are left out, which matches the zero default of a new instance.
         if (this[0] != 0)
-            wr.Attribute("A", (ushort)(ushort)this[0]);
+            wr.Attribute("A", (ushort)this[0]);
         if (this[1] != 0)
-            wr.Attribute("B", (ushort)(ushort)this[1]);
+            wr.Attribute("B", (ushort)this[1]);
         if (this[2] != 0)
-            wr.Attribute("C", (ushort)(ushort)this[2]);
+            wr.Attribute("C", (ushort)this[2]);
     }
 
     public override string ToString()
