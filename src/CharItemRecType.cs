@@ -197,7 +197,7 @@ public class CharItemRecType : IListItem, IXmlIE
     {
         // Clearing the mask marks all words known; for Id below 2000 the true name is dropped as
         // well, so GetName falls back to the name words.
-        Identified = (subyte<IdentifiedWord>)(IdentifiedWord)0;
+        Identified = (subyte<IdentifiedWord>)IdentifiedWord.All;
         if (IsOldNaming)
             TrueName = string.Empty;
     }
