@@ -18,8 +18,8 @@ namespace RALDATIA
         /// Starts empty and is filled elsewhere through ItemDefs, which exposes the live list
         /// rather than a copy.
         /// </summary>
-        private static SortedList<ItemPtr, ItemRecType> Item1R = new SortedList<ItemPtr, ItemRecType>();
-        public static SortedList<ItemPtr, ItemRecType> ItemDefs => Item1R;
+        private static SortedList<ItemPtr, ItemRecType> _ItemDefs = new SortedList<ItemPtr, ItemRecType>();
+        public static SortedList<ItemPtr, ItemRecType> ItemDefs => _ItemDefs;
         /// <summary>
         /// Returns null when the pointer has no definition, instead of throwing.
         /// </summary>
