@@ -617,8 +617,8 @@ public class ColorString: IBinaryIE {
 		// An unclosed quote is closed, adding a full stop first unless it already ends with
 		// punctuation.
 		if (quoting) {
-			char foo = result[result.Length - 1];
-			if (foo != '.' && foo != '!' && foo != '?') {
+			char last = result[result.Length - 1];
+			if (last != '.' && last != '!' && last != '?') {
 				result.Wr('.', (ChatColor)(byte)result.m_color[result.Length - 1]);
 			}
 			result.Wr(QuoteDelimeter, (ChatColor)EmoteColor);
