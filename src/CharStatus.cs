@@ -1,7 +1,7 @@
 namespace RALDATIA
 {
     /// <summary>
-    /// None is defined; Ok is 0, so a zeroed status reads as Ok.
+    /// There is no None member; Ok is 0, so a zeroed status reads as Ok.
     /// </summary>
     public enum CharStatus : sbyte {
         Ok = 0,

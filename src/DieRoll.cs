@@ -108,4 +108,4 @@ namespace RALDATIA
          b.Wr(Count).Wr(Sided).Wr(Adjustment);
       }
    } // struct DieRoll
-} // namespace FW
+} // namespace RALDATIA

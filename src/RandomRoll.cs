@@ -182,4 +182,4 @@ namespace RALDATIA
          }
       }
    } // struct RandomRoll
-} // namespace FW
+} // namespace RALDATIA
