@@ -67,7 +67,7 @@ namespace RALDATIA.Tests {
 		}
 
 		[Fact]
-		public void Job_ReadArmCarrySaveLoadPayAndCast() {
+		public void ReadArmCarrySaveLoadPayAndCast() {
 			CharRecType c = Read();
 			c.DoCom();
 			// 18/76 might: +2 to hit, +4 damage; the sword +1 adds to both; 16 agility gives 2 AC.
