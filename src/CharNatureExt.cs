@@ -1,35 +1,4 @@
 namespace RALDATIA {
-	public static class CharGenderExt {
-		/// <summary>
-		/// Index matches the sbyte value of CharGender, as the trailing numbers show.
-		/// </summary>
-		private static readonly sstring[] Words = {
-			"Male", //0
-			"Female" //1
-		};
-
-		private static readonly sstring[] Abbrs = {
-			"M", //0
-			"F" //1
-		};
-		public static sstring ToWord(this CharGender gender)
-		{
-			// Values outside the table give "???" rather than throwing.
-			int index = (sbyte) gender;
-			if (index < 0 || index >= Words.Length)
-				return "???";
-			return Words[index];
-		}
-
-		public static sstring ToAbbr(this CharGender gender)
-		{
-			int index = (sbyte) gender;
-			if (index < 0 || index >= Abbrs.Length)
-				return "?";
-			return Abbrs[index];
-		}
-	}
-
 	public static class CharNatureExt {
 		/// <summary>
 		/// Order follows the sbyte value of CharNature; reordering this table changes every
@@ -62,8 +31,7 @@ namespace RALDATIA {
 
 		public static bool IsGood(this CharNature nature)
 		{
-			// Value 0 is the first table entry, "Lawful Good".
-			return nature == CharNature.ChaoticGood || (sbyte) nature == 0 || nature == CharNature.NeutralGood;
+			return nature == CharNature.ChaoticGood || nature == CharNature.LawfulGood || nature == CharNature.NeutralGood;
 		}
 
 		public static bool IsNeutral(this CharNature nature)
@@ -73,8 +41,7 @@ namespace RALDATIA {
 
 		public static bool IsLawful(this CharNature nature)
 		{
-			// Value 0 counts as lawful, alongside the other lawful entries.
-			return (sbyte) nature == 0 || nature == CharNature.LawfulNeutral || nature == CharNature.LawfulEvil;
+			return nature == CharNature.LawfulGood || nature == CharNature.LawfulNeutral || nature == CharNature.LawfulEvil;
 		}
 
 		public static bool IsChaotic(this CharNature nature)
