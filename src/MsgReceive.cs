@@ -17,7 +17,7 @@ namespace RALDATIA
 
 		public bool Completed
 		{
-			get { return m_bytesRead >= 3 && m_bytesRead >= m_bytesExpected; }
+			get { return m_bytesRead >= Msg.SIZE_ENTRY_IN_BYTES && m_bytesRead >= m_bytesExpected; }
 		}
 
 		public int RemainingToReceive
@@ -43,15 +43,15 @@ namespace RALDATIA
 		{
 			// read header 3 bytes to determine the msg length
 			int retValue = m_bytesRead;
-			while ((m_bytesRead < 3) && (socket.Available > 0))
+			while ((m_bytesRead < Msg.SIZE_ENTRY_IN_BYTES) && (socket.Available > 0))
 			{
 				m_bytesRead +=
 					socket.Receive(m_buffer, 0, 1, SocketFlags.None);
 				m_bytesExpected += m_buffer[0] * (int) Math.Pow(256, (m_bytesRead - 1));
 
 				// after header 3 bytes, resize the buffer to the exact bytes of payload.
-				if (m_bytesRead == 3)
-					m_buffer = new byte[m_bytesExpected - 3];
+				if (m_bytesRead == Msg.SIZE_ENTRY_IN_BYTES)
+					m_buffer = new byte[m_bytesExpected - Msg.SIZE_ENTRY_IN_BYTES];
 			}
 
 			while (!Completed &&
@@ -59,7 +59,7 @@ namespace RALDATIA
 			{
 				m_bytesRead += socket.Receive(
 					m_buffer,
-					m_bytesRead - 3,
+					m_bytesRead - Msg.SIZE_ENTRY_IN_BYTES,
 					m_bytesExpected - m_bytesRead,
 					SocketFlags.None);
 			}
