@@ -86,7 +86,7 @@ namespace RALDATIA
 		}
 		public BWriter WrInt(int value)
 		{
-			_bw.Write((int) value);
+			_bw.Write(value);
 			return this;
 		}
 		public BWriter WrUInt(int value)

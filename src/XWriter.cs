@@ -296,7 +296,7 @@ namespace RALDATIA
       if (value is bool)
         return (bool)value ? "1" : "0";
 
-      if (value is Array && ((Array)value).GetType().GetElementType() == typeof(byte))
+      if (value is Array && value.GetType().GetElementType() == typeof(byte))
         return Convert.ToBase64String((byte[])value);
 
       if (value is MemoryStream)
