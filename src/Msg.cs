@@ -821,8 +821,6 @@ namespace RALDATIA
 		public void Dump(int max)
 		{
 			if (!CommMsgSwitch.TraceVerbose) return;
-
-			var buffer = _ms.ToArray();
 		}
 	}
 }
