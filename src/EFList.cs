@@ -620,9 +620,9 @@ namespace RALDATIA
 				{
 					// The percentage applies to the width left after fixed columns, not to the
 					// whole control. Example: 400 left and 25% gives 100.
-					int minWidth = (int)(totalWidth * (header.WidthPercentage / 100));
+					int percentWidth = (int)(totalWidth * (header.WidthPercentage / 100));
 
-					header.Width = minWidth > header.MinimumWidth || !header.HasMinimumWidth ? minWidth : header.MinimumWidth;
+					header.Width = percentWidth > header.MinimumWidth || !header.HasMinimumWidth ? percentWidth : header.MinimumWidth;
 					calculatedWidth += header.Width;
 				}
 			}
@@ -636,7 +636,7 @@ namespace RALDATIA
 			{
 				// Integer division leaves the remainder unused. Example: 301 across 2 fill columns
 				// gives 150 each, with 1 pixel spare.
-				int width2 = totalWidth / fillCount;
+				int fillWidth = totalWidth / fillCount;
 
 				foreach ( ColumnHeader column in Columns )
 				{
@@ -644,7 +644,7 @@ namespace RALDATIA
 
 					if ( header != null && header.Fill )
 					{
-						header.Width = width2 > header.MinimumWidth || !header.HasMinimumWidth ? width2 : header.MinimumWidth;
+						header.Width = fillWidth > header.MinimumWidth || !header.HasMinimumWidth ? fillWidth : header.MinimumWidth;
 						calculatedWidth += header.Width;
 					}
 				}
