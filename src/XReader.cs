@@ -1462,4 +1462,4 @@ namespace RALDATIA
     } // end class XReader
 
     #endregion
-} // end namespace FW
+} // end namespace RALDATIA
