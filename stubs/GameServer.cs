@@ -81,9 +81,9 @@ namespace RALDATIA.StandIns
 			for (int i = 0; i < feed.Length; i++)
 			{
 				object value = values.GetValue(i);
-				feed[i] = new EidFeed((sint)Convert.ToInt32(value), (sstring)value.ToString());
+				feed[i] = new EidFeed(Convert.ToInt32(value), value.ToString());
 			}
-			from.Send(Msg.New(msg.Id, msg.Key).Wr((object)feed));
+			from.Send(Msg.New(msg.Id, msg.Key).Wr(feed));
 		}
 
 		public void Dispose()

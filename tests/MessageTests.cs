@@ -69,7 +69,7 @@ namespace RALDATIA.Tests
 				.Wr(true).Wr('x').Wr((byte)200).Wr((sbyte)-5).Wr((short)-300).Wr((ushort)60000)
 				.Wr(-70000).Wr(4000000000u).Wr(-5000000000L).Wr(ulong.MaxValue).Wr(1.5f).Wr(2.25).Wr(3.125m)
 				.Wr(when).Wr(guid).Wr("text").Wr((string)null).Wr(new InvalidOperationException("boom"))
-				.Wr((object)NetworkCopyMode.Exclude).Wr(inner);
+				.Wr(NetworkCopyMode.Exclude).Wr(inner);
 
 			Socket a, b;
 			SocketPair(out a, out b);
@@ -257,7 +257,7 @@ namespace RALDATIA.Tests
 		public void EidListReadsItsFeedFromAMessage()
 		{
 			EidFeed[] feed = { new EidFeed(3, "Red"), new EidFeed(1, "Green"), new EidFeed(2, "Blue") };
-			Msg msg = Msg.New(MsgId.EidListQuery).Wr((object)feed);
+			Msg msg = Msg.New(MsgId.EidListQuery).Wr(feed);
 			msg.MoveFirst();
 			var list = new EidList<Colour, int>(msg.ReadObject<EidFeed[]>(), true);
 			Assert.Equal(new[] { "Blue", "Green", "Red" }, list.GetArray().Cast<EidItem<Colour, int>>().Select(i => i._2));
@@ -268,7 +268,7 @@ namespace RALDATIA.Tests
 		public void EidListReadsItselfBackFromAMessage()
 		{
 			var list = (EidList<Colour, int>)new EidList<Colour, int>().Copy(true);
-			Msg msg = Msg.New(MsgId.EidListQuery).Wr((object)list);
+			Msg msg = Msg.New(MsgId.EidListQuery).Wr(list);
 			msg.MoveFirst();
 			var back = EidList<Colour, int>.ReadFromMsg(msg);
 			Assert.Equal(4, back.GetArray().Length);
