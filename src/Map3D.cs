@@ -76,8 +76,8 @@ namespace RALDATIA
 					m_pvp = br.ReadBoolean();
 				}
 
-				int w = Math.Max((int)Width, (int)mapH3D);
-				int h = Math.Max((int)Height, (int)mapV3D);
+				int w = Math.Max(Width, mapH3D);
+				int h = Math.Max(Height, mapV3D);
 				north = new sshort[w, h];
 				south = new sshort[w, h];
 				east = new sshort[w, h];
