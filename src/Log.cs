@@ -287,7 +287,7 @@ namespace RALDATIA
 		public Log WriteLine(string value)
 		{
 			PutToWriter(value);
-			PutToWriter2(Out.NewLine);
+			PutToWriterRaw(Out.NewLine);
 			// m_newline is set only here, after the newline is emitted, so the next Write stamps
 			// and indents again.
 			m_newline = true;
@@ -331,13 +331,13 @@ namespace RALDATIA
 
 				if (mid)									// Mid-line work.
 				{
-					PutToWriter2(Out.NewLine);
+					PutToWriterRaw(Out.NewLine);
 					AddIndent();
 				}
 				else
 					CheckStamp();							// Stamp it if needed.
 
-				PutToWriter2(ln);							// Write it.
+				PutToWriterRaw(ln);							// Write it.
 
 				// When wrapping, nl is moved back by the unwritten remainder, so the next
 				// substring starts exactly where the written part ended. For example, with value
@@ -366,7 +366,7 @@ namespace RALDATIA
 		/// it will write directly to the output stream.
 		/// </summary>
 		/// <param name="value"></param>
-		private void PutToWriter2(string value)
+		private void PutToWriterRaw(string value)
 		{
 			// While a transaction is open, text goes into its buffer and m_size is not counted.
 			// The bytes are counted only when the outermost commit reaches Out.
@@ -549,7 +549,7 @@ namespace RALDATIA
 						wLine = string.Format("{0," + (Columns[i].Align == TextAlign.Right ? "" : "-") + nextwidth.ToString() + "}",
 							wLine);
 
-						PutToWriter2(wLine);
+						PutToWriterRaw(wLine);
 					}
 				}
 
@@ -595,7 +595,7 @@ namespace RALDATIA
 					// Space between columns if not the first one.
 					if (i > 0)
 						Write(" ");
-					PutToWriter2(new string(separator, nextwidth));
+					PutToWriterRaw(new string(separator, nextwidth));
 				}
 			}
 
@@ -729,7 +729,7 @@ namespace RALDATIA
 					// The stamp length is kept so continuation lines align under the text, not
 					// under the stamp.
 					m_lastIndent = vv.Length;
-					PutToWriter2(vv);
+					PutToWriterRaw(vv);
 				}
 				AddIndent();
 				m_newline = false;
@@ -745,7 +745,7 @@ namespace RALDATIA
 			int indentSpace = IndentCount * IndentFactor;
 
 			if (ShowIndent && IndentCount > 0)
-				PutToWriter2(new string(IndentChar, indentSpace));
+				PutToWriterRaw(new string(IndentChar, indentSpace));
 
 			return indentSpace;
 		}
@@ -814,7 +814,7 @@ namespace RALDATIA
 			{
 				StringBuilder sb = m_tran;
 				Rollback();
-				PutToWriter2(sb.ToString());
+				PutToWriterRaw(sb.ToString());
 			}
 		}
 		/// <summary>
