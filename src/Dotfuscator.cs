@@ -288,7 +288,7 @@ namespace RALDATIA {
 		}
 	}
 
-	internal static class UnreadableNameNameExt
+	internal static class UnreadableNameExt
 	{
 		public static string FromUnreadableName(this string unreadable)
 		{
