@@ -56,8 +56,8 @@ namespace RALDATIA.Tests {
 			try {
 				await comm.ConnectHub(url);
 				var got = new TaskCompletionSource<Message>();
-				comm.hubConnection.On<Message>(fwl.ReceiveMethod, m => got.TrySetResult(m));
-				await comm.hubConnection.SendAsync(fwl.SendMethod, new Message { FromID = comm.HubID, ToID = comm.HubID, Msg = "hello" });
+				comm.hubConnection.On<Message>(MainForm.ReceiveMethod, m => got.TrySetResult(m));
+				await comm.hubConnection.SendAsync(MainForm.SendMethod, new Message { FromID = comm.HubID, ToID = comm.HubID, Msg = "hello" });
 				Assert.Same(got.Task, await Task.WhenAny(got.Task, Task.Delay(10000)));
 				Assert.Equal(comm.HubID, got.Task.Result.FromID);
 				Assert.Equal("hello", got.Task.Result.Msg);
@@ -85,10 +85,10 @@ namespace RALDATIA.Tests {
 			}
 		}
 
-		// Runs fwl until it is connected or has failed; once connected it sends "hello" to its own
+		// Runs MainForm until it is connected or has failed; once connected it sends "hello" to its own
 		// HubID and waits for it in its list. Keeps the state, the error text and the listed messages.
 		static void ShowWindow() {
-			var form = new fwl();
+			var form = new MainForm();
 			var boxes = form.Controls.OfType<TextBox>().ToArray(); // state, error, To, Msg
 			var list = form.Controls.OfType<ListBox>().Single();
 			var timer = new System.Windows.Forms.Timer { Interval = 200 };

@@ -14,8 +14,8 @@ namespace RALDATIA.Launcher
             // To customize application configuration such as set high DPI settings or default font,
             // see https://aka.ms/applicationconfiguration.
             ApplicationConfiguration.Initialize();
-            // The form named fwl is the main window; the process exits when it closes.
-            Application.Run(new fwl());
+            // MainForm is the main window; the process exits when it closes.
+            Application.Run(new MainForm());
         }
     }
 }

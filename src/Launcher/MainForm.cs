@@ -11,7 +11,7 @@ namespace RALDATIA.Launcher
     /// setting, shows the connection state and HubID (or the failure text), sends a Message typed
     /// in and lists each Message the hub delivers to it.
     /// </summary>
-    public class fwl : Form
+    public class MainForm : Form
     {
         // The hub methods: the client calls SendMessage, the hub calls ReceiveMessage on the ToID.
         public const string SendMethod = "SendMessage";
@@ -26,18 +26,18 @@ namespace RALDATIA.Launcher
         private Button btnSend = new Button { Left = 415, Top = 154, Width = 75, Text = "Send", Enabled = false };
         private ListBox lstMessages = new ListBox { Left = 10, Top = 190, Width = 480, Height = 160 };
 
-        public fwl()
+        public MainForm()
         {
             Text = "Launcher";
             ClientSize = new System.Drawing.Size(500, 360);
             Controls.AddRange(new Control[] { txtState, txtError, new Label { Left = 10, Top = 128, Width = 40, Text = "To:" }, txtToID,
                 new Label { Left = 10, Top = 158, Width = 40, Text = "Msg:" }, txtMsg, btnSend, lstMessages });
             btnSend.Click += btnSend_Click;
-            Load += fwl_Load;
+            Load += MainForm_Load;
             ShowState();
         }
 
-        private async void fwl_Load(object sender, EventArgs e)
+        private async void MainForm_Load(object sender, EventArgs e)
         {
             txtState.Text = "Connecting...";
             try
