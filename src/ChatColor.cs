@@ -35,7 +35,7 @@ namespace RALDATIA
 
         private subyte m_color;
 
-        private static System.Drawing.Color[] m_colorArray = new System.Drawing.Color[16];
+        private static System.Drawing.Color[] m_colorArray = new System.Drawing.Color[Count];
         /// <summary>
         /// Fills the 16-entry RGB table once for all instances; the index order must match the
         /// constants above.
@@ -75,7 +75,7 @@ namespace RALDATIA
             // Values outside 1..15 become White, so Black (0) also becomes White.
             if (((byte)m_color < 1) || ((byte)m_color > 15))
             {
-                return (ChatColor)(byte)15; // White
+                return White;
             }
             return (ChatColor)m_color.Value;
         }
@@ -85,7 +85,7 @@ namespace RALDATIA
         /// </summary>
         public static System.Drawing.Color ToColor(int index)
         {
-            if (index < 0 || index >= 16)
+            if (index < 0 || index >= Count)
             {
                 return m_colorArray[0];
             }
