@@ -157,7 +157,7 @@ namespace RALDATIA
 			get
 			{
 				if ( Count != 0 )
-					return Math.Round((decimal)(Total/Count)*(decimal)PerfTimer.InverseFreq, 6);
+					return Math.Round((Total/Count)*(decimal)PerfTimer.InverseFreq, 6);
 				return 0;
 			}
 		}
