@@ -264,9 +264,7 @@ namespace RALDATIA
 		{
 			// This is a shallow copy: the cell arrays, Symbols and Events are shared with the
 			// original.
-			Map3DType mp = (Map3DType)MemberwiseClone();
-
-			return mp;
+			return MemberwiseClone();
 		}
 
 		/// <summary>

@@ -416,7 +416,6 @@ namespace RALDATIA
         public static string GetPasswordHashcode(string charactername, string password)
         {
             byte[] hashcodeBytes1;
-            string hashcode;
             ASCIIEncoding encoder;
             MD5CryptoServiceProvider hasher;
 
@@ -430,8 +429,7 @@ namespace RALDATIA
             {
                 hc.Append(hashcodeBytes1[i].ToString("X2"));
             }
-            hashcode = hc.ToString();
-            return hashcode;
+            return hc.ToString();
         }
         static System.Random m_random = new Random((int)DateTime.Now.Ticks);
         public static int NextPowerOf2(int val)
