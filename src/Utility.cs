@@ -415,19 +415,19 @@ namespace RALDATIA
 
         public static string GetPasswordHashcode(string charactername, string password)
         {
-            byte[] hashcodeBytes1;
+            byte[] hashcodeBytes;
             ASCIIEncoding encoder;
             MD5CryptoServiceProvider hasher;
 
             //Convert the password to ascii
             encoder = new ASCIIEncoding();
             hasher = new MD5CryptoServiceProvider();
-            hashcodeBytes1 = encoder.GetBytes(charactername + password);
-            hashcodeBytes1 = hasher.ComputeHash(hashcodeBytes1);
+            hashcodeBytes = encoder.GetBytes(charactername + password);
+            hashcodeBytes = hasher.ComputeHash(hashcodeBytes);
             StringBuilder hc = new StringBuilder();
-            for (int i = 0; i < hashcodeBytes1.Length; i++)
+            for (int i = 0; i < hashcodeBytes.Length; i++)
             {
-                hc.Append(hashcodeBytes1[i].ToString("X2"));
+                hc.Append(hashcodeBytes[i].ToString("X2"));
             }
             return hc.ToString();
         }
