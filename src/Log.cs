@@ -725,11 +725,11 @@ namespace RALDATIA
 			{
 				if (ShowTimeStamp)
 				{
-					string vv = GetTimeStamp() + " ";
+					string stamp = GetTimeStamp() + " ";
 					// The stamp length is kept so continuation lines align under the text, not
 					// under the stamp.
-					m_lastIndent = vv.Length;
-					PutToWriterRaw(vv);
+					m_lastIndent = stamp.Length;
+					PutToWriterRaw(stamp);
 				}
 				AddIndent();
 				m_newline = false;
