@@ -415,23 +415,21 @@ namespace RALDATIA
 
         public static string GetPasswordHashcode(string charactername, string password)
         {
-            byte[] hashcodeBytes1;
-            string hashcode;
+            byte[] hashcodeBytes;
             ASCIIEncoding encoder;
             MD5CryptoServiceProvider hasher;
 
             //Convert the password to ascii
             encoder = new ASCIIEncoding();
             hasher = new MD5CryptoServiceProvider();
-            hashcodeBytes1 = encoder.GetBytes(charactername + password);
-            hashcodeBytes1 = hasher.ComputeHash(hashcodeBytes1);
+            hashcodeBytes = encoder.GetBytes(charactername + password);
+            hashcodeBytes = hasher.ComputeHash(hashcodeBytes);
             StringBuilder hc = new StringBuilder();
-            for (int i = 0; i < hashcodeBytes1.Length; i++)
+            for (int i = 0; i < hashcodeBytes.Length; i++)
             {
-                hc.Append(hashcodeBytes1[i].ToString("X2"));
+                hc.Append(hashcodeBytes[i].ToString("X2"));
             }
-            hashcode = hc.ToString();
-            return hashcode;
+            return hc.ToString();
         }
         static System.Random m_random = new Random((int)DateTime.Now.Ticks);
         public static int NextPowerOf2(int val)
