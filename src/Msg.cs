@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Diagnostics;
 using System.Security.Cryptography;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using static RALDATIA.DebugLog;
 
 namespace RALDATIA
@@ -649,7 +650,20 @@ namespace RALDATIA
 
 		public Exception ReadException()
 		{
-			return _br.ReadBool() ? (Exception)Utility.Formatter.Deserialize(_ms) : null;
+			return _br.ReadBool() ? (Exception)new BinaryFormatter { Binder = new ExceptionOnlyBinder() }.Deserialize(_ms) : null;
+		}
+
+		// A peer's message may carry only an exception graph: exception types and the list
+		// that holds an exception's Data.
+		private sealed class ExceptionOnlyBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = Type.GetType(typeName + ", " + assemblyName);
+				if (type != null && (typeof(Exception).IsAssignableFrom(type) || (type.Assembly == typeof(Exception).Assembly && typeName.StartsWith("System.Collections.ListDictionaryInternal", StringComparison.Ordinal))))
+					return type;
+				throw new SerializationException("Unexpected type: " + typeName);
+			}
 		}
 
 		public Msg Wr(object value)
