@@ -396,9 +396,7 @@ public class RollerStats: IXmlIE, ICloneable {
 		Nature = (CharNature)n.GetEnum("Nature", typeof(CharNature));
 	
 		XNode statsNode = n.SelectNode("Stats");
-		// The check is on the child count of n rather than on statsNode, so statsNode can be null
-		// here when n has other children.
-		if (n.ChildCount > 0) {
+		if (statsNode.Valid) {
 			Stats = new CharRecStats();
 			Stats.FromXml(statsNode);
 			PercentileStrength = statsNode.GetByte("@PercentileStrength");
