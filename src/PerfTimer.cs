@@ -99,25 +99,25 @@ namespace RALDATIA
 		public void Dispose()
 		{
 			// Only the first Dispose is counted. An entry is registered the first time its id
-			// finishes, and only that insertion is locked.
+			// finishes; the lookup, insertion and counters are updated under the lock.
 			if ( _active )
 			{
 				Int64 ticks = GetTimer();
-				if ( _list.ContainsKey(_id) )
-					_Entry = _list[_id];
-				else
+				lock (_LockObject)
 				{
-					_Entry = new PerfTimerEntry(_id);
-					lock (_LockObject)
+					if ( _list.ContainsKey(_id) )
+						_Entry = _list[_id];
+					else
 					{
+						_Entry = new PerfTimerEntry(_id);
 						_list.Add(_Entry.Id, _Entry);
 					}
+					_Entry.Count++;
+					Int64 elapsed = ticks - _start;
+					_Entry.Total += elapsed;
+					if ( _Entry.Highest < elapsed )
+						_Entry.Highest = elapsed;
 				}
-				_Entry.Count++;
-				Int64 elapsed = ticks - _start;
-				_Entry.Total += elapsed;
-				if ( _Entry.Highest < elapsed )
-					_Entry.Highest = elapsed;
 				_active = false;
 			}
 		}
