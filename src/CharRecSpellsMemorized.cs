@@ -129,6 +129,7 @@ namespace RALDATIA
 						this[id] = new MemorizedSpell(
 							(SpellId)byte.Parse(arr[1]),  
 							(arr.Length <= 2 ? false : true));
+						id++;
 					}
 					else
 					{
