@@ -22,7 +22,7 @@ namespace RALDATIA
 		{
 			m_lines = new StringCollection();
 			m_pos = new ReaderPosition();
-			m_pos.Line = 1;
+			m_pos.Line = 0;
 			AutoSkipWhiteSpace = true;
 		}
 
