@@ -218,7 +218,7 @@ namespace RALDATIA
 
             try
             {
-                return(XmlConvert.ToBoolean(GetValue(m_node)));
+                return(XmlConvert.ToBoolean(GetValue(m_node).ToLower()));
             }
             catch (System.FormatException)
             {
@@ -248,8 +248,7 @@ namespace RALDATIA
             try
             {
                 // Lowercasing lets "True" and "FALSE" pass, since XmlConvert.ToBoolean accepts
-                // only "true", "false", "1" and "0". The overload without a path does not
-                // lowercase.
+                // only "true", "false", "1" and "0". The overload without a path does the same.
                 return XmlConvert.ToBoolean(GetValue(node).ToLower());
             }
             catch (System.FormatException)
