@@ -504,6 +504,9 @@ namespace RALDATIA.Tests {
 			m.Sort();
 			Assert.Equal((SpellId)8, m[82].Id);
 			Assert.Equal((SpellId)9, m[83].Id);
+			m = new CharRecSpellsMemorized();
+			m.FromXml(Xml("<M>3=12.5</M>"));
+			Assert.Equal(new[] { (SpellId)12, (SpellId)5 }, new[] { m[3].Id, m[4].Id });
 		}
 
 		[Fact]
@@ -596,6 +599,10 @@ namespace RALDATIA.Tests {
 			var copy = (RollerStats)r.Clone();
 			copy.Stats[CharStats.Might, 1] = 3;
 			Assert.Equal(17, r.Stats[CharStats.Might, 1]);
+			r = new RollerStats();
+			r.FromXml(Xml("<R><Gender>Male</Gender><Title>Sir</Title></R>"));
+			Assert.True(r.IsEmpty);
+			Assert.Equal("Sir", (string)r.Title);
 		}
 
 		[Fact]

@@ -212,6 +212,10 @@ namespace RALDATIA.Tests
 			sr.MoveStart();
 			sr.AdvancePosition(20);
 			Assert.Equal("inserted", sr.GetWord());
+
+			sr = new SourceReader();
+			sr.Append("first\nsecond");
+			Assert.Equal("first", sr.GetWord());
 		}
 
 		[Fact]

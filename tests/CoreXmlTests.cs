@@ -140,10 +140,11 @@ namespace RALDATIA.Tests
 		public void EmptyOrOversizedValueReadsAsTheDefault()
 		{
 			var rd = new XReader();
-			rd.OpenXml("<a><e/><big>3000000000</big></a>");
+			rd.OpenXml("<a><e/><big>3000000000</big><t>True</t></a>");
 			XNode a = rd.SelectNode("a");
 			Assert.Equal(2.5f, a.GetFloat("e", 2.5f));
 			Assert.True(a.GetBool("e", true));
+			Assert.True(a.SelectNode("t").GetBool());
 			Assert.Equal(TimeSpan.FromDays(1), a.SelectNode("e").GetTimeSpan(TimeSpan.FromDays(1)));
 			Assert.Equal(9, a.GetInt("big", 9));
 			Assert.Equal(TimeSpan.FromDays(1), XNode.Empty.GetTimeSpan("@t", TimeSpan.FromDays(1)));
