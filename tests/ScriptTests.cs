@@ -68,6 +68,20 @@ namespace RALDATIA.Tests {
 			Assert.Contains("SEALED BY A LOCK OF HIGH LEVEL MAGIC.", host.Text);
 		}
 
+		[Fact]
+		public void QueenAnnesTrollStaysBeatenOnceWon() {
+			MclHost host = new MclHost();
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_007_QueenAnneRevenge"));
+			map.Set(host);
+			map.pos_x = 4; map.pos_y = 7; map.facing4 = 0;
+			map.special = map.Special(4, 7); // area code 123, encounter slot 18
+			host.Run(map, MclFunc.post_move);
+			host.Log.Clear();
+			host.Run(map, MclFunc.post_move);
+			Assert.DoesNotContain("combat", host.Log);
+			Assert.Equal(0, host.host1000[15]);
+		}
+
 		[Theory]
 		[MemberData(nameof(Maps))]
 		public void EveryMapsStartupRuns(string name) {

@@ -4856,7 +4856,7 @@ public class Map_007_QueenAnneRevenge : BaseMap
             return;
         }
 
-        varlist889 = party258 - 108;
+        varlist889 = party258 - 105;
 
         save_table(1, host1000, varlist889);
 
