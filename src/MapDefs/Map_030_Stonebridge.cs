@@ -3068,7 +3068,7 @@ namespace RALDATIA.MapDefs
         protected void mcl_7678()
         {
             // Gate shared by the fixed fights. The fight is skipped once its flag is set, then
-            // time_hours is checked. mcl_8893 gives cmp.eq only for hours below 6 or above 19, so
+            // time_hours is checked. mcl_8893 gives cmp.eq only for hours 6 to 19 inclusive, so
             // codes 84, 85 and 86 fight only in those hours.
             mcl_8803();
             if (cmp.eq)
@@ -3143,8 +3143,8 @@ namespace RALDATIA.MapDefs
             {
                 exit();
             }
-            // mcl_8867 gives cmp.eq only for hours 6 to 19 inclusive, so codes 87, 88 and 89 fight
-            // only in that range. The opposite hours simply exit.
+            // mcl_8867 gives cmp.eq only for hours below 6 or above 19, so codes 87, 88 and 89
+            // fight only in those hours. The opposite hours simply exit.
             mcl_8867();
             if (cmp.ne)
             {
@@ -3256,9 +3256,9 @@ namespace RALDATIA.MapDefs
 
         protected void mcl_8444()
         {
-            // Code 93 splits by column. At pos_x 13 the fight runs when time_hours is outside 6 to
-            // 19, with its own monster group. Every other column runs when time_hours is 6 to 19.
-            // Both branches use flag index 9, so winning either one marks both. Outside the
+            // Code 93 splits by column. At pos_x 13 the fight runs when time_hours is 6 to 19,
+            // with its own monster group. Every other column runs when time_hours is outside 6 to
+            // 19. Both branches use flag index 9, so winning either one marks both. Outside the
             // allowed hours either branch shows the deserted message instead.
             compare(pos_x, 13);
             if (cmp.eq)
@@ -3410,8 +3410,8 @@ namespace RALDATIA.MapDefs
 
         protected void mcl_8867()
         {
-            // cmp.eq for time_hours 6 through 19 inclusive, ne outside. Worked: hour 19 gives eq,
-            // hour 20 gives ne.
+            // cmp.eq for time_hours below 6 or above 19, ne for 6 through 19. Worked: hour 19 gives
+            // ne, hour 20 gives eq.
             compare(time_hours, 6);
             if (cmp.lt)
             {
@@ -3429,8 +3429,8 @@ namespace RALDATIA.MapDefs
 
         protected void mcl_8893()
         {
-            // Inverse of mcl_8867: cmp.eq for hours below 6 or above 19. Worked: hour 5 gives eq,
-            // hour 6 gives ne.
+            // Inverse of mcl_8867: cmp.eq for hours 6 through 19 inclusive. Worked: hour 5 gives
+            // ne, hour 6 gives eq.
             compare(time_hours, 6);
             if (cmp.lt)
             {
