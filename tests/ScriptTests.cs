@@ -68,6 +68,19 @@ namespace RALDATIA.Tests {
 			Assert.Contains("SEALED BY A LOCK OF HIGH LEVEL MAGIC.", host.Text);
 		}
 
+		[Fact]
+		public void GideonsFightCellDoesNotRestartOnceWon() {
+			MclHost host = new MclHost();
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_012_Gideon"));
+			map.Set(host);
+			for (int visit = 0; visit < 2; visit++) {
+				map.pos_x = 14; map.pos_y = 11; map.facing4 = 0;
+				map.special = map.Special(14, 11);
+				host.Run(map, MclFunc.post_move);
+			}
+			Assert.Single(host.Log, "combat");
+		}
+
 		[Theory]
 		[MemberData(nameof(Maps))]
 		public void EveryMapsStartupRuns(string name) {

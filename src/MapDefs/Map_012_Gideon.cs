@@ -1886,7 +1886,7 @@ namespace RALDATIA.MapDefs
                     break;
             }
 
-            if (other_combat != CombatWord.None)
+            if (cmp.eq)
             {
                 exit();
             }
@@ -2042,7 +2042,7 @@ namespace RALDATIA.MapDefs
                 return;
             }
 
-            varlist889 = party258 - 114;
+            varlist889 = party258 - 115;
 
             save_table(1, host1000, varlist889);
 
