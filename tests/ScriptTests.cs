@@ -68,17 +68,20 @@ namespace RALDATIA.Tests {
 			Assert.Contains("SEALED BY A LOCK OF HIGH LEVEL MAGIC.", host.Text);
 		}
 
-		[Fact]
-		public void GideonsFightCellDoesNotRestartOnceWon() {
-			MclHost host = new MclHost();
+		[Theory]
+		[InlineData(14, 11, 0, "combat")] // a fight cell, once won
+		[InlineData(11, 0, 3, "damage")] // the flask room
+		[InlineData(5, 0, 0, "print_reset \"THE CENTAUR RETURNS")] // the centaur pasture
+		public void GideonsOneTimeCellsDoNotRepeat(int x, int y, int facing, string once) {
+			MclHost host = new MclHost("TALK TO CENTAUR", "TALK TO CENTAUR");
 			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_012_Gideon"));
 			map.Set(host);
 			for (int visit = 0; visit < 2; visit++) {
-				map.pos_x = 14; map.pos_y = 11; map.facing4 = 0;
-				map.special = map.Special(14, 11);
+				map.pos_x = x; map.pos_y = y; map.facing4 = facing;
+				map.special = map.Special(x, y);
 				host.Run(map, MclFunc.post_move);
 			}
-			Assert.Single(host.Log, "combat");
+			Assert.Single(host.Log, l => l.StartsWith(once));
 		}
 
 		[Theory]

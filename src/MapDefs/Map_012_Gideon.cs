@@ -2791,7 +2791,7 @@ namespace RALDATIA.MapDefs
                 return;
             }
 
-            if (party258 < 51)
+            if (party258 < 49)
             {
                 mcl_2909();
                 return;
