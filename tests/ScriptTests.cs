@@ -69,6 +69,22 @@ namespace RALDATIA.Tests {
 		}
 
 		[Theory]
+		[InlineData("Map_103_NeverWinter")]
+		public void DecliningTheDaggerTradeInTheOfficeStillTakesTheSceptreAndBacksOut(string name) {
+			MclHost host = new MclHost("NO");
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == name));
+			map.Set(host);
+			CharItemRecType dagger = new CharItemRecType { ItemPtr = ItemPtr.Dagger }, sceptre = new CharItemRecType { Next = dagger };
+			dagger.NameNum[2] = ItemWordId.Dagger; dagger.NameNum[1] = ItemWordId.OfStriking; sceptre.NameNum[2] = ItemWordId.SacredSceptre;
+			host.character.CharacterItem = sceptre;
+			map.pos_x = 0; map.pos_y = 7; map.facing4 = 0;
+			map.special = 129; // the office (NeverWinter's cells carry no office mark)
+			host.Run(map, MclFunc.post_move);
+			Assert.Same(dagger, host.character.CharacterItem); // the sceptre was handed in, the dagger kept
+			Assert.Contains("step_back", host.Log);
+		}
+
+		[Theory]
 		[MemberData(nameof(Maps))]
 		public void EveryMapsStartupRuns(string name) {
 			MclHost host = new MclHost();

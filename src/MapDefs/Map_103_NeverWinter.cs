@@ -2276,12 +2276,7 @@ namespace RALDATIA.MapDefs
             if (this.cmp.eq)
             {
                 this.print_reset("'WOULD YOU LIKE 5 GEMS FOR YOUR DAGGER OF STRIKING?'");
-                this.AskYesNo();
-                if (this.cmp.eq)
-                {
-                    return;
-                }
-                else
+                if (this.AskYesNo())
                 {
                     this.destroy(ItemPtr.Dagger, ItemWordId.Dagger, ItemWordId.OfStriking, ItemWordId.NO_WORD);
                     this.clear_monsters();
