@@ -69,6 +69,7 @@ namespace RALDATIA.Tests {
 		}
 
 		[Theory]
+		[InlineData("Map_001_Bastille")]
 		[InlineData("Map_103_NeverWinter")]
 		public void DecliningTheDaggerTradeInTheOfficeStillTakesTheSceptreAndBacksOut(string name) {
 			MclHost host = new MclHost("NO");

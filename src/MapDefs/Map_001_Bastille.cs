@@ -2424,12 +2424,7 @@ public class Map_001_Bastille : BaseMap
 		if (cmp.eq)
 		{
 			print_reset("'WOULD YOU LIKE to trade your dagger of strkinG?'");
-			AskYesNo();
-			if (cmp.eq)
-			{
-				return;
-			}
-			else
+			if (AskYesNo())
 			{
 				destroy(ItemPtr.Dagger, ItemWordId.Dagger, ItemWordId.OfStriking, ItemWordId.NO_WORD);
 				clear_monsters();
