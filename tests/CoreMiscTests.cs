@@ -5,6 +5,10 @@ using System.Text;
 using System.Threading;
 using Xunit;
 
+// Mono can fail to load a method when test classes load the same types at once, so the
+// test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RALDATIA.Tests
 {
 	public class CoreMiscTests
