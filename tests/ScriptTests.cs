@@ -29,15 +29,24 @@ namespace RALDATIA.Tests {
 
 		public static IEnumerable<object[]> Maps() => MapTypes().Select(t => new object[] { t.Name });
 
+		static BaseMap NewMap(string name, MclHost host) {
+			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == name));
+			map.Set(host);
+			return map;
+		}
+
+		// Stands the party on a cell of the map, facing one way, and runs the cell's post_move.
+		static void PostMoveAt(BaseMap map, MclHost host, int x, int y, int facing) {
+			map.pos_x = x; map.pos_y = y; map.facing4 = facing;
+			map.special = map.Special(x, y);
+			host.Run(map, MclFunc.post_move);
+		}
+
 		[Fact]
 		public void PostMoveOnAShopCellWritesItsTextAndRunsTheShop() {
 			MclHost host = new MclHost("YES");
-			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_001_Bastille"));
-			map.Set(host);
-			map.pos_x = 6; map.pos_y = 2; map.facing4 = 0;
-			map.special = map.Special(6, 2);
-
-			host.Run(map, MclFunc.post_move);
+			BaseMap map = NewMap("Map_001_Bastille", host);
+			PostMoveAt(map, host, 6, 2, 0);
 
 			Assert.Equal(new[] { "'GOOD DAY. WOULD YOU LIKE TO MAKE A PURCHASE?'", "" }, host.Text);
 			Assert.Equal(new[] {
@@ -60,24 +69,18 @@ namespace RALDATIA.Tests {
 		[Fact]
 		public void PostMoveRunsTheCellEventInTsugariasSeventhColumn() {
 			MclHost host = new MclHost();
-			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_008_Tsugaria"));
-			map.Set(host);
-			map.pos_x = 7; map.pos_y = 11; map.facing4 = 0;
-			map.special = map.Special(7, 11);
-			host.Run(map, MclFunc.post_move);
+			BaseMap map = NewMap("Map_008_Tsugaria", host);
+			PostMoveAt(map, host, 7, 11, 0);
 			Assert.Contains("SEALED BY A LOCK OF HIGH LEVEL MAGIC.", host.Text);
 		}
 
 		[Fact]
 		public void QueenAnnesTrollStaysBeatenOnceWon() {
 			MclHost host = new MclHost();
-			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_007_QueenAnneRevenge"));
-			map.Set(host);
-			map.pos_x = 4; map.pos_y = 7; map.facing4 = 0;
-			map.special = map.Special(4, 7); // area code 123, encounter slot 18
-			host.Run(map, MclFunc.post_move);
+			BaseMap map = NewMap("Map_007_QueenAnneRevenge", host);
+			PostMoveAt(map, host, 4, 7, 0); // area code 123, encounter slot 18
 			host.Log.Clear();
-			host.Run(map, MclFunc.post_move);
+			PostMoveAt(map, host, 4, 7, 0);
 			Assert.DoesNotContain("combat", host.Log);
 			Assert.Equal(0, host.host1000[15]);
 		}
@@ -88,13 +91,9 @@ namespace RALDATIA.Tests {
 		[InlineData(5, 0, 0, "print_reset \"THE CENTAUR RETURNS")] // the centaur pasture
 		public void GideonsOneTimeCellsDoNotRepeat(int x, int y, int facing, string once) {
 			MclHost host = new MclHost("TALK TO CENTAUR", "TALK TO CENTAUR");
-			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == "Map_012_Gideon"));
-			map.Set(host);
-			for (int visit = 0; visit < 2; visit++) {
-				map.pos_x = x; map.pos_y = y; map.facing4 = facing;
-				map.special = map.Special(x, y);
-				host.Run(map, MclFunc.post_move);
-			}
+			BaseMap map = NewMap("Map_012_Gideon", host);
+			for (int visit = 0; visit < 2; visit++)
+				PostMoveAt(map, host, x, y, facing);
 			Assert.Single(host.Log, l => l.StartsWith(once));
 		}
 
@@ -103,8 +102,7 @@ namespace RALDATIA.Tests {
 		[InlineData("Map_103_NeverWinter")]
 		public void DecliningTheDaggerTradeInTheOfficeStillTakesTheSceptreAndBacksOut(string name) {
 			MclHost host = new MclHost("NO");
-			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == name));
-			map.Set(host);
+			BaseMap map = NewMap(name, host);
 			CharItemRecType dagger = new CharItemRecType { ItemPtr = ItemPtr.Dagger }, sceptre = new CharItemRecType { Next = dagger };
 			dagger.NameNum[2] = ItemWordId.Dagger; dagger.NameNum[1] = ItemWordId.OfStriking; sceptre.NameNum[2] = ItemWordId.SacredSceptre;
 			host.character.CharacterItem = sceptre;
@@ -119,8 +117,7 @@ namespace RALDATIA.Tests {
 		[MemberData(nameof(Maps))]
 		public void EveryMapsStartupRuns(string name) {
 			MclHost host = new MclHost();
-			BaseMap map = (BaseMap)Activator.CreateInstance(MapTypes().Single(t => t.Name == name));
-			map.Set(host);
+			BaseMap map = NewMap(name, host);
 			map.mcl = map.Id;
 			host.Run(map, MclFunc.startup);
 			Assert.Contains(host.Log, l => l.StartsWith("load_map"));
